@@ -1,0 +1,21 @@
+using System;
+using System.Data.Common;
+
+using EntLib = Microsoft.Practices.EnterpriseLibrary;
+using Microsoft.Practices.EnterpriseLibrary.Common;
+using Ent = Microsoft.Practices.EnterpriseLibrary.Caching;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Instrumentation;
+using VeldaVel.BusinessLogic;
+
+namespace VeldaVel.BusinessLogic
+{
+	/// <summary>
+	///	The class ClassAssociation inherits from the ClassAssociationBase which maps to the table named ClassAssociation.
+	///	This file should be used to implement extensions to the business layer behavior.
+	/// </summary>
+	[Serializable]
+	[System.CLSCompliant(true)]
+	public class ClassAssociation : ClassAssociationBase
+	{
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+using Microsoft.Practices.EnterpriseLibrary.Caching;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
+
+namespace VeldaVel.BusinessLogic
+{
+	/// <summary>
+	/// Inherits <see cref="METAView_Attribute_RetrievalBase"/>
+	/// </summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class METAView_Attribute_Retrieval : METAView_Attribute_RetrievalBase{}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Xml.Serialization;
+using System.Data.Common;
+using Microsoft.Practices.EnterpriseLibrary.Caching;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
+using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using Microsoft.Practices.EnterpriseLibrary.Common;
+using System.Data.SqlClient;
+
+namespace VeldaVel.BusinessLogic
+{
+	/// <summary>
+	/// This object represents the properties and methods of a METAView_PhysicalDataComponent_Retrieval.
+	/// </summary>
+	[Serializable()]
+	[CLSCompliant(true)]
+	public class METAView_PhysicalDataComponent_Retrieval : METAView_PhysicalDataComponent_RetrievalBase
+	{
+
+		#region Constructors
+		/// <summary>
+		/// The concrete type used by the factory method and Copy. It adds nothing to the base
+		/// class.
+		/// </summary>
+		public METAView_PhysicalDataComponent_Retrieval() { }
+
+		#endregion
+	}
+}

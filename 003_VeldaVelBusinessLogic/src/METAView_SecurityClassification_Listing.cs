@@ -1,0 +1,33 @@
+namespace VeldaVel.BusinessLogic
+
+{
+	using System;
+	using System.Xml.Serialization;
+	using Microsoft.Practices.EnterpriseLibrary.Caching;
+		
+
+	/// <summary>
+	/// Object representation of the 'METAView_SecurityClassification_Listing' view. [No underlying view]
+	/// </summary>
+	/// <remarks>
+	/// Does not support triggers that modify data on INSERT, UPDATE, or DELETE of this Object.
+	/// </remarks>
+	[Serializable()]
+	[CLSCompliant(true)]
+	public class METAView_SecurityClassification_Listing : METAView_SecurityClassification_ListingBase
+	{
+	
+	
+	
+		/// <summary>
+		/// Initialize a new instance
+		/// </summary>
+		public METAView_SecurityClassification_Listing()
+		{
+		}
+		
+		
+
+	}
+
+}

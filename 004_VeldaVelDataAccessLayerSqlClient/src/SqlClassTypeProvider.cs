@@ -1,0 +1,40 @@
+namespace VeldaVel.DataAccessLayer.SqlClient
+{
+	#region Using Directives
+	using System;
+	using System.Data.SqlClient;
+	using System.Data.Common;
+	
+	using System.ComponentModel;
+	
+	using VeldaVel.DataAccessLayer;
+	using VeldaVel.DataAccessLayer.Bases;
+	using VeldaVel.BusinessLogic;
+	
+
+	using Microsoft.Practices.EnterpriseLibrary.Data;
+	using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
+	#endregion
+
+	/// <summary>
+	/// This class is the Sql implementation of the ClassTypeProviderBase class.
+	/// </summary>
+	[CLSCompliant(true)]
+	[DataObject]
+	public class SqlClassTypeProvider : SqlClassTypeProviderBase
+	{
+		#region Constructors
+		
+		/// <summary>
+		/// Initializes a new instance of the <see cref="SqlClassTypeProviderBase"/> class.
+		/// </summary>
+		/// <param name="connectionString">The connection string.</param>
+		/// <param name="useStoredProcedure">if set to <c>true</c> [use stored procedure].</param>
+		/// <param name="providerInvariantName">Name of the provider invariant.</param>
+		public SqlClassTypeProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base (connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+		#endregion
+	}
+	
+}

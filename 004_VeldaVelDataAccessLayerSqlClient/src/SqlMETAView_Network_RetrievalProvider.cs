@@ -1,0 +1,29 @@
+using System;
+using System.Data.SqlClient;
+using System.ComponentModel;
+
+using VeldaVel.BusinessLogic;
+using VeldaVel.DataAccessLayer;
+
+namespace VeldaVel.DataAccessLayer.SqlClient
+{
+	/// <summary>
+	/// This class is the SqlClient concrete class for SQL data storage.
+	/// </summary>
+	[System.CLSCompliant(true)]
+	[DataObject]
+	public class SqlMETAView_Network_RetrievalProvider : SqlMETAView_Network_RetrievalProviderBase
+	{
+		#region Constructors
+
+
+		/// <summary>
+		/// Constructs a new <see cref="SqlMETAView_Network_RetrievalProvider"/> instance.
+		/// </summary>		
+		/// <param name="connectionString">A System.String that contains the connection string to be used to connect to the Entlib database. If your application is using entlib DAAB then this will be the name of the connection string in the configuration file.</param>
+		public SqlMETAView_Network_RetrievalProvider(string connectionString, bool useStoredProcedure, string providerInvariantName) : base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}		
+		#endregion
+	}
+}
