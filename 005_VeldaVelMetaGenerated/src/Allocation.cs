@@ -5,10 +5,6 @@ using System.Drawing.Design;
 using System.Xml.Serialization;
 using VeldaVel.Meta.Editors;
 using VeldaVel.Meta;
-using VeldaVel.Graphing;
-using VeldaVel.Graphing.Editors;
-using VeldaVel.Graphing.Dialogs;
-using VeldaVel.Core;
 using VeldaVel.Meta.Generated;
 
 namespace VeldaVel.Meta.Generated {

@@ -3,7 +3,6 @@ namespace VeldaVel.Meta.Generated {
   using System.CodeDom;
   using System.Xml.Schema;
   using System.Xml.Serialization;
-  using VeldaVel.BusinessLogic;
   using VeldaVel.Meta;
   using VeldaVel.Meta.Editors;
   

@@ -3,21 +3,8 @@ using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
 using VeldaVel.Meta;
-using VeldaVel.BusinessLogic;
-using VeldaVel.BusinessLogic.Common;
-using VeldaVel.BusinessLogic.EntityResolver;
-using VeldaVel.BusinessLogic.Presentation;
-using VeldaVel.BusinessLogic.Schema;
 using VeldaVel.Meta;
 using VeldaVel.Meta.Editors;
-using VeldaVel.Meta.Generic.ModelGenerator;
-using VeldaVel.Meta.Uml.Metamodel.Behaviour.StateMachines;
-using VeldaVel.Meta.Uml.Metamodel.Core.Base;
-using VeldaVel.Meta.Uml.Metamodel.Core.Classes;
-using VeldaVel.Meta.Uml.Metamodel.Core.DataTypes;
-using VeldaVel.Meta.Uml.Metamodel.Core.Extensibility;
-using VeldaVel.Meta.Uml.Metamodel.Core.Foundation;
-using VeldaVel.Meta.Uml.Metamodel.UmlDataTypes;
 
 namespace VeldaVel.Meta.Generated{
     /// <summary>

@@ -9,6 +9,7 @@ namespace VeldaVel.Meta.Generated
 	using VeldaVel.Meta.Editors;
 
 
+#if DESCRIPTOR_SORTS // Left out of the build: 006_VeldaVelMetaGenerated/src/JobSort.cs is the fuller copy, a BaseSorter, which [TypeConverter] on Job needs.
 	#region JobSort
 
 	/// <summary>
@@ -50,6 +51,7 @@ namespace VeldaVel.Meta.Generated
 		}
 	}
 	#endregion
+#endif
 
 
 	#region Job

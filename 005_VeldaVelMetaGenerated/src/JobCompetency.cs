@@ -9,6 +9,7 @@ namespace VeldaVel.Meta.Generated
 	using VeldaVel.Meta.Editors;
 
 
+#if DESCRIPTOR_SORTS // Left out of the build: 006_VeldaVelMetaGenerated/src/JobCompetencySort.cs is the fuller copy, a BaseSorter, which [TypeConverter] on JobCompetency needs.
 	#region JobCompetencySort
 
 	/// <summary>
@@ -46,6 +47,7 @@ namespace VeldaVel.Meta.Generated
 		}
 	}
 	#endregion
+#endif
 
 
 	#region JobCompetency

@@ -13,7 +13,7 @@ using Collection = System.Collections.Generic.IEnumerable<JobPosition>;
 	   /// </summary>
 	   [Serializable]
 	   [System.ComponentModel.TypeConverter(typeof(JobPositionSort))]
-		public class JobPosition : VeldaVel.Meta.Generated.MetaBase { 
+		public class JobPosition : VeldaVel.Meta.MetaBase { 
 				
 				   /// <summary>
 				   /// The backing fields are public, so code that writes them directly skips the

@@ -12,7 +12,7 @@ using Collection = System.Collections.Generic.IEnumerable<Location>;
 	   /// </summary>
 	   [Serializable]
 	   [System.ComponentModel.TypeConverter(typeof(LocationSort))]
-		public class Location : VeldaVel.Meta.Generated.MetaBase { 
+		public class Location : VeldaVel.Meta.MetaBase { 
 				
 				   /// <summary>
 				   /// Fields are public. Writing them directly bypasses the setters and so never

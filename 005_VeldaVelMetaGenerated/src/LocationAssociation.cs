@@ -12,7 +12,7 @@ using Collection = System.Collections.Generic.IEnumerable<LocationAssociation>;
 	   /// </summary>
 	   [Serializable]
 	   [System.ComponentModel.TypeConverter(typeof(LocationAssociationSort))]
-		public class LocationAssociation : VeldaVel.Meta.Generated.MetaBase { 
+		public class LocationAssociation : VeldaVel.Meta.MetaBase { 
 				
 				   /// <summary>
 				   /// Public fields can be written directly, and doing so skips the PropertyChanged

@@ -12,7 +12,7 @@ using Collection = System.Collections.Generic.IEnumerable<LocationScheme>;
 	   /// </summary>
 	   [Serializable]
 	   [System.ComponentModel.TypeConverter(typeof(LocationSchemeSort))]
-		public class LocationScheme : VeldaVel.Meta.Generated.MetaBase { 
+		public class LocationScheme : VeldaVel.Meta.MetaBase { 
 				
 				   /// <summary>
 				   /// Public fields bypass the notifying setters when written directly.

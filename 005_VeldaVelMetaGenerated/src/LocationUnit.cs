@@ -12,7 +12,7 @@ using Collection = System.Collections.Generic.IEnumerable<LocationUnit>;
 	   /// </summary>
 	   [Serializable]
 	   [System.ComponentModel.TypeConverter(typeof(LocationUnitSort))]
-		public class LocationUnit : VeldaVel.Meta.Generated.MetaBase { 
+		public class LocationUnit : VeldaVel.Meta.MetaBase { 
 				
 				   /// <summary>
 				   /// Public fields skip PropertyChanged when assigned directly.

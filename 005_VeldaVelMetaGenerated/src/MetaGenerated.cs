@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing.Design;
-using VeldaVel.Meta.Common;
 using VeldaVel.Meta.Editors;
 using MultilineStringEditor = System.ComponentModel.Design.MultilineStringEditor;
 using System.ComponentModel.Design;

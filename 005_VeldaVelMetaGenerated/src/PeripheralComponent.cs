@@ -25,7 +25,7 @@ namespace VeldaVel.Meta.Generated
         /// <summary>
         /// This is the only field not typed as string; it holds a LongText instance.
         /// </summary>
-        public VeldaVel.Meta.Generated.LongText description; //4
+        public VeldaVel.Meta.LongText description; //4
         public string isbusinessexternal; //5
         public string peripheralcomponenttype; //6
         public string severityrating; //7

@@ -22,7 +22,7 @@ namespace VeldaVel.Meta.Generated
         public string name; //1
         public string abbreviation; //2
         public string versionnumber; //3
-        public VeldaVel.Meta.Generated.LongText description; //4
+        public VeldaVel.Meta.LongText description; //4
         public string isbusinessexternal; //5
         public string persontype; //6
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using VeldaVel.Extensions;
 using VeldaVel.Meta;
 using VeldaVel.Meta.Editors;
 using VeldaVel.Meta.Generated;

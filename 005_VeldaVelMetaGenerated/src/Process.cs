@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using VeldaVel.Extensions;
 using VeldaVel.Meta;
 using VeldaVel.Meta.Editors;
 using VeldaVel.Meta.Generated;

@@ -3,7 +3,6 @@ using System.Security;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
-using VeldaVel.Graphing;
 namespace VeldaVel.Meta.Generated{
 	/// <summary>
 	/// Risk is serializable and converted through RiskSort, so renaming or removing a public field

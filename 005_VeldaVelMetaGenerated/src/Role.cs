@@ -3,7 +3,6 @@ using System.Security;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing.Design;
-using VeldaVel.Graphing;
 namespace VeldaVel.Meta.Generated{
 	/// <summary>
 	/// Role is serializable and converted through RoleSort, and its field names make up part of

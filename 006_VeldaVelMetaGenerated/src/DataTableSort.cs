@@ -4,8 +4,6 @@ namespace VeldaVel.Meta.Generated
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
 	using VeldaVel.Meta;
-	using VeldaVel.Meta.Attributes;
-	using VeldaVel.BusinessLogic.Sorting;
     	
 	/// <summary>
 	/// Column order for data tables, listed as property-name strings. The descriptive fields come

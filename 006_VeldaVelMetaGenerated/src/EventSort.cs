@@ -4,8 +4,6 @@ namespace VeldaVel.Meta.Generated
 	using System.Windows.Forms;
 	using System.Xml.Serialization;
 	using VeldaVel.Meta;
-	using VeldaVel.Meta.Attributes;
-	using VeldaVel.BusinessLogic.Sorting;
     	
 	/// <summary>
 	/// Column order for events. "EventType" follows "Name", and "Trigger" follows "Description".
