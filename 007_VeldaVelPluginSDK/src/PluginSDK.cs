@@ -2,9 +2,6 @@ using System;
 using System.Collections;
 
 using VeldaVel.Graphing.Controls;
-using VeldaVel.Graphing.Entities;
-using VeldaVel.Graphing.Files;
-using VeldaVel.Graphing.Containers;
 
 namespace VeldaVel.PluginSDK
 {

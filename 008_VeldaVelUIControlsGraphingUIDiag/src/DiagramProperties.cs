@@ -13,6 +13,7 @@ namespace VeldaVel.UIControls.GraphingUI.DiagramProperties
 	/// Provides Diagram properties 
 	/// </summary>
 	[Serializable()]
+	[TypeConverter(typeof(VeldaVel.Meta.Generated.DiagramPropertiesSort))]
 	public class DiagramProperties
 	{	
 		

@@ -9,6 +9,10 @@ using VeldaVel.Core;
 using VeldaVel.UIControls;
 using Xunit;
 
+// Mono's Windows Forms and libgdiplus are not safe for windows made on several threads at once:
+// the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace VeldaVel.Tests
 {
     /// <summary>
@@ -51,7 +55,7 @@ namespace VeldaVel.Tests
 
     /// <summary>
     /// The first copy of the viewer: Program.Main run in this process, as its start does, on a
-    /// thread of its own, with a good file, one that can't be opened and another good one.
+    /// thread of its own, with a diagram file, one that holds no diagram and another diagram.
     /// </summary>
     public class ViewerFixture : IDisposable
     {
@@ -63,7 +67,9 @@ namespace VeldaVel.Tests
         public ViewerFixture()
         {
             Directory.CreateDirectory(Dir);
-            Thread ui = new Thread(() => RunMain(new[] { MakeFile("one"), Path.Combine(Dir, "missing"), MakeFile("two") }));
+            string notDiagram = Path.Combine(Dir, "notes");
+            File.WriteAllText(notDiagram, "no diagram");
+            Thread ui = new Thread(() => RunMain(new[] { MakeFile("one"), notDiagram, MakeFile("two") }));
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
@@ -75,9 +81,7 @@ namespace VeldaVel.Tests
 
         public string MakeFile(string name)
         {
-            string path = Path.Combine(Dir, name);
-            File.WriteAllText(path, name);
-            return path;
+            return Diagrams.Write(Dir, name);
         }
 
         public void RunMain(string[] args)
@@ -123,7 +127,7 @@ namespace VeldaVel.Tests
             Assert.Equal(11, Variables.Instance.DefaultViewerAssociations["DataTable|Activity"]);
             Assert.False(Variables.Instance.DefaultViewerAssociations.ContainsKey("Entity|Attribute"));
             Assert.Equal(new[] { "one", "two" }, Ui.TabNames(viewer.Form).Take(2));
-            Assert.Contains("missing", viewer.StartupError);
+            Assert.Contains("SerializationException", viewer.StartupError);
         }
 
         [Fact]
