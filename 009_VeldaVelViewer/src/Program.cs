@@ -452,8 +452,9 @@ namespace VeldaVel.Viewer
                 {
                     // An error opening one file is shown and the rest of the list is still opened.
                     // It is not logged or thrown again, so myReceive does not fail back to its
-                    // caller.
-                    MessageBox.Show(er.ToString());
+                    // caller. It is shown on the form's thread: under Mono a dialog shown from
+                    // this thread changes the form from the wrong thread and can break it.
+                    myDockForm.Invoke(new Func<string, DialogResult>(MessageBox.Show), er.ToString());
                 }
             }
         }

@@ -151,12 +151,13 @@ namespace VeldaVel.Tests
         [Fact]
         public void ExceptionInMainIsShownLoggedAndThrownAgain()
         {
-            // With the first copy running, Main goes down the send path, where no list fails.
+            // With the first copy running, Main goes down the send path, where no list fails. It
+            // runs on the form's thread, as Mono's dialogs must in a process that has a form.
             Exception thrown = null;
-            Thread t = new Thread(() => { try { viewer.RunMain(null); } catch (TargetInvocationException e) { thrown = e.InnerException; } });
-            t.Start();
+            ManualResetEvent done = new ManualResetEvent(false);
+            viewer.Form.BeginInvoke(new Action(() => { try { viewer.RunMain(null); } catch (TargetInvocationException e) { thrown = e.InnerException; } done.Set(); }));
             string shown = Ui.CloseMessageBox();
-            Assert.True(t.Join(30000));
+            Assert.True(done.WaitOne(30000));
             Assert.IsType<ArgumentNullException>(thrown);
             Assert.Contains("ArgumentNullException", shown);
             Assert.Contains(shown, File.ReadAllText(Log.FileName));
