@@ -1,0 +1,1 @@
+-- VeldaVel schema (MariaDB, SQL Server stand-in)
