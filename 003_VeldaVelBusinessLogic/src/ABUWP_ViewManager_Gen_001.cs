@@ -1,9 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using Microsoft.Practices.ObjectBuilder;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
 
 using VeldaVel.BusinessLogic;
 

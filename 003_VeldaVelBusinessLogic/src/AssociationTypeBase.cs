@@ -11,10 +11,8 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Security.Principal;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 using VeldaVel.BusinessLogic.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 #endregion
 

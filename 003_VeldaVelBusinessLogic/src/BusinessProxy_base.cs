@@ -7,7 +7,6 @@ namespace VeldaVel.BusinessLogic
     using System.Runtime.CompilerServices;
     using System.Globalization;
     using System.ComponentModel;
-    using Microsoft.Practices.EnterpriseLibrary.Caching;
     
     
     

@@ -1,10 +1,6 @@
 using System;
 using System.Data.Common;
 
-using EntLib = Microsoft.Practices.EnterpriseLibrary;
-using Microsoft.Practices.EnterpriseLibrary.Common;
-using Ent = Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Instrumentation;
 using VeldaVel.BusinessLogic;
 
 namespace VeldaVel.BusinessLogic

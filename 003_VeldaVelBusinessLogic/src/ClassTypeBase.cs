@@ -7,8 +7,6 @@ using System.Data.Common;
 using System.Globalization;
 using System.Text;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using VeldaVel.BusinessLogic;
 using VeldaVel.BusinessLogic.Validation;
 using System.Runtime.CompilerServices;
@@ -651,7 +649,7 @@ namespace VeldaVel.BusinessLogic
 			{
 				// Only the key column is rebuilt from the snapshot. The result is a new Added
 				// entity without the child collection.
-				return ClassType.CreateClassType(_originalData.ClassType);
+				return CreateClassType(_originalData.ClassType);
 			}
 			else
 			{

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Data;           // For database column datatypes
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 /// <summary>
 /// This Namespace defines enumerations to be used by VeldaVel BusinessEntities.

@@ -1,4 +1,3 @@
-using Microsoft.Practices.ObjectBuilder;
 using System;
 using System.Data;
 

@@ -5,7 +5,6 @@ using System;
 using System.Data;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using System.Collections;
 using System.Collections.Generic;
 using System.Text;

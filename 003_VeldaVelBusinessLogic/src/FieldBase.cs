@@ -30,6 +30,14 @@ namespace VeldaVel.BusinessLogic
 	public abstract partial class FieldBase : EntityBase, IField, VeldaVel.BusinessLogic.IEntityId<FieldKey>, IEntity
 		,System.IComparable, System.ICloneable, ICloneableEx, System.ComponentModel.IEditableObject, System.ComponentModel.IComponent, System.IDisposable, System.ComponentModel.INotifyPropertyChanged
 	{
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
 		#region Private Members
 
 		// Entity data (this is the data structure that contains the actual field data for the business object

@@ -59,4 +59,19 @@ namespace VeldaVel.BusinessLogic
 	public delegate void GraphFileAssociationEventHandler(object sender, GraphFileAssociationEventArgs e);
 	#endregion
 	
+	#region GraphFileAssociation
+	///<summary>
+	/// An object representation of the '<c>GraphFileAssociation</c>' table: an object association
+	/// drawn in a graph file.
+	///</summary>
+	[Serializable]
+	[CLSCompliant(true)]
+	public class GraphFileAssociation : GraphFileAssociationBase
+	{
+		/// <summary>
+		/// Initializes a new, Added instance.
+		/// </summary>
+		public GraphFileAssociation() : base() { }
+	}
+	#endregion
 }

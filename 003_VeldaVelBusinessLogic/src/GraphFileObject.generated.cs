@@ -1488,6 +1488,8 @@ public class GraphFileObjectKey : EntityKeyBase
 
 	#region GraphFileObjectColumn Enum
 
+	// A second copy of this enumeration: the one in GraphFileObject.cs (with its column attributes) is the one built.
+#if DUPLICATE_LEFT_OUT
 	/// <summary>
 	/// Enumerate the GraphFileObjectColumn enumeration.
 	/// </summary>
@@ -1510,6 +1512,7 @@ public class GraphFileObjectKey : EntityKeyBase
 		///</summary>
 		GraphFileMachine = 3,
 	}
+#endif
 
 	#endregion GraphFileObjectColumn Enum
 
@@ -1622,7 +1625,7 @@ public class GraphFileObjectKey : EntityKeyBase
 		public int Compare(GraphFileObject a, GraphFileObject b)
 		{
 			// The column's enum name is used as the name of the property to compare on. A comparer
-			// built with the default constructor compares on GraphFileID, the enum's zero value.
+			// built with the default constructor has no column set (GraphFileObjectColumn starts at 1).
 			EntityPropertyComparer entityPropertyComparer = new EntityPropertyComparer(whichComparison.ToString());
 			return entityPropertyComparer.Compare(a, b);
 		}

@@ -9,10 +9,6 @@ namespace VeldaVel.BusinessLogic
 	using System.Collections.Generic; //used for lists
 	using System.Xml.Serialization;
 
-	using Microsoft.Practices.EnterpriseLibrary.Caching;
-	using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-	using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-	using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 	#endregion
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using VeldaVel.DataAccessLayer;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Diagnostics.CodeAnalysis;
@@ -20,6 +19,14 @@ namespace VeldaVel.BusinessLogic
 	public abstract partial class METAView_Assumption_ListingBase
 	: IComparable, ICloneable, INotifyPropertyChanged
 	{
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
 
 		#region Constructors
 		/// <summary>

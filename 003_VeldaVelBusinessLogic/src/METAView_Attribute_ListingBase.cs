@@ -3,14 +3,9 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary;
 using System.Data.SqlClient;
-using Microsoft.Practices.ObjectBuilder;
 using System.Data.Common;
 using System.Runtime.CompilerServices;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using VeldaVel.BusinessLogic.Utilities;
 using System.Data.SqlTypes;
 using System.Globalization;
 

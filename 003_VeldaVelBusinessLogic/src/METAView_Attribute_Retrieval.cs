@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 namespace VeldaVel.BusinessLogic
 {

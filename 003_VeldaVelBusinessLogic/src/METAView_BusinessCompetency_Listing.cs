@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using VeldaVel.BusinessLogic;
-using VeldaVel.BusinessLogic.Factory;
 
 namespace VeldaVel.BusinessLogic
 {

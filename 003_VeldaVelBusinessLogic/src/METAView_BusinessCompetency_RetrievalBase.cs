@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using VeldaVel.BusinessLogic;
-using VeldaVel.BusinessLogic.Factory;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -4,10 +4,6 @@ using VeldaVel.BusinessLogic;
 using System.Security.Principal;
 using System.Security.Permissions;
 using System.ComponentModel;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using System.Runtime.CompilerServices;
 namespace VeldaVel.BusinessLogic 
 {

@@ -4,7 +4,6 @@ using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;
 using System.Globalization;
 using System.Xml.Serialization;
-using Microsoft.Practices.ObjectBuilder;
 
 namespace VeldaVel.BusinessLogic
 {

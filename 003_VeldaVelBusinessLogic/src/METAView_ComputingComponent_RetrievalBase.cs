@@ -7,9 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Configuration;
 
 
-using Microsoft.Practices.ObjectBuilder;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 
 

@@ -3,10 +3,6 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -4,10 +4,6 @@ using System.Data.SqlTypes;
 using System.ComponentModel;
 using System.Globalization;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -2,7 +2,6 @@ namespace VeldaVel.BusinessLogic {
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using Microsoft.Practices.ObjectBuilder;
     
     
     /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.ComponentModel;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 namespace VeldaVel.BusinessLogic
 {

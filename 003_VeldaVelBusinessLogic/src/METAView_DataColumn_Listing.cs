@@ -10,6 +10,14 @@ namespace VeldaVel.BusinessLogic
     [System.ComponentModel.ToolboxItem("METAView_DataColumn_ListingBase")]
     public abstract partial class METAView_DataColumn_ListingBase : IComparable, ICloneable, System.ComponentModel.INotifyPropertyChanged
     {
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
 		#region Constructors
 		public METAView_DataColumn_ListingBase()
 		{

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using Microsoft.Practices.ObjectBuilder;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using ProDataSet = System.Data.DataSet;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.Data.Common;
 using System.Text;
 using System.Runtime.CompilerServices;

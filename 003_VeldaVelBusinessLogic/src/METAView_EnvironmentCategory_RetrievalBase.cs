@@ -18,6 +18,14 @@ namespace VeldaVel.BusinessLogic
 	[CLSCompliant(true)]
 	public abstract partial class METAView_EnvironmentCategory_RetrievalBase : IComparable, ICloneable, INotifyPropertyChanged
 	{
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
 
 		#region Private Members
 

@@ -7,12 +7,8 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Data.Common;
 
-using Microsoft.Practices.EnterpriseLibrary;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
 using VeldaVel.BusinessLogic;
-using VeldaVel.BusinessLogic.Enumerations;
 
 #endregion
 

@@ -10,7 +10,7 @@ namespace VeldaVel.BusinessLogic
 	///	</summary>
 	[Serializable]
 	[CLSCompliant(true)]
-	public class METAView_LocationAssociation_Retrieval : METAView_LocationAssociation_RetrievalBase
+	public partial class METAView_LocationAssociation_Retrieval : METAView_LocationAssociation_RetrievalBase
 	{
 		
 		/// <summary>

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using VeldaVel.BusinessLogic.Provider;
 namespace VeldaVel.BusinessLogic
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Globalization;
 using System.ComponentModel;
 
-using VeldaVel.BusinessLogic.Provider;
 
 
 namespace VeldaVel.BusinessLogic

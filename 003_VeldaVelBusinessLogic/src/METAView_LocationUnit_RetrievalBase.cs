@@ -4,8 +4,6 @@ using System.Data.Common;
 using System.Globalization;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
 namespace VeldaVel.BusinessLogic
 {
@@ -17,6 +15,14 @@ namespace VeldaVel.BusinessLogic
     [Serializable()]
     public abstract partial class METAView_LocationUnit_RetrievalBase :  IComparable, System.ICloneable, System.ComponentModel.INotifyPropertyChanged
     {
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
         #region Private Members
 
         /// <summary>

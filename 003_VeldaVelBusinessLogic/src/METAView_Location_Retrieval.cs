@@ -1,5 +1,4 @@
 using System;
-using VeldaVel.IBusinessLogic;
 using VeldaVel.BusinessLogic;
 	
 namespace VeldaVel.BusinessLogic

@@ -3,8 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching ;	//-- CACHING ADDITION
-using Microsoft.Practices.EnterpriseLibrary.Common ;	//-- CACHING ADDITION
 using System.ComponentModel;
 using System.Globalization;
 

@@ -1,7 +1,5 @@
 using System;
-using VeldaVel.CoreObjects;
 using VeldaVel.BusinessLogic;
-using VeldaVel.DataAccess;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -2,12 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Globalization;
-using VeldaVel.CoreObjects;
 using VeldaVel.BusinessLogic;
-using VeldaVel.CrossCutting.CachingCore;
-using VeldaVel.DataAccess;
-using VeldaVel.DataAccess.DataFactory;
-using VeldaVel.IDataAccess;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -1,12 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using System.Data.Common;
 using VeldaVel.BusinessLogic;
 

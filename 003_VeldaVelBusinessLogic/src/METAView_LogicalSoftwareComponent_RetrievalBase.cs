@@ -4,12 +4,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Globalization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using System.Data.Common;
 using VeldaVel.BusinessLogic;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using VeldaVel.BusinessLogic.Security;
-using VeldaVel.BusinessLogic.ConfigurationManagement;
 
 namespace VeldaVel.BusinessLogic
 {

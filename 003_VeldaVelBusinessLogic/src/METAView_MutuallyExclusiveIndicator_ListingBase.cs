@@ -2,11 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Xml.Serialization;
-using VeldaVel.BusinessLogic.Security;
-using VeldaVel.BusinessLogic.ConfigurationManagement;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using CachingLib = Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 namespace VeldaVel.BusinessLogic
 {

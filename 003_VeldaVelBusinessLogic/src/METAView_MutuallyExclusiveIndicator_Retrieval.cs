@@ -1,13 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Microsoft.Practices.EnterpriseLibrary.Common;
-using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using VeldaVel.Common;
-using VeldaVel.DataAccess;
 namespace VeldaVel.BusinessLogic
 {
 	///<summary>

@@ -4,14 +4,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Security;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Common;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using VeldaVel.Common;
-using VeldaVel.DataAccess;
 namespace VeldaVel.BusinessLogic
 {
 	///<summary>

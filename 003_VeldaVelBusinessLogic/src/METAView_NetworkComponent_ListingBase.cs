@@ -5,7 +5,6 @@ namespace VeldaVel.BusinessLogic
     using System.Globalization;
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 	/// <summary>
 	/// This is an abstract base for a listing record that tracks whether it is new, dirty or

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 
 using VeldaVel.BusinessLogic;
 
-using Microsoft.Practices.ObjectBuilder;
 
 #endregion
 

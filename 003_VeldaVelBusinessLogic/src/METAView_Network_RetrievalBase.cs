@@ -4,13 +4,7 @@ using System.ComponentModel;
 using System.Web;
 using System.Data.SqlClient;
 using System.Globalization;
-using System.Transactions;
 using System.Runtime.CompilerServices;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
 
 namespace VeldaVel.BusinessLogic
 {

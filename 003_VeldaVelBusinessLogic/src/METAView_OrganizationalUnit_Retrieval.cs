@@ -1,6 +1,4 @@
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using VeldaVel.BusinessLogic.CachingHelper;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 using System.Collections.Generic;
 using System.Globalization;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Globalization;
-using Microsoft.Practices.ObjectBuilder;
 using VeldaVel.BusinessLogic;
 
 namespace VeldaVel.BusinessLogic

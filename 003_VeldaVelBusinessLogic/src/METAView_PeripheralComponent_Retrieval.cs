@@ -1,8 +1,6 @@
 namespace VeldaVel.BusinessLogic
 {
 	using System;
-    using VeldaVel.DataAccess;
-	using VeldaVel.Entities;
 	
 	/// <summary>
 	/// Serializable so row instances can be cached or copied; all members come from the base.

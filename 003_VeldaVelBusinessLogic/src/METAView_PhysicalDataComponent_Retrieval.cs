@@ -1,11 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Data.Common;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using System.Data.SqlClient;
 
 namespace VeldaVel.BusinessLogic

@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using System.Globalization;
 using System.Data.Common;
 

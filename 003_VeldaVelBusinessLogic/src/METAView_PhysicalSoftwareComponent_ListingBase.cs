@@ -2,14 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Serialization;
-using Microsoft.Practices.ObjectBuilder;
 using System.Data.SqlTypes;
 using System.Globalization;
 using System.Security.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
 using System.ComponentModel.Design;
 
 namespace VeldaVel.BusinessLogic

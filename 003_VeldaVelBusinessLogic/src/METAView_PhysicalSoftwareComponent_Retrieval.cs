@@ -1,10 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
-using Microsoft.Practices.ObjectBuilder;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.BackingStores;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel;
-using Microsoft.Practices.EnterpriseLibrary.Common;
 using System.Xml.Serialization;
 using System.Globalization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 						
 
 namespace VeldaVel.BusinessLogic

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Practices.ObjectBuilder;
 
 namespace VeldaVel.BusinessLogic
 {

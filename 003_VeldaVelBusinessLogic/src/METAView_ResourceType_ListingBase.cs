@@ -23,6 +23,14 @@ namespace VeldaVel.BusinessLogic
 	[CLSCompliant(true)]
 	public abstract partial class METAView_ResourceType_ListingBase : IComparable, ICloneable, INotifyPropertyChanged
 	{
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
 		#region Variable Declarations
 
 		private int _vCStatusID;

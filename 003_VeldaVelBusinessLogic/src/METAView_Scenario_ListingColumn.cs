@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 
-using VeldaVel.DataAccess;
-using VeldaVel.Fdk;
-using VeldaVel.BusinessLogic.Enumerator;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -3,7 +3,6 @@ namespace VeldaVel.BusinessLogic
 {
 	using System;
 	using System.Xml.Serialization;
-	using Microsoft.Practices.EnterpriseLibrary.Caching;
 		
 
 	/// <summary>

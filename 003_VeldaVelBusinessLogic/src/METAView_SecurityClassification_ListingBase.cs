@@ -5,7 +5,6 @@ namespace VeldaVel.BusinessLogic
 	using System.ComponentModel;
 	using System.Globalization;
 	using System.Xml.Serialization;
-	using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 	/// <summary>
 	/// An object representation of the 'METAView_SecurityClassification_Listing' view. [No underlying view]

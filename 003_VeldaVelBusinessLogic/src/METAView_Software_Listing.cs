@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlTypes;
-using Microsoft.Practices.ObjectBuilder;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 using VeldaVel;
 using VeldaVel.BusinessLogic;
 				

@@ -1,7 +1,6 @@
 				using System;
 using System.Security.Permissions;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 using VeldaVel.BusinessLogic;
 

@@ -7,12 +7,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Runtime.CompilerServices;
-using VeldaVel.Lib;
-using VeldaVel.DataAccess;
 using VeldaVel.BusinessLogic;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.CacheStorage;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace VeldaVel.BusinessLogic
 {

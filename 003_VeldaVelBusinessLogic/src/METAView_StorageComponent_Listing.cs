@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using VeldaVel.DataAccess;
-using VeldaVel.Entities;
 ///<summary>
 /// Class METAView_StorageComponent_Listing.
 /// The Business Logic Component of the METAView_StorageComponent_ListingLayer.

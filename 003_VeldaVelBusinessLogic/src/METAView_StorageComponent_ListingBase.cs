@@ -4,10 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using Microsoft.Practices.ObjectBuilder;
-using Microsoft.Practices.EnterpriseLibrary.Common;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using VeldaVel.BusinessLogic;
 
 namespace VeldaVel.BusinessLogic

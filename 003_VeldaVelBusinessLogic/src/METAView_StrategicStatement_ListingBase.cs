@@ -21,6 +21,14 @@ namespace VeldaVel.BusinessLogic
 	[CLSCompliant(true)]
 	public abstract partial class METAView_StrategicStatement_ListingBase : System.IComparable, ICloneable, INotifyPropertyChanged
 	{
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
 		#region Class Members
 		/// <summary>
 		/// These fields have no initializer, so strings start as null, not empty. Only

@@ -9,7 +9,6 @@ using System.Data.SqlTypes;
 using System.Runtime.CompilerServices;
 using System.Globalization;
 
-using Microsoft.Practices.EnterpriseLibrary.Common;
 
 using VeldaVel.BusinessLogic;
 

@@ -18,6 +18,14 @@ namespace VeldaVel.BusinessLogic
         global::System.ICloneable,
 		global::System.ComponentModel.INotifyPropertyChanged
 	{
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
 		#region Private Members
 
 		// make a copy of all public variable names, datatype, and default values

@@ -1,6 +1,5 @@
 using System;
 using System.Data.Common;
-using Core=METAAppFramework;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -25,6 +25,14 @@ namespace VeldaVel.BusinessLogic {
 	[ToolboxItem("METAView_SystemComponent_ListingBase"), CLSCompliant(true)]
 	public abstract partial class METAView_SystemComponent_ListingBase : System.IComparable, System.ICloneable, System.ComponentModel.INotifyPropertyChanged
 	{
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
 		#region Variable Declarations
 		# region Variables
 

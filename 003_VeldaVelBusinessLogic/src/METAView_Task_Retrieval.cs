@@ -1,7 +1,6 @@
 using System;
 using System.Data.OleDb;
 using System.CodeDom.Compiler;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Serialization;

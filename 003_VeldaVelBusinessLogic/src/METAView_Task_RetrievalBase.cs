@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.ComponentModel;
 using System.Globalization;
 using System.CodeDom.Compiler;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Microsoft.Practices.ObjectBuilder;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Globalization;
@@ -12,6 +11,14 @@ namespace VeldaVel.BusinessLogic
 	[CLSCompliant(true)]
 	public abstract partial class METAView_TimeReference_ListingBase : IComparable, ICloneable, INotifyPropertyChanged
 	{
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
 		#region Private Members
 		private string _workspaceName = string.Empty;
 		private int? _workspaceTypeId = null;

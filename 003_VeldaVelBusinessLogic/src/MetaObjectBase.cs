@@ -2340,6 +2340,8 @@ namespace VeldaVel.BusinessLogic
 	
 	#region MetaObjectColumn Enum
 
+	// A second copy of this enumeration: the one in MetaObjectColumn.cs is the one built (this one is marked Flags, which its values are not).
+#if DUPLICATE_LEFT_OUT
 	/// <summary>
 	///		Enumerate the MetaObject columns.
 	/// </summary>
@@ -2407,6 +2409,7 @@ namespace VeldaVel.BusinessLogic
         [ColumnEnum("LastModified", typeof(System.DateTime),System.Data.DbType.DateTime, false, false, true)]
 		LastModified = 10
 	}//End enum
+#endif
 
 	#endregion MetaObjectColumn Enum
 	

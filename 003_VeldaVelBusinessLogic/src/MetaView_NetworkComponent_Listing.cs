@@ -1,13 +1,6 @@
 using System;
 using System.Security.Cryptography;
-using VeldaVel.DataAccess;
-using VeldaVel.Common;
 using System.Runtime.Serialization.Formatters.Binary;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Configuration;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Cryptography;
-using VeldaVel.DataAccess.Views;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -14,7 +14,6 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 
 
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 
 #endregion

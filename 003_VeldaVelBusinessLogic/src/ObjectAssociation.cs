@@ -7,7 +7,6 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Xml.Serialization;
 using System.Globalization;
-using VeldaVel.BusinessLogic.Tracking;
 using VeldaVel.BusinessLogic.Validation;
 
 namespace VeldaVel.BusinessLogic
@@ -1689,6 +1688,8 @@ namespace VeldaVel.BusinessLogic
 	}
 	#region ObjectAssociationColumn Enum
 
+	// A second copy of this enumeration: the one in ObjectAssociationColumn.cs (with its column attributes) is the one built.
+#if DUPLICATE_LEFT_OUT
 	/// <summary>
 	///		Enumerate the ObjectAssociation columns.
 	/// </summary>
@@ -1741,6 +1742,7 @@ namespace VeldaVel.BusinessLogic
 		[EnumTextValue("Machine")]
 		Machine = 9
 	}//End enum
+#endif
 
 	#endregion ObjectAssociationColumn Enum
 } // end namespace

@@ -26,6 +26,10 @@ namespace VeldaVel.BusinessLogic
 	[Serializable]
 	public enum VCStatusList
 	{
+		/// <summary>
+		/// A file that is not in the repository yet; no VCStatus row stands for it.
+		/// </summary>
+		NewFile = 0,
 		CheckedIn = 1,
 		CheckedOut = 2,
 		CheckedOutRead = 5,

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using System.Globalization;
 using System.Collections.Generic;
-using Microsoft.Practices.ObjectBuilder;
 
 
 namespace VeldaVel.BusinessLogic {

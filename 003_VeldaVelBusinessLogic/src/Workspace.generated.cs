@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using VeldaVel.BusinessLogic.Provider;
-using VeldaVel.BusinessLogic.Exceptions;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using VeldaVel.BusinessLogic.Provider;
-using VeldaVel.BusinessLogic.Exceptions;
 
 namespace VeldaVel.BusinessLogic
 {

@@ -21,6 +21,14 @@ namespace VeldaVel.BusinessLogic
     [global::System.ComponentModel.ToolboxItem("vw_FieldValueBase")]
     public abstract partial class vw_FieldValueBase : IComparable, ICloneable, INotifyPropertyChanged
     {
+		/// <summary>
+		/// Not supported, like the CompareTo of the other entities: sorting goes through a comparer.
+		/// </summary>
+		public virtual int CompareTo(object obj)
+		{
+			throw new NotSupportedException("Method currently not Supported.");
+		}
+
         #region Variables and Properties Declaration
 
         [global::System.ComponentModel.Description(@"")]

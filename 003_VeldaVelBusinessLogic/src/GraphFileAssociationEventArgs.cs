@@ -1,0 +1,38 @@
+using System;
+
+namespace VeldaVel.BusinessLogic
+{
+	/// <summary>
+	/// Provides data for the ColumnChanging and ColumnChanged events of a <see cref="GraphFileAssociation"/>.
+	/// </summary>
+	public class GraphFileAssociationEventArgs : EventArgs
+	{
+		private GraphFileAssociationColumn column;
+		private object value;
+
+		/// <summary>Initializes the arguments for a column.</summary>
+		public GraphFileAssociationEventArgs(GraphFileAssociationColumn column)
+		{
+			this.column = column;
+		}
+
+		/// <summary>Initializes the arguments for a column and its value.</summary>
+		public GraphFileAssociationEventArgs(GraphFileAssociationColumn column, object value)
+		{
+			this.column = column;
+			this.value = value;
+		}
+
+		/// <summary>The column that changes.</summary>
+		public GraphFileAssociationColumn Column
+		{
+			get { return this.column; }
+		}
+
+		/// <summary>The value before the change (ColumnChanging) or after it (ColumnChanged).</summary>
+		public object Value
+		{
+			get { return this.value; }
+		}
+	}
+}
