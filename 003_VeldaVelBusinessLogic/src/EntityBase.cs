@@ -591,7 +591,7 @@ namespace VeldaVel.BusinessLogic
 		{
 			if (item == null)
 				return null;
-			PropertyDescriptor property = TypeDescriptor.GetProperties(item).Find(this.propertyName, false);
+			PropertyDescriptor property = TypeDescriptor.GetProperties(item.GetType()).Find(this.propertyName, false);
 			if (property == null)
 				throw new ArgumentException(string.Format("{0} has no property {1}.", item.GetType().Name, this.propertyName));
 			return property.GetValue(item);

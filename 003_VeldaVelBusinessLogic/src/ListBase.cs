@@ -273,7 +273,23 @@ namespace VeldaVel.BusinessLogic
 		/// <summary>Returns a copy of the list with a copy of each item.</summary>
 		public virtual object Clone()
 		{
-			return this.Clone(new Hashtable());
+			return this.Clone(new Hashtable(new ReferenceComparer()));
+		}
+
+		// Copies are kept by the object copied, not by its value: two equal entities in one list
+		// get a copy each.
+		[Serializable]
+		private sealed class ReferenceComparer : IEqualityComparer
+		{
+			public new bool Equals(object x, object y)
+			{
+				return object.ReferenceEquals(x, y);
+			}
+
+			public int GetHashCode(object obj)
+			{
+				return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj);
+			}
 		}
 
 		/// <summary>
@@ -283,7 +299,7 @@ namespace VeldaVel.BusinessLogic
 		public virtual object Clone(IDictionary existingCopies)
 		{
 			if (existingCopies == null)
-				existingCopies = new Hashtable();
+				existingCopies = new Hashtable(new ReferenceComparer());
 			if (existingCopies.Contains(this))
 				return existingCopies[this];
 			ListBase<T> copy = this.CreateEmpty();

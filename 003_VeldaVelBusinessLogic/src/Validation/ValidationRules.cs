@@ -233,7 +233,7 @@ namespace VeldaVel.BusinessLogic.Validation
 
 		private static object GetValue(object target, ValidationRuleArgs e)
 		{
-			PropertyDescriptor property = TypeDescriptor.GetProperties(target).Find(e.PropertyName, false);
+			PropertyDescriptor property = TypeDescriptor.GetProperties(target.GetType()).Find(e.PropertyName, false);
 			if (property == null)
 				throw new ArgumentException(string.Format("{0} has no property {1}.", target.GetType().Name, e.PropertyName));
 			return property.GetValue(target);
