@@ -223,7 +223,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			reader = Utility.ExecuteReader(transactionManager, commandWrapper);
 			else
 			reader = Utility.ExecuteReader(database, commandWrapper);
-			Fill(reader, rows, start, pageLength);
+			Fill(reader, rows, 0, int.MaxValue);
 			 count = rows.Count; 
 			
 			// As in GetAll, a second result set overrides the page-based count with the total

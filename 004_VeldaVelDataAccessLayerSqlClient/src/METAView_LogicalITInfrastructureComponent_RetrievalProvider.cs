@@ -222,7 +222,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			reader = Utility.ExecuteReader(transactionManager, commandWrapper);
 			else
 			reader = Utility.ExecuteReader(database, commandWrapper);
-			Fill(reader, rows, start, pageLength);
+			Fill(reader, rows, 0, int.MaxValue);
 			 count = rows.Count; 
 			
 			// When present, the total from the second result set replaces the page-based count.

@@ -220,7 +220,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			reader = Utility.ExecuteReader(transactionManager, commandWrapper);
 			else
 			reader = Utility.ExecuteReader(database, commandWrapper);
-			Fill(reader, rows, start, pageLength);
+			Fill(reader, rows, 0, int.MaxValue);
 			 count = rows.Count; 
 			
 			// A total from a second result set takes precedence over the page count.

@@ -240,7 +240,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				Utility.ExecuteReader(transactionManager, commandWrapper) : 
 				Utility.ExecuteReader(database, commandWrapper))
 			{
-				Fill(dataReader, tmpList, start, pageLength);
+				Fill(dataReader, tmpList, 0, int.MaxValue);
 				// This row count from the page holds only until the total in the second result set
 				// replaces it.
 				count = tmpList.Count;

@@ -230,7 +230,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				Utility.ExecuteReader(transactionManager, commandWrapper) : 
 				Utility.ExecuteReader(database, commandWrapper))
 			{
-				Fill(dataReader, tmpList, start, pageLength);
+				Fill(dataReader, tmpList, 0, int.MaxValue);
 				// This page count is kept unless a second result set supplies the total.
 				count = tmpList.Count;
 				

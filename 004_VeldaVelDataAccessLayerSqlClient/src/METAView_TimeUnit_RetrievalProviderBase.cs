@@ -231,7 +231,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				Utility.ExecuteReader(transactionManager, commandWrapper) : 
 				Utility.ExecuteReader(database, commandWrapper))
 			{
-				Fill(dataReader, tmpList, start, pageLength);
+				Fill(dataReader, tmpList, 0, int.MaxValue);
 				// This page count is kept unless a total row follows in a second result set.
 				count = tmpList.Count;
 				

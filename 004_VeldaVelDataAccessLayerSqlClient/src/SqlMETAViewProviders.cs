@@ -215,9 +215,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			else
 				reader = Utility.ExecuteReader(database, commandWrapper);
 
-			// Fill gets start and pageLength again after they went to the command builder, so both
-			// must describe the same page.
-			Fill(reader, rows, start, pageLength);
+			// The command already holds the requested page, so every row it returns is kept.
+			Fill(reader, rows, 0, int.MaxValue);
             count = rows.Count;
             // This replaces the page-size count with the total from the second result set when one
             // is returned.
@@ -438,7 +437,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			else
 				reader = Utility.ExecuteReader(database, commandWrapper);
 
-			Fill(reader, rows, start, pageLength);
+			Fill(reader, rows, 0, int.MaxValue);
             count = rows.Count;
             // count keeps the number of rows on the page unless the total arrives in a second
             // result set.
@@ -647,7 +646,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			else
 				reader = Utility.ExecuteReader(database, commandWrapper);
 
-			Fill(reader, rows, start, pageLength);
+			Fill(reader, rows, 0, int.MaxValue);
             count = rows.Count;
             // The total from the second result set overrides the page row count when present.
             if (reader.NextResult() && reader.Read())
@@ -853,7 +852,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			else
 				reader = Utility.ExecuteReader(database, commandWrapper);
 
-			Fill(reader, rows, start, pageLength);
+			Fill(reader, rows, 0, int.MaxValue);
             count = rows.Count;
             // Same rule as the other queries: the total from the second result set replaces the
             // page count when it is present.

@@ -279,9 +279,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                         reader = Utility.ExecuteReader(database, commandWrapper);
                     }
                     
-                    // Paging is handed to both the command builder and Fill, so the same window is
-                    // used in both places.
-                    Fill(reader, records, start, pageLength);
+                    // The command already holds the requested page, so every row it returns is kept.
+                    Fill(reader, records, 0, int.MaxValue);
 
                     // Set total records
                     count = records.Count;

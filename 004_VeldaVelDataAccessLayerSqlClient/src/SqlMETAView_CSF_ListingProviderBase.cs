@@ -257,7 +257,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                     reader = Utility.ExecuteReader(database, commandWrapper);
                 }                            
                 
-                base.Fill(reader, listing, start, pageLength);    
+                base.Fill(reader, listing, 0, int.MaxValue);    
                 // The page size stands as the count unless a second result set provides the total.
                 count = listing.Count;
                 //get the count of records in the database

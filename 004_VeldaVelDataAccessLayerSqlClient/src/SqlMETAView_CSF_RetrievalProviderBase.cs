@@ -230,8 +230,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
             // define the database schema-specific objects
             SqlDatabase database = new SqlDatabase(_connectionString);
 
-            // The column enum type, order, start and pageLength all shape the command, not only
-            // Fill.
+            // The column enum type, filters, order and paging values build the command, which returns one page.
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PROC_METAView_CSF_Retrieval_Find_Dynamic", typeof(METAView_CSF_RetrievalColumn), spParams, orderBy, start , pageLength); 
             // Parameters are added after the command is built, in collection order, using each
             // filter's DbType.
@@ -255,7 +254,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                     reader = Utility.ExecuteReader(database, commandWrapper);
                 }                            
                 
-                base.Fill(reader, listing, start, pageLength);    
+                base.Fill(reader, listing, 0, int.MaxValue);    
                 // A second result set with a row overrides this page-sized count with the total.
                 count = listing.Count;
                 //get the count of records in the database

@@ -243,8 +243,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
             // define the database schema-specific objects
             SqlDatabase database = new SqlDatabase(_connectionString);
 
-            // Unlike Get, the column enum type, filters, order, start and pageLength all go into
-            // building the command, so paging is part of the command here as well as in Fill.
+            // The column enum type, filters, order and paging values build the command, which returns one page.
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PROC_METAView_Constraint_Listing_Find_Dynamic", typeof(METAView_Constraint_ListingColumn), spParams, orderBy, start , pageLength); 
             // The filter values are added after the command is built, in collection order, each
             // with its own name and DbType.
@@ -268,7 +267,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                     reader = Utility.ExecuteReader(database, commandWrapper);
                 }                            
                 
-                base.Fill(reader, listing, start, pageLength);    
+                base.Fill(reader, listing, 0, int.MaxValue);    
                 // As in GetAll, the page size is the fallback count until a second result set
                 // supplies the total.
                 count = listing.Count;

@@ -237,8 +237,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
             // define the database schema-specific objects
             SqlDatabase database = new SqlDatabase(_connectionString);
 
-            // The column enum type, order and paging values are given to the command builder, not
-            // only to Fill.
+            // The column enum type, filters, order and paging values build the command, which returns one page.
             DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PROC_METAView_Constraint_Retrieval_Find_Dynamic", typeof(METAView_Constraint_RetrievalColumn), spParams, orderBy, start , pageLength); 
             // Each filter is added by its own name and DbType, in collection order, after the
             // command exists.
@@ -262,7 +261,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                     reader = Utility.ExecuteReader(database, commandWrapper);
                 }                            
                 
-                base.Fill(reader, listing, start, pageLength);    
+                base.Fill(reader, listing, 0, int.MaxValue);    
                 // The total from a second result set replaces this page-sized count when that set
                 // is present.
                 count = listing.Count;

@@ -274,7 +274,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				}
 										
-				Fill(reader, tmp, start, pageLength);
+				Fill(reader, tmp, 0, int.MaxValue);
 				count = tmp.Count;
 				
 				if (reader.NextResult() && reader.Read())

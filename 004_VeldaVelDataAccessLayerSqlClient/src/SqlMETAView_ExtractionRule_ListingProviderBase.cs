@@ -250,7 +250,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				else
 					reader = Utility.ExecuteReader(database, commandWrapper);
 	
-				Fill(reader, rows, start, pageLength);
+				Fill(reader, rows, 0, int.MaxValue);
 	
 				// This fallback count is used when no second result set carries a total.
 				count = rows.Count;

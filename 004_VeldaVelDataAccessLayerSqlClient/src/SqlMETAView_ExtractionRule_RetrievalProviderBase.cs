@@ -226,8 +226,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				sqlParams = parameters.GetParameters();
 
 			SqlDatabase database = new SqlDatabase(_connectionString);
-			// Paging values, orderBy and the column type are handed to the command builder here,
-			// not only to Fill.
+			// The column enum type, filters, order and paging values build the command, which returns one page.
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PROC_METAView_ExtractionRule_Retrieval_Find_Dynamic", typeof(METAView_ExtractionRule_RetrievalColumn), sqlParams, orderBy, start, pageLength);
 			
 			// build the query
@@ -249,7 +248,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				else
 					reader = Utility.ExecuteReader(database, commandWrapper);
 	
-				Fill(reader, rows, start, pageLength);
+				Fill(reader, rows, 0, int.MaxValue);
 	
 				// Fallback count when no second result set holds a total.
 				count = rows.Count;

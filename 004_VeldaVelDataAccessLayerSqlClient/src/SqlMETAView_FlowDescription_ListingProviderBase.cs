@@ -245,7 +245,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				else
 					reader = Utility.ExecuteReader(database, commandWrapper);
 	
-				Fill(reader, rows, start, pageLength);
+				Fill(reader, rows, 0, int.MaxValue);
 	
 				// Fallback count when the procedure returns no second result set with a row.
 				count = rows.Count;

@@ -246,7 +246,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				else
 					reader = Utility.ExecuteReader(database, commandWrapper);
 	
-				Fill(reader, rows, start, pageLength);
+				Fill(reader, rows, 0, int.MaxValue);
 	
 				// Fallback count when there is no second result set with a row.
 				count = rows.Count;

@@ -253,9 +253,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 				
-				// Fill still receives start and pageLength here, even though the same paging
-				// values were also given to the command wrapper.
-				Fill(reader, records, start, pageLength);			
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, records, 0, int.MaxValue);			
 				count = records.Count;
 				// The total from the second result set, when present, overrides the page row count
 				// set just above.

@@ -250,9 +250,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 				
-				// Fill is also given start and pageLength, in addition to the paging values
-				// already passed to the command wrapper.
-				Fill(reader, records, start, pageLength);			
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, records, 0, int.MaxValue);			
 				count = records.Count;
 				// When present, the count row from the second result set overrides the page size
 				// set above.

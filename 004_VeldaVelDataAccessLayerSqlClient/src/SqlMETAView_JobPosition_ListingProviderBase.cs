@@ -249,8 +249,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 				
-				// Fill receives start and pageLength here as well as the command wrapper above.
-				Fill(reader, records, start, pageLength);			
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, records, 0, int.MaxValue);			
 				count = records.Count;
 				// The total from the count result set, if any, replaces the page row count.
 				if(reader.NextResult())

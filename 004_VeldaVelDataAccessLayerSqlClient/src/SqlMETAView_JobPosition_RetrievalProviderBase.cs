@@ -245,8 +245,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
 				
-				// start and pageLength go to Fill here, in addition to the command wrapper.
-				Fill(reader, records, start, pageLength);			
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, records, 0, int.MaxValue);			
 				count = records.Count;
 				// The total from the second result set, if present, overrides the page row count.
 				if(reader.NextResult())

@@ -223,8 +223,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				cmdParams = parameters.GetParameters();
 			}
 			Database database = new SqlDatabase(_connectionString);
-			// The column type, filters, sort and paging values are handed to the command builder
-			// together, so the procedure can receive the page bounds as well as Fill.
+			// The column enum type, filters, order and paging values build the command, which returns one page.
 			DbCommand cmd =
 				StoredProcedureProvider.GetCommandWrapper(
 					database, 
@@ -257,7 +256,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					reader = Utility.ExecuteReader(database, cmd);
 				}
 				
-				Fill(reader, rows, start, pageLength);
+				Fill(reader, rows, 0, int.MaxValue);
 				count = rows.Count;
 				
 				if (reader.NextResult())

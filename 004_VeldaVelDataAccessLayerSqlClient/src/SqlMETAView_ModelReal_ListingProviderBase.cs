@@ -249,7 +249,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			{
                     		reader = Utility.ExecuteReader(database, commandWrapper);
 			}
-			base.Fill(reader, tmp, start, pageLength);
+			base.Fill(reader, tmp, 0, int.MaxValue);
 			// The count starts as the number of rows placed in this page.
 			count = tmp.Count;
             // A total from a second result set replaces it when present.

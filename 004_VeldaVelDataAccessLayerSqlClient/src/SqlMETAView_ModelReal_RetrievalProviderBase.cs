@@ -244,7 +244,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			{
                     		reader = Utility.ExecuteReader(database, commandWrapper);
 			}
-			base.Fill(reader, tmp, start, pageLength);
+			base.Fill(reader, tmp, 0, int.MaxValue);
 			// The page's row count is kept as the count unless a total follows.
 			count = tmp.Count;
             // The second result set's first int value, when read, becomes the total count.

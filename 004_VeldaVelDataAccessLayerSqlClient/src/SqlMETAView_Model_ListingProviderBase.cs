@@ -240,7 +240,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			{
                     		reader = Utility.ExecuteReader(database, commandWrapper);
 			}
-			base.Fill(reader, tmp, start, pageLength);
+			base.Fill(reader, tmp, 0, int.MaxValue);
 			// The page's row count is used until a total is read.
 			count = tmp.Count;
             // The first int column of the next result set, if any, replaces it as the total.

@@ -241,7 +241,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			{
                     		reader = Utility.ExecuteReader(database, commandWrapper);
 			}
-			base.Fill(reader, tmp, start, pageLength);
+			base.Fill(reader, tmp, 0, int.MaxValue);
 			// The row count of this page stands until a total is read.
 			count = tmp.Count;
             // A total from a second result set's first int column takes its place.

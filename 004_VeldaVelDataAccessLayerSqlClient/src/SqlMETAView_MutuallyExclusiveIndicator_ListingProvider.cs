@@ -269,8 +269,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					reader = Utility.ExecuteReader(_database, commandWrapper);
 				}
 
-				// start and pageLength go both into the command and into Fill.
-				Fill(reader, rows, start, pageLength);
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, rows, 0, int.MaxValue);
 				count = rows.Count;
 		
 				// If the second result set is absent or empty, count falls back to the number of

@@ -258,8 +258,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					reader = Utility.ExecuteReader(_database, commandWrapper);
 				}
 
-				// start and pageLength are given to both the command and Fill.
-				Fill(reader, rows, start, pageLength);
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, rows, 0, int.MaxValue);
 				count = rows.Count;
 		
 				// Without a total row, count stays the number of rows in the page.

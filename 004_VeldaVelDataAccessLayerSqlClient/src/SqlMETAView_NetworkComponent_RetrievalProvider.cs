@@ -258,8 +258,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					reader = Utility.ExecuteReader(_database, commandWrapper);
 				}
 
-				// start and pageLength go to the command and are applied again by Fill.
-				Fill(reader, rows, start, pageLength);
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, rows, 0, int.MaxValue);
 				count = rows.Count;
 		
 				// If no total row is returned, count keeps the number of rows filled.

@@ -306,9 +306,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					dataReader = Utility.ExecuteReader(database, wrapper);
 				}
 				
-				// Fill is given the same start and pageLength that were used to build the command,
-				// and applies them to the rows that come back.
-				base.Fill(dataReader, custCollection, start, pageLength);
+				// The command already holds the requested page, so every row it returns is kept.
+				base.Fill(dataReader, custCollection, 0, int.MaxValue);
                 count = custCollection.Count;
                 
                 // A second result set, when present, holds the total row count for the filter,

@@ -289,8 +289,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					dataReader = Utility.ExecuteReader(database, wrapper);
 				}
 				
-				// Fill uses the same start and pageLength that were given to the command builder.
-				base.Fill(dataReader, custCollection, start, pageLength);
+				// The command already holds the requested page, so every row it returns is kept.
+				base.Fill(dataReader, custCollection, 0, int.MaxValue);
                 count = custCollection.Count;
                 
                 // The optional second result set carries the total count for the filter.

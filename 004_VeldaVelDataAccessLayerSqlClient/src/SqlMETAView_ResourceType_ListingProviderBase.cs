@@ -253,9 +253,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				else
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				
-				// start and pageLength are applied again client-side even though they were also
-				// handed to the command builder.
-				Fill(reader, tmp, start, pageLength); 
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, tmp, 0, int.MaxValue); 
 				count = tmp.Count;
 				// The total row count is read from the second result set when the procedure
 				// returns one.

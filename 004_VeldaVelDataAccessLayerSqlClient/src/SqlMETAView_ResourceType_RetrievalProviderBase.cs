@@ -247,8 +247,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				else
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				
-				// Paging is applied again on the client from start and pageLength.
-				Fill(reader, tmp, start, pageLength); 
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, tmp, 0, int.MaxValue); 
 				count = tmp.Count;
 				// The optional second result set overrides count with the server total.
 				if (reader.NextResult())

@@ -247,8 +247,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				else
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				
-				// Paging is applied on the client over whatever rows come back.
-				Fill(reader, tmp, start, pageLength); 
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, tmp, 0, int.MaxValue); 
 				count = tmp.Count;
 				// A second result set, when present, supplies the total matching row count.
 				if (reader.NextResult())

@@ -244,8 +244,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				else
 					reader = Utility.ExecuteReader(database, commandWrapper);
 				
-				// Rows are paged again on the client using start and pageLength.
-				Fill(reader, tmp, start, pageLength); 
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(reader, tmp, 0, int.MaxValue); 
 				count = tmp.Count;
 				// The optional second result set gives the total row count.
 				if (reader.NextResult())

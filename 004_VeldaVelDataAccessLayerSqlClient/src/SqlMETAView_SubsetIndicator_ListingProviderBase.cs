@@ -264,9 +264,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                 { 
                     reader = Utility.ExecuteReader(database, dbCommand);
                 }
-                 // Start and page length are given both to the command builder and to Fill, so the
-                 // rows may be narrowed on each side.
-                 Fill(reader, entityList, start, pageLength);							
+                 // The command already holds the requested page, so every row it returns is kept.
+                 Fill(reader, entityList, 0, int.MaxValue);							
                 count = entityList.Count; // assume full set
 							
 				// get the item count if there is another resultset

@@ -11,7 +11,6 @@ using VeldaVel.DataAccessLayer.Bases;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Configuration;
 #endregion
 
 namespace VeldaVel.DataAccessLayer.SqlClient
@@ -236,9 +235,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				{
 					reader = Utility.ExecuteReader(_database, commandWrapper);
 				}
-				// Fill applies the start and pageLength window again to whatever rows the command
-				// produced.
-				base.Fill(reader, tmp, start, pageLength);
+				// The command already holds the requested page, so every row it returns is kept.
+				base.Fill(reader, tmp, 0, int.MaxValue);
 				count = tmp.Count; //An approximation of TotalCount (actual only returns the actual count of the page).
 									
 				if (reader.NextResult() && reader.Read())

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using VeldaVel.DataAccessLayer.Generic;
-using VeldaVel.BusinessLogic.Generic;
 
 namespace VeldaVel.DataAccessLayer.SqlClient
 {

@@ -10,6 +10,7 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using VeldaVel.BusinessLogic;
 using VeldaVel.DataAccessLayer;
+using VeldaVel.DataAccessLayer.Bases;
 
 
 namespace VeldaVel.DataAccessLayer.SqlClient

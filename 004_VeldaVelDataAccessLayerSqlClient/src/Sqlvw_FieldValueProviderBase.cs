@@ -11,7 +11,6 @@ using VeldaVel.DataAccessLayer.Bases;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Microsoft.Practices.EnterpriseLibrary.Data.Configuration;
 #endregion
 
 namespace VeldaVel.DataAccessLayer.SqlClient

@@ -176,9 +176,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				sqlFilterParameterCollection = parameters.GetParameters();
 			}
 			SqlDatabase database = new SqlDatabase(this._connectionString);
-			// The column enum type, filters, order, start and page length are all given to the
-			// helper that builds the dynamic command, so paging also reaches the SQL, not only
-			// Fill.
+			// The column enum type, filters, order and paging values build the command, which returns one page.
 			System.Data.Common.DbCommand dbCommandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PROC_METAView_DataField_Listing_Find_Dynamic", typeof(METAView_DataField_ListingColumn), sqlFilterParameterCollection, orderBy, start, pageLength);
 			// Each filter value is then bound as a named parameter; the names must match those the
 			// helper placed in the command text, and a duplicate name would add the parameter
@@ -200,7 +198,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				{
 					dataReader = Utility.ExecuteReader(database, dbCommandWrapper);
 				}
-				base.Fill(dataReader, vList, start, pageLength);
+				base.Fill(dataReader, vList, 0, int.MaxValue);
 				count = vList.Count;
 				if (dataReader.NextResult() && dataReader.Read())
 				{
@@ -405,7 +403,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				{
 					dataReader = Utility.ExecuteReader(database, dbCommandWrapper);
 				}
-				base.Fill(dataReader, vList, start, pageLength);
+				base.Fill(dataReader, vList, 0, int.MaxValue);
 				count = vList.Count;
 				if (dataReader.NextResult() && dataReader.Read())
 				{
@@ -608,7 +606,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				{
 					dataReader = Utility.ExecuteReader(database, dbCommandWrapper);
 				}
-				base.Fill(dataReader, vList, start, pageLength);
+				base.Fill(dataReader, vList, 0, int.MaxValue);
 				count = vList.Count;
 				if (dataReader.NextResult() && dataReader.Read())
 				{
@@ -812,7 +810,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				{
 					dataReader = Utility.ExecuteReader(database, dbCommandWrapper);
 				}
-				base.Fill(dataReader, vList, start, pageLength);
+				base.Fill(dataReader, vList, 0, int.MaxValue);
 				count = vList.Count;
 				if (dataReader.NextResult() && dataReader.Read())
 				{
