@@ -463,6 +463,13 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			get { return _mETAView_Logic_ListingProvider ?? (_mETAView_Logic_ListingProvider = new SqlMETAView_Logic_ListingProvider(connectionString, useStoredProcedure, providerInvariantName)); }
 		}
 
+		private SqlMETAView_Logic_RetrievalProvider _mETAView_Logic_RetrievalProvider;
+
+		public override METAView_Logic_RetrievalProviderBase METAView_Logic_RetrievalProvider
+		{
+			get { return _mETAView_Logic_RetrievalProvider ?? (_mETAView_Logic_RetrievalProvider = new SqlMETAView_Logic_RetrievalProvider(connectionString, useStoredProcedure, providerInvariantName)); }
+		}
+
 		private SqlMETAView_LogicalITInfrastructureComponent_ListingProvider _mETAView_LogicalITInfrastructureComponent_ListingProvider;
 
 		public override METAView_LogicalITInfrastructureComponent_ListingProviderBase METAView_LogicalITInfrastructureComponent_ListingProvider
@@ -699,6 +706,13 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		public override METAView_SubsetIndicator_RetrievalProviderBase METAView_SubsetIndicator_RetrievalProvider
 		{
 			get { return _mETAView_SubsetIndicator_RetrievalProvider ?? (_mETAView_SubsetIndicator_RetrievalProvider = new SqlMETAView_SubsetIndicator_RetrievalProvider(connectionString, useStoredProcedure, providerInvariantName)); }
+		}
+
+		private SqlMETAView_TimeScheme_ListingProvider _mETAView_TimeScheme_ListingProvider;
+
+		public override METAView_TimeScheme_ListingProviderBase METAView_TimeScheme_ListingProvider
+		{
+			get { return _mETAView_TimeScheme_ListingProvider ?? (_mETAView_TimeScheme_ListingProvider = new SqlMETAView_TimeScheme_ListingProvider(connectionString, useStoredProcedure, providerInvariantName)); }
 		}
 
 		private SqlMETAView_TimeScheme_RetrievalProvider _mETAView_TimeScheme_RetrievalProvider;

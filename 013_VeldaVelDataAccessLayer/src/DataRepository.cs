@@ -355,6 +355,11 @@ namespace VeldaVel.DataAccessLayer
 			get { return Provider.METAView_Logic_ListingProvider; }
 		}
 
+		public static METAView_Logic_RetrievalProviderBase METAView_Logic_RetrievalProvider
+		{
+			get { return Provider.METAView_Logic_RetrievalProvider; }
+		}
+
 		public static METAView_LogicalITInfrastructureComponent_ListingProviderBase METAView_LogicalITInfrastructureComponent_ListingProvider
 		{
 			get { return Provider.METAView_LogicalITInfrastructureComponent_ListingProvider; }
@@ -523,6 +528,11 @@ namespace VeldaVel.DataAccessLayer
 		public static METAView_SubsetIndicator_RetrievalProviderBase METAView_SubsetIndicator_RetrievalProvider
 		{
 			get { return Provider.METAView_SubsetIndicator_RetrievalProvider; }
+		}
+
+		public static METAView_TimeScheme_ListingProviderBase METAView_TimeScheme_ListingProvider
+		{
+			get { return Provider.METAView_TimeScheme_ListingProvider; }
 		}
 
 		public static METAView_TimeScheme_RetrievalProviderBase METAView_TimeScheme_RetrievalProvider

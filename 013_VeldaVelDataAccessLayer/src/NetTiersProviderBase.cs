@@ -141,6 +141,8 @@ namespace VeldaVel.DataAccessLayer
 
 		public abstract METAView_Logic_ListingProviderBase METAView_Logic_ListingProvider { get; }
 
+		public abstract METAView_Logic_RetrievalProviderBase METAView_Logic_RetrievalProvider { get; }
+
 		public abstract METAView_LogicalITInfrastructureComponent_ListingProviderBase METAView_LogicalITInfrastructureComponent_ListingProvider { get; }
 
 		public abstract METAView_LogicalITInfrastructureComponent_RetrievalProviderBase METAView_LogicalITInfrastructureComponent_RetrievalProvider { get; }
@@ -208,6 +210,8 @@ namespace VeldaVel.DataAccessLayer
 		public abstract METAView_SubsetIndicator_ListingProviderBase METAView_SubsetIndicator_ListingProvider { get; }
 
 		public abstract METAView_SubsetIndicator_RetrievalProviderBase METAView_SubsetIndicator_RetrievalProvider { get; }
+
+		public abstract METAView_TimeScheme_ListingProviderBase METAView_TimeScheme_ListingProvider { get; }
 
 		public abstract METAView_TimeScheme_RetrievalProviderBase METAView_TimeScheme_RetrievalProvider { get; }
 

@@ -671,6 +671,26 @@ namespace VeldaVel.BusinessLogic
 		GeneralRemarks
 	}
 
+	/// <summary>The columns of the view METAView_Logic_Retrieval, for its provider's Find.</summary>
+	[Serializable]
+	public enum METAView_Logic_RetrievalColumn
+	{
+		WorkspaceName,
+		WorkspaceTypeId,
+		VCStatusID,
+		pkid,
+		Machine,
+		VCMachineID,
+		Description,
+		GapType,
+		Name,
+		Abbreviation,
+		IsBusinessExternal,
+		DataSourceID,
+		DataSourceName,
+		GeneralRemarks
+	}
+
 	/// <summary>The columns of the view METAView_LogicalITInfrastructureComponent_Listing, for its provider's Find.</summary>
 	[Serializable]
 	public enum METAView_LogicalITInfrastructureComponent_ListingColumn
@@ -1303,6 +1323,35 @@ namespace VeldaVel.BusinessLogic
 		DataSourceName,
 		SubsetIndicatorType,
 		IsCompleteSet
+	}
+
+	/// <summary>The columns of the view METAView_TimeScheme_Listing, for its provider's Find.</summary>
+	[Serializable]
+	public enum METAView_TimeScheme_ListingColumn
+	{
+		WorkspaceName,
+		WorkspaceTypeId,
+		VCStatusID,
+		pkid,
+		Machine,
+		VCMachineID,
+		Name,
+		GapType,
+		CustomField1,
+		CustomField2,
+		CustomField3,
+		Description,
+		Abbreviation,
+		IsBusinessExternal,
+		StandardisationStatus,
+		StandardisationStatusDate,
+		DataSourceID,
+		DataSourceName,
+		GeneralRemarks,
+		ArchitectureStatus,
+		ArchitectureStatusDate,
+		DesignRationale,
+		TimeSchemeType
 	}
 
 	/// <summary>The columns of the view METAView_TimeScheme_Retrieval, for its provider's Find.</summary>

@@ -207,6 +207,11 @@ namespace VeldaVel.DataAccessLayer.Bases
 	{
 	}
 
+	/// <summary>The provider of the METAView_Logic_Retrieval view.</summary>
+	public abstract class METAView_Logic_RetrievalProviderBase : EntityViewProviderBaseCore<METAView_Logic_Retrieval>
+	{
+	}
+
 	/// <summary>The provider of the METAView_LogicalITInfrastructureComponent_Listing view.</summary>
 	public abstract class METAView_LogicalITInfrastructureComponent_ListingProviderBase : EntityViewProviderBaseCore<METAView_LogicalITInfrastructureComponent_Listing>
 	{
@@ -374,6 +379,11 @@ namespace VeldaVel.DataAccessLayer.Bases
 
 	/// <summary>The provider of the METAView_SubsetIndicator_Retrieval view.</summary>
 	public abstract class METAView_SubsetIndicator_RetrievalProviderBase : EntityViewProviderBaseCore<METAView_SubsetIndicator_Retrieval>
+	{
+	}
+
+	/// <summary>The provider of the METAView_TimeScheme_Listing view.</summary>
+	public abstract class METAView_TimeScheme_ListingProviderBase : EntityViewProviderBaseCore<METAView_TimeScheme_Listing>
 	{
 	}
 
