@@ -167,7 +167,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void D4_ViewListing_GetAllAndGetWithWhereAndOrder_ReturnObjectsMadeOfFieldValues()
+		public void D4_ViewListing_GetAllGetAndFind_ReturnObjectsMadeOfFieldValues()
 		{
 			if (DataRepository.ClassProvider.GetByName("Role") == null)
 			{
@@ -213,6 +213,13 @@ namespace VeldaVel.Tests
 				Assert.Equal(new[] { stamp + "R2", stamp + "R1" }, new[] { rows[0].Name, rows[1].Name });
 				Assert.Equal(2, rows.Count);
 				Assert.Equal("Role R2", rows[0].Description);
+
+				SqlFilterParameterCollection filters = new SqlFilterParameterCollection();
+				filters.Add(new SqlFilterParameter(METAView_Role_ListingColumn.WorkspaceName, stamp, DbType.AnsiString));
+				int count;
+				rows = DataRepository.METAView_Role_ListingProvider.Find(filters, "Name", 1, 10, out count);
+				Assert.Equal(2, count);
+				Assert.Equal(stamp + "R2", Assert.Single(rows).Name);
 			}
 			finally
 			{
