@@ -4062,7 +4062,7 @@ namespace Janus.Windows.ExplorerBar
 				finalGroupRect.Width -= group.ScrollBounds.Width;
 				if (group.ShowCloseButton)
 					finalGroupRect.Width -= group.CloseButtonBounds.Width + 4;
-				if (group.RealButtonAlignment == Alignment.Near)
+				if (group.RealButtonAlignment == ButtonAlignment.Left)
 				{
 					finalGroupRect.X += group.ScrollBounds.Width;
 					if (group.ShowCloseButton)
@@ -4074,7 +4074,7 @@ namespace Janus.Windows.ExplorerBar
 				if (group.ShowCloseButton && group.CloseButtonBounds != Rectangle.Empty)
 				{
 					finalGroupRect.Width -= group.CloseButtonBounds.Width;
-					if (group.RealButtonAlignment == Alignment.Near)
+					if (group.RealButtonAlignment == ButtonAlignment.Left)
 					{
 						finalGroupRect.X += group.CloseButtonBounds.Left + 12;
 					}
@@ -4154,7 +4154,7 @@ namespace Janus.Windows.ExplorerBar
 
 				if (imageAlignment == Alignment.Near)
 				{
-					if (group.Expandable && group.RealButtonAlignment == Alignment.Near)
+					if (group.Expandable && group.RealButtonAlignment == ButtonAlignment.Left)
 						groupImageRect = new Rectangle(wholeItem.Left + group.ab + 8, iconTop, widthIcon, heightIcon);
 					else
 						groupImageRect = new Rectangle(wholeItem.Left + 5, iconTop, widthIcon, heightIcon);
@@ -4163,7 +4163,7 @@ namespace Janus.Windows.ExplorerBar
 				}
 				else if (imageAlignment == Alignment.Far)
 				{
-					if (!group.Expandable || group.ScrollBounds != Rectangle.Empty || group.RealButtonAlignment == Alignment.Near)
+					if (!group.Expandable || group.ScrollBounds != Rectangle.Empty || group.RealButtonAlignment == ButtonAlignment.Left)
 						groupImageRect = new Rectangle(wholeItem.Right - widthIcon - 5, iconTop, widthIcon, heightIcon);
 					else
 						groupImageRect = new Rectangle(group.ScrollBounds.Left - widthIcon - 5, iconTop, widthIcon, heightIcon);

@@ -12,7 +12,7 @@ namespace Janus.Windows.ExplorerBar
     [Serializable]
     [ToolboxItem(false)]
     [Designer(typeof (Janus.Windows.ExplorerBar.Design.ContainerDesigner))]
-    public class ExplorerBarContainerControl : Panel
+    public partial class ExplorerBarContainerControl : Panel
     {
         #region Fields
 
@@ -34,6 +34,7 @@ namespace Janus.Windows.ExplorerBar
         public ExplorerBar ExplorerBar
         {
             get { return exbControl; }
+            internal set { exbControl = value; }
         }
 
         /// <summary>
@@ -45,6 +46,7 @@ namespace Janus.Windows.ExplorerBar
             // An item container reports its item's group, and a group container reports the group
             // it holds.
             get { return exbItem != null ? Item.Group : exbGroup; }
+            internal set { exbGroup = value; }
         }
 
         /// <summary>
@@ -54,6 +56,7 @@ namespace Janus.Windows.ExplorerBar
         public ExplorerBarItem Item
         {
             get { return exbItem; }
+            internal set { exbItem = value; }
         }
 
         #endregion
@@ -143,7 +146,7 @@ namespace Janus.Windows.ExplorerBar
                         {
                             exbControl.DrawThemedBackground(e.Graphics, barFormatStyle.BackgroundThemeStyle, ClientRectangle,
                                                 ClientRectangle,
-                                                ComboBoxTheme.ButtonXpAppNormalSplit, false, false, enabled, false);
+                                                Janusl.d, false, false, enabled, false);
                         }
 
                         exbGroup.WatermarkImage.Draw(e.Graphics, ClientRectangle);
@@ -183,7 +186,7 @@ namespace Janus.Windows.ExplorerBar
                         {
                             exbControl.DrawThemedBackground(e.Graphics, barFormatStyle.BackgroundThemeStyle, itemsBounds,
                                                 ClientRectangle,
-                                                ComboBoxTheme.ButtonXpAppNormalSplit, false, false, enabled, false);
+                                                Janusl.d, false, false, enabled, false);
                         }
                         Group.WatermarkImage.Draw(e.Graphics, itemsBounds);
                     }

@@ -8,6 +8,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Janus.Windows.Common.Layouts;
 using Janus.Windows.ExplorerBar.Design;
+using ImageIndexConverter = Janus.Windows.ExplorerBar.Design.ImageIndexConverter;
 
 namespace Janus.Windows.ExplorerBar
 {
@@ -78,7 +79,7 @@ namespace Janus.Windows.ExplorerBar
 
 		private Rectangle bounds;
 		private ButtonAlignment buttonAlignment = ButtonAlignment.Right;
-		private ExplorerBarItemState itemState;
+		private Janusd itemState;
 		private Cursor cursor;
 
 		
@@ -411,7 +412,7 @@ namespace Janus.Windows.ExplorerBar
             }
         }
 
-		internal ExplorerBarItemState ItemState
+		internal Janusd ItemState
 		{
 			get { return itemState; }
 			set { itemState = value; }
@@ -1118,6 +1119,11 @@ namespace Janus.Windows.ExplorerBar
 	public class ExplorerBarGroupCollection : CollectionBase, IJanusXmlLayoutsSupport
 	{
 		private ExplorerBar explorerBar;
+
+		internal ExplorerBarGroupCollection(ExplorerBar explorerBar)
+		{
+			this.explorerBar = explorerBar;
+		}
 
         /// <summary>
         /// Determines whether the specified group is part of this collection.

@@ -11,6 +11,11 @@ namespace Janus.Windows.ExplorerBar
     /// </summary>
     public class ExplorerBarItemCollection : CollectionBase, IJanusXmlLayoutsSupport
     {
+        internal ExplorerBarItemCollection(ExplorerBarGroup group)
+        {
+            this.group = group;
+        }
+
         #region ** Public Methods
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Janus.Windows.ExplorerBar
     /// This converter lets the style expand into its sub-properties in a property grid.
     /// </summary>
     [TypeConverter("System.ComponentModel.ExpandableObjectConverter")]
-    public class ControlStyle : IJanusXmlLayoutsSupport
+    public partial class ControlStyle : IJanusXmlLayoutsSupport
     {
         #region Constants
 
@@ -1236,12 +1236,22 @@ namespace Janus.Windows.ExplorerBar
     }
 }
 namespace Janus.Windows.ExplorerBar {
+    public delegate void GroupEventHandler(object sender, GroupEventArgs e);
+    public delegate void GroupCancelEventHandler(object sender, GroupCancelEventArgs e);
+    public delegate void ItemEventHandler(object sender, ItemEventArgs e);
+    public delegate void DrawExplorerBarAreaEventHandler(object sender, DrawExplorerBarAreaEventArgs e);
+
     /// <summary>
     /// Represents the event arguments used in the ExplorerBar.GroupXX events.
     /// </summary>
     public class GroupEventArgs : EventArgs
     {
         private ExplorerBarGroup group;
+
+        public GroupEventArgs(ExplorerBarGroup group)
+        {
+            this.group = group;
+        }
 
         /// <summary>
         /// Represents the group reference.
@@ -1258,6 +1268,11 @@ namespace Janus.Windows.ExplorerBar {
     public class GroupCancelEventArgs : EventArgs {
         private ExplorerBarGroup group;
         private bool cancel;
+
+        public GroupCancelEventArgs(ExplorerBarGroup group)
+        {
+            this.group = group;
+        }
 
         /// <summary>
         /// Group reference.
@@ -1287,6 +1302,11 @@ namespace Janus.Windows.ExplorerBar {
     {
         private ExplorerBarItem item;
 
+        public ItemEventArgs(ExplorerBarItem item)
+        {
+            this.item = item;
+        }
+
         /// <summary>
         /// Represents the item reference of the event.
         /// </summary>
@@ -1315,6 +1335,15 @@ namespace Janus.Windows.ExplorerBar {
         private Color foreColor;
 
         private bool _handled;
+
+        public DrawExplorerBarAreaEventArgs(Graphics graphics, ExplorerBar explorerBar, ExplorerBarArea area, Rectangle bounds, object item)
+        {
+            this.graphics = graphics;
+            this.explorerBar = explorerBar;
+            this.area = area;
+            this.bounds = bounds;
+            this._item = item;
+        }
 
         /// <summary>
         /// Associated Graphics object used for painting.

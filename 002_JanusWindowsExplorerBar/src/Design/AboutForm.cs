@@ -10,7 +10,7 @@ namespace Janus.Windows.ExplorerBar.Design
 	/// Modal dialog that shows the registration details read from the machine registry and either
 	/// the license version or a license error panel.
 	/// </summary>
-	internal class AboutForm : Form
+	internal partial class AboutForm : Form
 	{
 		private Panel panel1;
 		private Label label1;

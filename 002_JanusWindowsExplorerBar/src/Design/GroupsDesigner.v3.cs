@@ -14,7 +14,7 @@ namespace Janus.Windows.ExplorerBar.Design
 	/// <summary>
 	/// Summary description for GroupsDesigner.
 	/// </summary>
-	public class GroupsDesigner : Form
+	public partial class GroupsDesigner : Form
 	{
 		/// <summary>
 		/// Image indexes into imageList1 for the tree node kinds.

@@ -1,0 +1,335 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using Janus.Windows.Common.Layouts;
+
+namespace Janus.Windows.ExplorerBar
+{
+	/// <summary>
+	/// Construction, the licence and version, the bar's own settings in layouts, and the names
+	/// under which its containers, groups, styles and designer call its members.
+	/// </summary>
+	public partial class ExplorerBar
+	{
+		/// <summary>
+		/// Builds the bar with its default settings. The licence is looked up through the
+		/// bar's licence provider; GetLicense tells what was found.
+		/// </summary>
+		public ExplorerBar()
+		{
+			License found;
+			LicenseManager.IsValid(typeof(ExplorerBar), this, out found);
+			this.license = found as ExplorerBarLicenseProvider.ca;
+
+			this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer
+				| ControlStyles.ResizeRedraw | ControlStyles.Selectable, true);
+
+			this.visualStyle = VisualStyle.Standard;
+			this.blendColor = SystemColors.Window;
+			this.flatBorderColor = SystemColors.ControlDark;
+			this.columns = 1;
+			this.columnSeparation = 10;
+			this.groupSeparation = 10;
+			this.leftMargin = 6;
+			this.rightMargin = 6;
+			this.topMargin = 6;
+			this.alpha = AlphaEmpty;
+			this.alphaMode = AlphaMode.Opaque;
+			this.showGroupBorder = true;
+			this.effect = Effect.Fade;
+			this.defaultItemImageIndex = -1;
+			this.defaultGroupImageIndex = -1;
+			this.defaultForegroundThemeStyle = ForegroundThemeStyle.None;
+			this.backgroundThemeStyle = BackgroundThemeStyle.ControlBackground;
+			this.themedAreas = ThemedArea.All;
+			this.showToolTips = true;
+			this.toolTipItemIndex = -1;
+			this.toolTipGroupIndex = -1;
+
+			this.InitializeImages();
+			this.AddButtonImages();
+			this.InitializeControl();
+		}
+
+		/// <summary>
+		/// The expand (0), collapse (1) and close (2) glyphs: black on the magenta that the image
+		/// list makes transparent, recoloured when drawn.
+		/// </summary>
+		private void AddButtonImages()
+		{
+			for (int i = 0; i < 3; i++)
+			{
+				Bitmap bmp = new Bitmap(15, 15);
+				using (Graphics g = Graphics.FromImage(bmp))
+				using (Pen pen = new Pen(Color.Black, 2f))
+				{
+					g.Clear(Color.Magenta);
+					if (i == 2)
+					{
+						g.DrawLine(pen, 4, 4, 10, 10);
+						g.DrawLine(pen, 10, 4, 4, 10);
+					}
+					else
+					{
+						int dy = i == 0 ? 3 : -3;
+						for (int y = 5; y <= 9; y += 4)
+						{
+							int tip = i == 0 ? y : y + 1;
+							g.DrawLines(pen, new Point[] { new Point(3, tip - dy / 3 * 1 - (i == 0 ? 2 : -2)), new Point(7, tip + (i == 0 ? 1 : -2)), new Point(11, tip - (i == 0 ? 2 : -2)) });
+						}
+					}
+				}
+				this.buttonImages.Images.Add(bmp);
+			}
+		}
+
+		/// <summary>
+		/// The licence found when the bar was made, or null when there is none.
+		/// </summary>
+		public ExplorerBarLicenseProvider.LicenseInfo GetLicense()
+		{
+			if (this.license == null)
+				return null;
+			return this.aq();
+		}
+
+		/// <summary>The version of the explorer bar assembly.</summary>
+		public static string GetExplorerBarVersion()
+		{
+			return typeof(ExplorerBar).Assembly.GetName().Version.ToString();
+		}
+
+		#region Settings in layouts
+
+		/// <summary>
+		/// Writes the bar's settings, its styles and its groups with their items.
+		/// </summary>
+		internal void a(JanusLayoutWriter writer)
+		{
+			writer.AddValue("BackColor", this.BackColor);
+			writer.AddValue("ForeColor", this.ForeColor);
+			writer.AddValue("BlendColor", this.blendColor);
+			writer.AddValue("FlatBorderColor", this.flatBorderColor);
+			writer.AddValue("DefaultBlend", this.defaultBlend);
+			writer.AddValue("BorderStyle", this.borderStyle);
+			writer.AddValue("VisualStyle", this.visualStyle);
+			writer.AddValue("BackgroundVisualStyle", this.visualStyleAreas.BackgroundStyle);
+			writer.AddValue("BorderVisualStyle", this.visualStyleAreas.BorderStyle);
+			writer.AddValue("GroupHeaderVisualStyle", this.visualStyleAreas.GroupHeaderStyle);
+			writer.AddValue("ItemsVisualStyle", this.visualStyleAreas.ItemsStyle);
+			writer.AddValue("HeaderRoundedCorners", this.headerRoundedCorners);
+			writer.AddValue("Columns", this.columns);
+			writer.AddValue("ColumnSeparation", this.columnSeparation);
+			writer.AddValue("GroupSeparation", this.groupSeparation);
+			writer.AddValue("LeftMargin", this.leftMargin);
+			writer.AddValue("RightMargin", this.rightMargin);
+			writer.AddValue("TopMargin", this.topMargin);
+			writer.AddValue("ShowGroupBorder", this.showGroupBorder);
+			writer.AddValue("KeepSelection", this.keepSelection);
+			writer.AddValue("ShowToolTips", this.showToolTips);
+			writer.AddValue("Effect", this.effect);
+			writer.AddValue("Alpha", this.alpha);
+			writer.AddValue("BackgroundThemeStyle", this.backgroundThemeStyle);
+			writer.AddValue("ThemedAreas", this.themedAreas);
+			writer.AddValue("DefaultItemImageIndex", this.defaultItemImageIndex);
+			writer.AddValue("DefaultGroupImageIndex", this.defaultGroupImageIndex);
+			writer.AddValue("BackgroundFormatStyle", this.backgroundFormatStyle);
+			writer.AddValue("GroupsFormatStyle", this.groupsFormatStyle);
+			writer.AddValue("SpecialGroupsFormatStyle", this.specialGroupsFormatStyle);
+			writer.AddValue("ItemsFormatStyle", this.itemsFormatStyle);
+			writer.AddValue("SelectedItemFormatStyle", this.selectedItemFormatStyle);
+			writer.AddValue("HoverItemFormatStyle", this.hoverItemFormatStyle);
+			writer.AddValue("HoverGroupFormatStyle", this.hoverGroupFormatStyle);
+			writer.AddValue("HoverSpecialGroupFormatStyle", this.hoverSpecialGroupFormatStyle);
+			writer.AddValue("ScrollBarStyle", this.ScrollBarStyle);
+			writer.AddValue("Groups", this.groups);
+		}
+
+		/// <summary>
+		/// Reads what a(writer) writes. A setting missing from the layout takes its default, and
+		/// the groups are kept when the layout has none.
+		/// </summary>
+		internal void a(JanusLayoutReader reader)
+		{
+			this.BackColor = (Color)JanusLayoutReader.GetPropertyValue(reader, "BackColor", typeof(Color), SystemColors.Window);
+			this.ForeColor = (Color)JanusLayoutReader.GetPropertyValue(reader, "ForeColor", typeof(Color), Control.DefaultForeColor);
+			this.blendColor = (Color)JanusLayoutReader.GetPropertyValue(reader, "BlendColor", typeof(Color), SystemColors.Window);
+			this.FlatBorderColor = (Color)JanusLayoutReader.GetPropertyValue(reader, "FlatBorderColor", typeof(Color), SystemColors.ControlDark);
+			this.defaultBlend = (float)JanusLayoutReader.GetPropertyValue(reader, "DefaultBlend", typeof(float), 0f);
+			this.borderStyle = (BorderStyle)JanusLayoutReader.GetPropertyValue(reader, "BorderStyle", typeof(BorderStyle), BorderStyle.SunkenLight3D);
+			this.visualStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "VisualStyle", typeof(VisualStyle), VisualStyle.Standard);
+			this.visualStyleAreas.BackgroundStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "BackgroundVisualStyle", typeof(VisualStyle), VisualStyle.Default);
+			this.visualStyleAreas.BorderStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "BorderVisualStyle", typeof(VisualStyle), VisualStyle.Default);
+			this.visualStyleAreas.GroupHeaderStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "GroupHeaderVisualStyle", typeof(VisualStyle), VisualStyle.Default);
+			this.visualStyleAreas.ItemsStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "ItemsVisualStyle", typeof(VisualStyle), VisualStyle.Default);
+			this.headerRoundedCorners = (HeaderRoundCorners)JanusLayoutReader.GetPropertyValue(reader, "HeaderRoundedCorners", typeof(HeaderRoundCorners), HeaderRoundCorners.UseDefault);
+			this.columns = (int)JanusLayoutReader.GetPropertyValue(reader, "Columns", typeof(int), 1);
+			this.columnSeparation = (int)JanusLayoutReader.GetPropertyValue(reader, "ColumnSeparation", typeof(int), 10);
+			this.groupSeparation = (int)JanusLayoutReader.GetPropertyValue(reader, "GroupSeparation", typeof(int), 10);
+			this.leftMargin = (int)JanusLayoutReader.GetPropertyValue(reader, "LeftMargin", typeof(int), 6);
+			this.rightMargin = (int)JanusLayoutReader.GetPropertyValue(reader, "RightMargin", typeof(int), 6);
+			this.topMargin = (int)JanusLayoutReader.GetPropertyValue(reader, "TopMargin", typeof(int), 6);
+			this.showGroupBorder = (bool)JanusLayoutReader.GetPropertyValue(reader, "ShowGroupBorder", typeof(bool), true);
+			this.keepSelection = (bool)JanusLayoutReader.GetPropertyValue(reader, "KeepSelection", typeof(bool), false);
+			this.showToolTips = (bool)JanusLayoutReader.GetPropertyValue(reader, "ShowToolTips", typeof(bool), true);
+			this.effect = (Effect)JanusLayoutReader.GetPropertyValue(reader, "Effect", typeof(Effect), Effect.Fade);
+			this.alpha = (int)JanusLayoutReader.GetPropertyValue(reader, "Alpha", typeof(int), AlphaEmpty);
+			this.backgroundThemeStyle = (BackgroundThemeStyle)JanusLayoutReader.GetPropertyValue(reader, "BackgroundThemeStyle", typeof(BackgroundThemeStyle), BackgroundThemeStyle.ControlBackground);
+			this.themedAreas = (ThemedArea)JanusLayoutReader.GetPropertyValue(reader, "ThemedAreas", typeof(ThemedArea), ThemedArea.All);
+			this.defaultItemImageIndex = (int)JanusLayoutReader.GetPropertyValue(reader, "DefaultItemImageIndex", typeof(int), -1);
+			this.defaultGroupImageIndex = (int)JanusLayoutReader.GetPropertyValue(reader, "DefaultGroupImageIndex", typeof(int), -1);
+			this.DeserializeFormatStyle(reader, "BackgroundFormatStyle", this.backgroundFormatStyle);
+			this.DeserializeFormatStyle(reader, "GroupsFormatStyle", this.groupsFormatStyle);
+			this.DeserializeFormatStyle(reader, "SpecialGroupsFormatStyle", this.specialGroupsFormatStyle);
+			this.DeserializeFormatStyle(reader, "ItemsFormatStyle", this.itemsFormatStyle);
+			this.DeserializeFormatStyle(reader, "SelectedItemFormatStyle", this.selectedItemFormatStyle);
+			this.DeserializeFormatStyle(reader, "HoverItemFormatStyle", this.hoverItemFormatStyle);
+			this.DeserializeFormatStyle(reader, "HoverGroupFormatStyle", this.hoverGroupFormatStyle);
+			this.DeserializeFormatStyle(reader, "HoverSpecialGroupFormatStyle", this.hoverSpecialGroupFormatStyle);
+			reader.DeserializeObject("ScrollBarStyle", this.ScrollBarStyle);
+			reader.DeserializeObject("Groups", this.groups);
+			this.ap();
+		}
+
+		#endregion
+
+		#region Names used by the containers, groups, styles and designer
+
+		/// <summary>The hosted control that takes mouse input of its own at design time: the scroll bar.</summary>
+		internal Janusa ContainerControl
+		{
+			get { return this.ei; }
+		}
+
+		/// <summary>The themed renderer a container paint may create; it is released after the paint.</summary>
+		internal Janusb itemViewMouseLocationContainer
+		{
+			get { return this.ax; }
+			set { this.ax = value; }
+		}
+
+		internal void PrepareContainerPaint(ExplorerBarContainerControl c, ExplorerBarGroup group, ExplorerBarItem item)
+		{
+			this.a(c, group, item);
+		}
+
+		internal void DrawItemsBackground(Graphics g, ExplorerBarGroup group, Rectangle parentRect, Brush bgBrush, Rectangle clipRectangle)
+		{
+			this.a(g, group, parentRect, bgBrush, clipRectangle);
+		}
+
+		internal void DrawThemedBackground(Graphics g, BackgroundThemeStyle style, Rectangle rect, Rectangle rectToDraw, Janusl section, bool finalExpanded, bool useBorders, bool enabled, bool showCloseButton)
+		{
+			this.a(g, style, rect, rectToDraw, section, finalExpanded, useBorders, enabled, showCloseButton);
+		}
+
+		internal bool IsOwnerDrawn(OwnerDrawnArea area)
+		{
+			return this.a(area);
+		}
+
+		internal bool IsThemed(ThemedArea area)
+		{
+			return this.a(area);
+		}
+
+		internal void RaiseDrawArea(DrawExplorerBarAreaEventArgs e)
+		{
+			this.OnDrawExplorerBarArea(e);
+		}
+
+		/// <summary>A group drawn with a border: hosted controls are inset to keep it visible.</summary>
+		internal bool IsExplorerBarGroupSpecialStyle(ExplorerBarGroup group)
+		{
+			return this.j(group);
+		}
+
+		internal bool IsLayouting(ExplorerBarGroup group)
+		{
+			return group != null && this.j(group);
+		}
+
+		/// <summary>Whether the group's container is drawn one pixel shorter than its ContainerHeight.</summary>
+		internal bool IsLastGroup(ExplorerBarGroup group)
+		{
+			return this.j(group);
+		}
+
+		internal void OnExpandCollapseGroup(ExplorerBarGroup group)
+		{
+			this.i(group);
+		}
+
+		internal void InvalidateGroupsAlignment()
+		{
+			this.ap();
+		}
+
+		internal void RefreshLayout()
+		{
+			this.ap();
+		}
+
+		internal void RefreshFormatStyles()
+		{
+			this.ap();
+		}
+
+		internal void RemoveContainerControl(ExplorerBarGroup group)
+		{
+			this.h(group);
+		}
+
+		internal void UpdateGroupContainer(ExplorerBarGroup group)
+		{
+			this.h(group);
+		}
+
+		internal void UpdateItemContainer(ExplorerBarItem item)
+		{
+			this.g(item);
+		}
+
+		/// <summary>
+		/// The section the painting code uses for an area: the items area of a group is a
+		/// section of its own, apart from an item.
+		/// </summary>
+		private static Janusl Section(ElementArea area, object element)
+		{
+			if (area == ElementArea.Background)
+				return Janusl.b;
+			if (area == ElementArea.GroupHeader)
+				return Janusl.c;
+			return element is ExplorerBarItem ? Janusl.d : Janusl.e;
+		}
+
+		internal void PaintElementBackground(Graphics g, ElementArea area, object element)
+		{
+			this.a(g, Section(area, element), element);
+		}
+
+		internal Brush GetBackBrush(ElementArea area, object element)
+		{
+			return this.d(Section(area, element), element);
+		}
+
+		internal Brush GetForeBrush(ElementArea area, object element)
+		{
+			return this.e(Section(area, element), element);
+		}
+
+		internal Color GetBackColor(ElementArea area, object element)
+		{
+			return this.b(Section(area, element), element);
+		}
+
+		internal Color GetForeColor(ElementArea area, object element)
+		{
+			return this.c(Section(area, element), element);
+		}
+
+		#endregion
+	}
+}
