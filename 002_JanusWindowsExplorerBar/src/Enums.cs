@@ -96,10 +96,11 @@ namespace Janus.Windows.ExplorerBar
 		Item = 4
 	}
 
+	/// <summary>The kind of an item. A normal item is drawn as a link button, so LinkButton names the same kind.</summary>
 	public enum ItemType
 	{
 		Normal,
-		LinkButton,
+		LinkButton = Normal,
 		Description,
 		Separator
 	}

@@ -113,10 +113,11 @@ namespace Janus.Windows.ExplorerBar
 
             // This runs after every layout has been added, so the control's current layout is
             // chosen only from a fully built collection. If several layouts carry the flag, the
-            // last one in the collection wins.
+            // last one in the collection wins. A collection of child layouts has no control while
+            // it is read; the bar finds a current child layout when the whole tree is loaded.
             foreach (ExplorerBarLayout childLayout in this)
             {
-                if (childLayout.isCurrentLayout)
+                if (childLayout.isCurrentLayout && this.ExplorerBar != null)
                     this.ExplorerBar.CurrentLayout = childLayout;
             }
         }

@@ -1,0 +1,307 @@
+using System;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Janus.Windows.ExplorerBar;
+using Janus.Windows.ExplorerBar.Design;
+using Xunit;
+
+namespace VeldaVel.Tests
+{
+    /// <summary>
+    /// The explorer bar (002) on a form under Xvfb: layout and mouse events (E1), layouts in XML
+    /// (E2), format and visual styles in the drawing (E3), and the design-time classes (E4).
+    /// </summary>
+    public class ExplorerBarTests
+    {
+        /// <summary>A bar whose clicks are given as a user's mouse press and release.</summary>
+        private class ClickableBar : ExplorerBar
+        {
+            public void Click(Point p)
+            {
+                this.OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+                this.OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+            }
+        }
+
+        private static Point Centre(Rectangle r)
+        {
+            return new Point(r.Left + r.Width / 2, r.Top + r.Height / 2);
+        }
+
+        /// <summary>A shown form holding a bar of two groups, Tasks (3 items) and Places (2 items), laid out.</summary>
+        private static ClickableBar ShowBar(Form form)
+        {
+            ClickableBar bar = new ClickableBar();
+            bar.Dock = DockStyle.Fill;
+            ExplorerBarGroup tasks = new ExplorerBarGroup("Tasks");
+            tasks.Key = "Tasks";
+            tasks.Items.Add("New folder");
+            tasks.Items.Add("Publish");
+            tasks.Items.Add("Share");
+            bar.Groups.Add(tasks);
+            ExplorerBarGroup places = new ExplorerBarGroup("Places");
+            places.Key = "Places";
+            places.Items.Add("Documents");
+            places.Items.Add("Network");
+            bar.Groups.Add(places);
+            form.ClientSize = new Size(220, 400);
+            form.Controls.Add(bar);
+            form.Show();
+            Paint(bar);
+            return bar;
+        }
+
+        private static void Paint(Control c)
+        {
+            c.Refresh();
+            Application.DoEvents();
+        }
+
+        private static Bitmap Draw(ExplorerBar bar)
+        {
+            Bitmap bmp = new Bitmap(bar.Width, bar.Height);
+            bar.DrawToBitmap(bmp, new Rectangle(0, 0, bar.Width, bar.Height));
+            return bmp;
+        }
+
+        private static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        [Fact]
+        public void E1_GroupsAndItemsAreLaidOutAndClicksRaiseTheirEvents()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                ExplorerBarGroup tasks = bar.Groups[0], places = bar.Groups[1];
+
+                Assert.False(tasks.HeaderBounds.IsEmpty);
+                Assert.True(tasks.Items[0].Bounds.Top >= tasks.HeaderBounds.Bottom);
+                Assert.True(tasks.Items[1].Bounds.Top >= tasks.Items[0].Bounds.Bottom);
+                Assert.True(places.HeaderBounds.Top > tasks.Items[2].Bounds.Bottom);
+                Assert.Same(tasks, bar.GetGroupAt(Centre(tasks.HeaderBounds)));
+
+                string events = "";
+                bar.GroupCollapsing += delegate(object s, GroupCancelEventArgs e) { events += "collapsing " + e.Group.Key + ";"; };
+                bar.GroupCollapsed += delegate(object s, GroupEventArgs e) { events += "collapsed " + e.Group.Key + ";"; };
+                bar.GroupExpanding += delegate(object s, GroupCancelEventArgs e) { events += "expanding " + e.Group.Key + ";"; };
+                bar.GroupExpanded += delegate(object s, GroupEventArgs e) { events += "expanded " + e.Group.Key + ";"; };
+                bar.GroupClick += delegate(object s, GroupEventArgs e) { events += "click " + e.Group.Key + ";"; };
+                ExplorerBarItem clicked = null;
+                bar.ItemClick += delegate(object s, ItemEventArgs e) { clicked = e.Item; };
+
+                // A click on the header of Tasks collapses it, and Places moves up.
+                int placesTop = places.HeaderBounds.Top;
+                bar.Click(Centre(tasks.HeaderBounds));
+                Paint(bar);
+                Assert.Equal("click Tasks;collapsing Tasks;collapsed Tasks;", events);
+                Assert.False(tasks.Expanded);
+                Assert.True(places.HeaderBounds.Top < placesTop);
+
+                events = "";
+                tasks.Expanded = true;
+                Paint(bar);
+                Assert.Equal("expanding Tasks;expanded Tasks;", events);
+                Assert.Equal(placesTop, places.HeaderBounds.Top);
+
+                // A cancelled collapse leaves the group open and raises no Collapsed.
+                events = "";
+                bar.GroupCollapsing += delegate(object s, GroupCancelEventArgs e) { e.Cancel = true; };
+                places.Expanded = false;
+                Assert.True(places.Expanded);
+                Assert.Equal("collapsing Places;", events);
+
+                bar.Click(Centre(places.Items[1].Bounds));
+                Assert.Same(places.Items[1], clicked);
+                Assert.Same(places.Items[1], bar.SelectedItem);
+            }
+        }
+
+        [Fact]
+        public void E2_LayoutFileRestoresGroupsItemsAndStyles()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                bar.Groups[1].Expanded = false;
+                bar.Groups[0].Items[1].ItemType = ItemType.Separator;
+                bar.ItemsFormatStyle.ForeColor = Color.Navy;
+                bar.GroupsFormatStyle.BackColor = Color.Orange;
+                bar.Groups[0].FormatStyle.FontItalic = TriState.True;
+                MemoryStream stream = new MemoryStream();
+                bar.SaveLayoutFile(stream);
+
+                ExplorerBar loaded = new ExplorerBar();
+                loaded.LoadLayoutFile(new MemoryStream(stream.ToArray()));
+
+                Assert.Equal(2, loaded.Groups.Count);
+                Assert.Equal("Tasks", loaded.Groups[0].Key);
+                Assert.Equal(new[] { "New folder", "Publish", "Share" }, new[] { loaded.Groups[0].Items[0].Text, loaded.Groups[0].Items[1].Text, loaded.Groups[0].Items[2].Text });
+                Assert.Equal(ItemType.Separator, loaded.Groups[0].Items[1].ItemType);
+                Assert.False(loaded.Groups[1].Expanded);
+                Assert.Equal(Color.Navy.ToArgb(), loaded.ItemsFormatStyle.ForeColor.ToArgb());
+                Assert.Equal(Color.Orange.ToArgb(), loaded.GroupsFormatStyle.BackColor.ToArgb());
+                Assert.Equal(TriState.True, loaded.Groups[0].FormatStyle.FontItalic);
+                Assert.Same(loaded, loaded.Groups[0].ExplorerBar);
+            }
+        }
+
+        [Fact]
+        public void E2_ChildLayoutKeepsOnlyItsChangesAndLoadsOverItsParent()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                ExplorerBarLayout standard = bar.GetLayout();
+                standard.Key = "Standard";
+                bar.Layouts.Add(standard);
+
+                bar.GroupsFormatStyle.BackColor = Color.Orange;
+                ExplorerBarLayout orange = bar.GetLayout();
+                orange.Key = "Orange";
+                standard.ChildLayouts.Add(orange);
+
+                Assert.False(orange.StandAlone);
+                Assert.DoesNotContain("Tasks", orange.LayoutString);
+                Assert.Contains("Orange", orange.LayoutString);
+
+                bar.CurrentLayout = standard;
+                Assert.NotEqual(Color.Orange.ToArgb(), bar.GroupsFormatStyle.BackColor.ToArgb());
+                bar.CurrentLayout = orange;
+                Assert.Equal(Color.Orange.ToArgb(), bar.GroupsFormatStyle.BackColor.ToArgb());
+                Assert.Equal(2, bar.Groups.Count);
+
+                // The layouts travel with the layout file, with the current one marked.
+                MemoryStream stream = new MemoryStream();
+                bar.SaveLayoutFile(stream);
+                ExplorerBar loaded = new ExplorerBar();
+                loaded.LoadLayoutFile(new MemoryStream(stream.ToArray()));
+                Assert.Equal("Orange", loaded.CurrentLayout.Key);
+                Assert.Same(loaded.Layouts["Standard"], loaded.CurrentLayout.ParentLayout);
+            }
+        }
+
+        [Fact]
+        public void E3_FormatStyleValuesReachTheDrawing()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                ExplorerBarGroup tasks = bar.Groups[0], places = bar.Groups[1];
+                bar.ItemsFormatStyle.BackColor = Color.Red;
+                bar.GroupsFormatStyle.BackColor = Color.Lime;
+                places.FormatStyle.BackColor = Color.Blue;
+                Paint(bar);
+
+                using (Bitmap bmp = Draw(bar))
+                {
+                    Rectangle item = tasks.Items[2].Bounds;
+                    Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(item.Right - 3, item.Bottom - 2).ToArgb());
+                    Assert.Equal(Color.Lime.ToArgb(), bmp.GetPixel(tasks.HeaderBounds.Left + 3, tasks.HeaderBounds.Bottom - 3).ToArgb());
+                    Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(places.HeaderBounds.Left + 3, places.HeaderBounds.Bottom - 3).ToArgb());
+                }
+
+                // Half of the bar's blend color is mixed into the items' back color.
+                bar.BlendColor = Color.White;
+                bar.ItemsFormatStyle.Blend = 0.5f;
+                Paint(bar);
+                using (Bitmap bmp = Draw(bar))
+                {
+                    Rectangle item = tasks.Items[2].Bounds;
+                    Assert.Equal(Color.FromArgb(255, 128, 128).ToArgb(), bmp.GetPixel(item.Right - 3, item.Bottom - 2).ToArgb());
+                }
+
+                // The Office2003 header style gives headers 5 pixels less padding.
+                int height = tasks.HeaderBounds.Height;
+                bar.VisualStyleAreas.GroupHeaderStyle = VisualStyle.Office2003;
+                Paint(bar);
+                Assert.Equal(height - 5, tasks.HeaderBounds.Height);
+            }
+        }
+
+        [Fact]
+        public void E4_AboutFormWithoutLicenceShowsTheErrorPanel()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                Assert.Null(bar.GetLicense());
+
+                Type aboutType = typeof(ExplorerBar).Assembly.GetType("Janus.Windows.ExplorerBar.Design.AboutForm");
+                Form about = (Form)Activator.CreateInstance(aboutType, true);
+                bool errorShown = false, validatedShown = true;
+                WhenShown(aboutType, delegate(Form shown)
+                {
+                    errorShown = ((Control)Field(about, "panelLicenseError")).Visible;
+                    validatedShown = ((Control)Field(about, "panelValidated")).Visible;
+                    about.Close();
+                });
+                aboutType.GetMethod("Show", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(ExplorerBar) }, null)
+                    .Invoke(about, new object[] { bar });
+                Assert.True(errorShown);
+                Assert.False(validatedShown);
+            }
+        }
+
+        [Fact]
+        public void E4_BarDesignerAndGroupsDesignerWorkOnTheBarsGroups()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                ExplorerBarDesigner designer = Assert.IsType<ExplorerBarDesigner>(TypeDescriptor.CreateDesigner(bar, typeof(IDesigner)));
+                Assert.Equal(new[] { "ExplorerBar Designer", "About" }, new[] { designer.Verbs[0].Text, designer.Verbs[1].Text });
+                Assert.IsType<GroupEditor>(TypeDescriptor.GetProperties(bar)["Groups"].GetEditor(typeof(System.Drawing.Design.UITypeEditor)));
+
+                // The designer's verb opens this form on the bar; OK puts its edited copies back.
+                GroupsDesigner groupsDesigner = new GroupsDesigner();
+                groupsDesigner.ExplorerBar = bar;
+                string tree = null;
+                WhenShown(typeof(GroupsDesigner), delegate(Form shown)
+                {
+                    TreeView treeView = (TreeView)Field(groupsDesigner, "treeView1");
+                    TreeNode groups = treeView.Nodes[0].Nodes[0];
+                    tree = groups.Text + ":";
+                    foreach (TreeNode node in groups.Nodes)
+                        tree += " " + node.Text + "(" + node.Nodes[0].Nodes.Count + ")";
+                    treeView.SelectedNode = groups.Nodes[1];
+                    ((Button)Field(groupsDesigner, "btnOK")).PerformClick();
+                });
+                ExplorerBarItem documents = bar.Groups[1].Items[0];
+                groupsDesigner.ShowDialog();
+
+                Assert.Equal("Groups: [0] Tasks(3) [1] Places(2)", tree);
+                Assert.Equal(DialogResult.OK, groupsDesigner.DialogResult);
+                Assert.Equal(new[] { "Tasks", "Places" }, new[] { bar.Groups[0].Key, bar.Groups[1].Key });
+                Assert.Equal("Documents", bar.Groups[1].Items[0].Text);
+                Assert.NotSame(documents, bar.Groups[1].Items[0]);
+                Assert.Same(bar, bar.Groups[1].Items[0].ExplorerBar);
+            }
+        }
+
+        /// <summary>Runs the action on the first form of that type shown, from the loop of its modal dialog.</summary>
+        private static void WhenShown(Type type, Action<Form> action)
+        {
+            EventHandler idle = null;
+            idle = delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (type.IsInstanceOfType(f) && f.Visible)
+                    {
+                        Application.Idle -= idle;
+                        action(f);
+                        return;
+                    }
+                }
+            };
+            Application.Idle += idle;
+        }
+    }
+}
