@@ -73,12 +73,10 @@ namespace Janus.Windows.ExplorerBar
 					}
 					else
 					{
-						int dy = i == 0 ? 3 : -3;
+						// Two chevrons, pointing down to expand (0) and up to collapse (1).
+						int point = i == 0 ? 3 : -3;
 						for (int y = 5; y <= 9; y += 4)
-						{
-							int tip = i == 0 ? y : y + 1;
-							g.DrawLines(pen, new Point[] { new Point(3, tip - dy / 3 * 1 - (i == 0 ? 2 : -2)), new Point(7, tip + (i == 0 ? 1 : -2)), new Point(11, tip - (i == 0 ? 2 : -2)) });
-						}
+							g.DrawLines(pen, new Point[] { new Point(3, y - point / 2), new Point(7, y + point / 2 + point % 2), new Point(11, y - point / 2) });
 					}
 				}
 				this.buttonImages.Images.Add(bmp);

@@ -257,24 +257,25 @@ namespace VeldaVel.Tests
                 ClickableBar bar = ShowBar(form);
                 ExplorerBarDesigner designer = Assert.IsType<ExplorerBarDesigner>(TypeDescriptor.CreateDesigner(bar, typeof(IDesigner)));
                 Assert.Equal(new[] { "ExplorerBar Designer", "About" }, new[] { designer.Verbs[0].Text, designer.Verbs[1].Text });
-                Assert.IsType<GroupEditor>(TypeDescriptor.GetProperties(bar)["Groups"].GetEditor(typeof(System.Drawing.Design.UITypeEditor)));
+                GroupEditor editor = Assert.IsType<GroupEditor>(TypeDescriptor.GetProperties(bar)["Groups"].GetEditor(typeof(System.Drawing.Design.UITypeEditor)));
 
-                // The designer's verb opens this form on the bar; OK puts its edited copies back.
-                GroupsDesigner groupsDesigner = new GroupsDesigner();
-                groupsDesigner.ExplorerBar = bar;
+                // The property grid's editor of Groups opens the groups designer on the bar; OK
+                // puts its edited copies of the groups back.
                 string tree = null;
+                GroupsDesigner groupsDesigner = null;
                 WhenShown(typeof(GroupsDesigner), delegate(Form shown)
                 {
+                    groupsDesigner = (GroupsDesigner)shown;
                     TreeView treeView = (TreeView)Field(groupsDesigner, "treeView1");
                     TreeNode groups = treeView.Nodes[0].Nodes[0];
                     tree = groups.Text + ":";
                     foreach (TreeNode node in groups.Nodes)
                         tree += " " + node.Text + "(" + node.Nodes[0].Nodes.Count + ")";
-                    treeView.SelectedNode = groups.Nodes[1];
                     ((Button)Field(groupsDesigner, "btnOK")).PerformClick();
                 });
                 ExplorerBarItem documents = bar.Groups[1].Items[0];
-                groupsDesigner.ShowDialog();
+                EditorContext context = new EditorContext(bar);
+                Assert.Same(bar.Groups, editor.EditValue(context, context, bar.Groups));
 
                 Assert.Equal("Groups: [0] Tasks(3) [1] Places(2)", tree);
                 Assert.Equal(DialogResult.OK, groupsDesigner.DialogResult);
@@ -283,6 +284,27 @@ namespace VeldaVel.Tests
                 Assert.NotSame(documents, bar.Groups[1].Items[0]);
                 Assert.Same(bar, bar.Groups[1].Items[0].ExplorerBar);
             }
+        }
+
+        /// <summary>What a property grid gives an editor: the object edited and a dialog service.</summary>
+        private class EditorContext : ITypeDescriptorContext, System.Windows.Forms.Design.IWindowsFormsEditorService
+        {
+            private readonly object instance;
+
+            public EditorContext(object instance)
+            {
+                this.instance = instance;
+            }
+
+            public object Instance { get { return this.instance; } }
+            public IContainer Container { get { return null; } }
+            public PropertyDescriptor PropertyDescriptor { get { return null; } }
+            public bool OnComponentChanging() { return true; }
+            public void OnComponentChanged() { }
+            public object GetService(Type serviceType) { return serviceType.IsInstanceOfType(this) ? this : null; }
+            public void CloseDropDown() { }
+            public void DropDownControl(Control control) { }
+            public DialogResult ShowDialog(Form dialog) { return dialog.ShowDialog(); }
         }
 
         /// <summary>Runs the action on the first form of that type shown, from the loop of its modal dialog.</summary>

@@ -21,6 +21,26 @@ namespace Janus.Windows.ExplorerBar.Design
 			return base.GetEditStyle (context);
 		}
 
+        /// <summary>
+        /// Opens the groups designer on the bar being edited, through the editor service of the
+        /// property grid.
+        /// </summary>
+        public override object EditValue(ITypeDescriptorContext context, System.IServiceProvider provider, object value)
+        {
+            ExplorerBar explorerBar = context == null ? null : context.Instance as ExplorerBar;
+            if (explorerBar != null && provider != null)
+            {
+                this.edSvc = (IWindowsFormsEditorService)provider.GetService(typeof(IWindowsFormsEditorService));
+                if (this.edSvc != null)
+                {
+                    GroupsDesigner designer = new GroupsDesigner();
+                    designer.ExplorerBar = explorerBar;
+                    this.edSvc.ShowDialog(designer);
+                }
+            }
+            return value;
+        }
+
         private IWindowsFormsEditorService edSvc;
 	}
 }
