@@ -54,10 +54,17 @@ namespace Janus.Windows.ExplorerBar
 			get { return this.container; }
 		}
 
-		/// <summary>A container group takes its height back from its control when that is resized.</summary>
+		/// <summary>
+		/// A container group takes its height back from its control when the control is sized on
+		/// a design surface; at run time the layout alone sizes the control.
+		/// </summary>
 		internal bool Dimensionable
 		{
-			get { return this.container; }
+			get
+			{
+				ExplorerBar bar = this.ExplorerBar;
+				return this.container && bar != null && bar.Site != null && bar.Site.DesignMode;
+			}
 		}
 
 		/// <summary>Width taken by the header buttons when they stand on the left.</summary>

@@ -68,18 +68,11 @@ namespace Janus.Windows.ExplorerBar
 			set { this.groupHeaderStyle = value; this.explorerBar.b(Janusl.c); }
 		}
 
-		/// <summary>The style of the items, and of the hover and selected item styles with them.</summary>
 		[DefaultValue(VisualStyle.Default)]
 		public VisualStyle ItemsStyle
 		{
 			get { return this.itemsStyle; }
-			set
-			{
-				this.itemsStyle = value;
-				this.explorerBar.b(Janusl.d);
-				this.explorerBar.b(Janusl.e);
-				this.explorerBar.b(Janusl.f);
-			}
+			set { this.itemsStyle = value; this.explorerBar.b(Janusl.d); }
 		}
 
 		public override string ToString()
