@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using VeldaVel.DataAccessLayer;
 
 namespace VeldaVel.Core
 {
@@ -9,13 +10,15 @@ namespace VeldaVel.Core
     public class CoreInjector
     {
         /// <summary>
-        /// The "VeldaVel" connection string of the configuration file, read by InjectConnections.
+        /// The "VeldaVel" connection string of the configuration file, read by InjectConnections
+        /// and handed to the data layer.
         /// </summary>
         public string ConnectionString;
 
         public void InjectConnections()
         {
             ConnectionString = ConfigurationManager.ConnectionStrings["VeldaVel"].ConnectionString;
+            DataRepository.SetConnectionString(ConnectionString);
         }
     }
 }
