@@ -1,7 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Janus.Windows.ExplorerBar;
+using VeldaVel.BusinessLogic;
+using VeldaVel.Core;
+using VeldaVel.DataAccessLayer;
 using VeldaVel.Graphing;
 using VeldaVel.Graphing.Controls;
 using VeldaVel.PluginSDK;
@@ -15,8 +20,9 @@ namespace VeldaVel.UIControls
 
     /// <summary>
     /// The viewer's main window: each open diagram file is a document tab holding a GraphView,
-    /// beside a property grid that shows the diagram's properties or the selected shape's object.
-    /// It is the context handed to plug-ins.
+    /// beside a property grid that shows the diagram's properties or the selected shape's object,
+    /// and a side bar listing the open diagram's shapes by class. It is the context handed to
+    /// plug-ins.
     /// </summary>
     public class DockingForm : Form, IPluginContext
     {
@@ -32,6 +38,10 @@ namespace VeldaVel.UIControls
 
         public TabControl Documents = new TabControl();
         public PropertyGrid Properties = new PropertyGrid();
+        /// <summary>
+        /// The side bar: a group per object class of the open diagram, an item per shape.
+        /// </summary>
+        public ExplorerBar Shapes = new ExplorerBar();
         public MenuStrip MenuBar = new MenuStrip();
         public ToolStripMenuItem PluginsMenu = new ToolStripMenuItem("Plugins");
 
@@ -50,13 +60,17 @@ namespace VeldaVel.UIControls
             split.Dock = DockStyle.Fill;
             split.SplitterDistance = 750;
             Documents.Dock = DockStyle.Fill;
-            Documents.SelectedIndexChanged += delegate { ShowProperties(); };
+            Documents.SelectedIndexChanged += delegate { ShowProperties(); ShowShapes(); };
             split.Panel1.Controls.Add(Documents);
             // Categorized keeps the order of the objects' ...Sort converters within each category.
             Properties.PropertySort = PropertySort.Categorized;
             Properties.Dock = DockStyle.Fill;
             split.Panel2.Controls.Add(Properties);
             Controls.Add(split);
+            Shapes.Dock = DockStyle.Left;
+            Shapes.Width = 200;
+            Shapes.ItemClick += delegate(object sender, ItemEventArgs e) { CurrentGraphView.SelectedShape = (GraphShape)e.Item.Tag; };
+            Controls.Add(Shapes);
 
             MenuBar.Items.Add(PluginsMenu);
             MainMenuStrip = MenuBar;
@@ -108,6 +122,8 @@ namespace VeldaVel.UIControls
         {
             GraphView view = new GraphView();
             view.Document = GraphDocument.Load(fileName);
+            foreach (GraphLink link in view.Document.Links)
+                link.Label = AssociationName(link);
             view.Dock = DockStyle.Fill;
             view.SelectionChanged += delegate { ShowProperties(); };
             TabPage page = new TabPage(Path.GetFileName(fileName));
@@ -116,6 +132,47 @@ namespace VeldaVel.UIControls
             Documents.TabPages.Add(page);
             Documents.SelectedTab = page;
             ShowProperties();
+            ShowShapes();
+        }
+
+        /// <summary>
+        /// The name of the AssociationType that Variables.Instance.DefaultViewerAssociations gives
+        /// for "SourceClass|TargetClass" of the link's objects, or null for a pair with no entry.
+        /// </summary>
+        public static string AssociationName(GraphLink link)
+        {
+            Dictionary<string, int> map = Variables.Instance.DefaultViewerAssociations;
+            int type;
+            if (map == null || !map.TryGetValue(link.From.Entity.GetType().Name + "|" + link.To.Entity.GetType().Name, out type))
+                return null;
+            AssociationType row = DataRepository.AssociationTypeProvider.GetBypkid(type);
+            return row == null ? null : row.Name;
+        }
+
+        /// <summary>
+        /// Fills the side bar from the open view: a group per object class, in the order the
+        /// classes first appear, and an item per shape, whose click selects the shape.
+        /// </summary>
+        void ShowShapes()
+        {
+            Shapes.Groups.Clear();
+            GraphView view = CurrentGraphView;
+            if (view == null)
+                return;
+            Dictionary<string, ExplorerBarGroup> groups = new Dictionary<string, ExplorerBarGroup>();
+            foreach (GraphShape shape in view.Document.Shapes)
+            {
+                string name = shape.Entity.GetType().Name;
+                if (!groups.ContainsKey(name))
+                {
+                    groups[name] = new ExplorerBarGroup(name);
+                    groups[name].Key = name;
+                    Shapes.Groups.Add(groups[name]);
+                }
+                ExplorerBarItem item = new ExplorerBarItem(Convert.ToString(shape.Entity));
+                item.Tag = shape;
+                groups[name].Items.Add(item);
+            }
         }
 
         /// <summary>

@@ -65,6 +65,13 @@ namespace VeldaVel.Graphing
         public GraphShape From;
         public GraphShape To;
 
+        /// <summary>
+        /// The text drawn at the middle of the line; set by the program that shows the diagram,
+        /// not written to the file.
+        /// </summary>
+        [NonSerialized]
+        public string Label;
+
         public GraphLink()
         {
         }

@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace VeldaVel.Graphing.Controls
 {
     /// <summary>
-    /// Draws a GraphDocument's shapes as named boxes and its links as lines; a click selects the
-    /// shape under it.
+    /// Draws a GraphDocument's shapes as named boxes and its links as lines with their labels; a
+    /// click selects the shape under it.
     /// </summary>
     public class GraphView : Control
     {
@@ -83,6 +83,8 @@ namespace VeldaVel.Graphing.Controls
             {
                 Rectangle from = ShapeBounds(link.From), to = ShapeBounds(link.To);
                 g.DrawLine(Pens.DimGray, from.X + from.Width / 2, from.Y + from.Height / 2, to.X + to.Width / 2, to.Y + to.Height / 2);
+                if (link.Label != null)
+                    g.DrawString(link.Label, Font, Brushes.DarkBlue, (from.X + to.X + ShapeSize.Width) / 2, (from.Y + to.Y + ShapeSize.Height) / 2);
             }
             StringFormat centred = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
             foreach (GraphShape shape in document.Shapes)
