@@ -83,8 +83,6 @@ namespace VeldaVel.Graphing.Controls
             {
                 Rectangle from = ShapeBounds(link.From), to = ShapeBounds(link.To);
                 g.DrawLine(Pens.DimGray, from.X + from.Width / 2, from.Y + from.Height / 2, to.X + to.Width / 2, to.Y + to.Height / 2);
-                if (link.Label != null)
-                    g.DrawString(link.Label, Font, Brushes.DarkBlue, (from.X + to.X + ShapeSize.Width) / 2, (from.Y + to.Y + ShapeSize.Height) / 2);
             }
             StringFormat centred = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
             foreach (GraphShape shape in document.Shapes)
@@ -95,6 +93,11 @@ namespace VeldaVel.Graphing.Controls
                 g.DrawString(shape.Entity.GetType().Name, Font, Brushes.Gray, new RectangleF(box.X, box.Y + 2, box.Width, 14), centred);
                 g.DrawString(Convert.ToString(shape.Entity), Font, Brushes.Black, new RectangleF(box.X, box.Y + 14, box.Width, box.Height - 14), centred);
             }
+            // Each label stands centred above the middle of its line, over the shapes.
+            StringFormat above = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Far };
+            foreach (GraphLink link in document.Links)
+                if (link.Label != null)
+                    g.DrawString(link.Label, Font, Brushes.DarkBlue, (link.From.Location.X + link.To.Location.X + ShapeSize.Width) / 2f, (link.From.Location.Y + link.To.Location.Y + ShapeSize.Height) / 2f, above);
         }
     }
 }
