@@ -139,7 +139,7 @@ namespace VeldaVel.UIControls
         /// The name of the AssociationType that Variables.Instance.DefaultViewerAssociations gives
         /// for "SourceClass|TargetClass" of the link's objects, or null for a pair with no entry.
         /// </summary>
-        public static string AssociationName(GraphLink link)
+        static string AssociationName(GraphLink link)
         {
             Dictionary<string, int> map = Variables.Instance.DefaultViewerAssociations;
             int type;
