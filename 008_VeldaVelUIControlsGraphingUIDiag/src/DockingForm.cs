@@ -58,7 +58,10 @@ namespace VeldaVel.UIControls
 
             SplitContainer split = new SplitContainer();
             split.Dock = DockStyle.Fill;
-            split.SplitterDistance = 750;
+            // The grid keeps its width when the form is laid out or resized.
+            split.Width = Width;
+            split.SplitterDistance = Width - 320;
+            split.FixedPanel = FixedPanel.Panel2;
             Documents.Dock = DockStyle.Fill;
             Documents.SelectedIndexChanged += delegate { ShowProperties(); ShowShapes(); };
             split.Panel1.Controls.Add(Documents);
