@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace VeldaVel.Graphing.Controls
 {
     /// <summary>
-    /// Draws a GraphDocument's shapes as named boxes and its links as lines; a click selects the
-    /// shape under it.
+    /// Draws a GraphDocument's shapes as named boxes and its links as lines with their labels; a
+    /// click selects the shape under it.
     /// </summary>
     public class GraphView : Control
     {
@@ -93,6 +93,11 @@ namespace VeldaVel.Graphing.Controls
                 g.DrawString(shape.Entity.GetType().Name, Font, Brushes.Gray, new RectangleF(box.X, box.Y + 2, box.Width, 14), centred);
                 g.DrawString(Convert.ToString(shape.Entity), Font, Brushes.Black, new RectangleF(box.X, box.Y + 14, box.Width, box.Height - 14), centred);
             }
+            // Each label stands centred above the middle of its line, over the shapes.
+            StringFormat above = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Far };
+            foreach (GraphLink link in document.Links)
+                if (link.Label != null)
+                    g.DrawString(link.Label, Font, Brushes.DarkBlue, (link.From.Location.X + link.To.Location.X + ShapeSize.Width) / 2f, (link.From.Location.Y + link.To.Location.Y + ShapeSize.Height) / 2f, above);
         }
     }
 }
