@@ -123,16 +123,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 			return RunNonQuery(command);
 		}
 
-		public virtual object ExecuteScalar(DbCommand command)
-		{
-			using (DbConnection connection = CreateConnection())
-			{
-				connection.Open();
-				command.Connection = connection;
-				return command.ExecuteScalar();
-			}
-		}
-
 		/// <summary>
 		/// MariaDB text has no output parameters: the text ends with a SELECT whose columns are
 		/// named as the output parameters without '@'. The command runs without them, and each is
