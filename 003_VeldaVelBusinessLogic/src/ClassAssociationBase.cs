@@ -20,7 +20,7 @@ namespace VeldaVel.BusinessLogic
 	[System.ComponentModel.DataObject()]
 	[CLSCompliant(true)]
 	public abstract class ClassAssociationBase
-		: EntityBase, IClassAssociation, IEntityId<ClassAssociationKey>
+		: EntityBase, IClassAssociation, IEntityId<ClassAssociationKey>, System.ICloneable, ICloneableEx
 	{
 		#region Variable Declarations
 		

@@ -22,7 +22,7 @@ namespace VeldaVel.BusinessLogic
 	///</summary>
 	[Serializable(), DataObject()]
 	[CLSCompliant(true)]
-	public abstract class ClassBase : EntityBase, IClass, IEntityId<ClassKey>
+	public abstract class ClassBase : EntityBase, IClass, IEntityId<ClassKey>, System.ICloneable, ICloneableEx
 	{ 
 
 		#region Variable Declarations

@@ -22,7 +22,7 @@ namespace VeldaVel.BusinessLogic
 	/// changed to inherit from that new implementation and this class could remain for backwards compatibility.
 	/// </summary>
 	[Serializable, DataObject, CLSCompliant(true)]
-	public abstract class DomainDefinitionPossibleValueBase : EntityBase, IDomainDefinitionPossibleValue, IEntityId<DomainDefinitionPossibleValueKey>
+	public abstract class DomainDefinitionPossibleValueBase : EntityBase, IDomainDefinitionPossibleValue, IEntityId<DomainDefinitionPossibleValueKey>, System.ICloneable, ICloneableEx
 	{		
 		#region Variable Declarations
 		

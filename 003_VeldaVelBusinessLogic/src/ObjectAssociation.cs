@@ -17,7 +17,7 @@ namespace VeldaVel.BusinessLogic
 	[Serializable()]
 	[CLSCompliant(true)]
 	[DataObject()]
-	public abstract class ObjectAssociationBase : EntityBase, IObjectAssociation, IEntityId<ObjectAssociationKey>
+	public abstract class ObjectAssociationBase : EntityBase, IObjectAssociation, IEntityId<ObjectAssociationKey>, System.ICloneable, ICloneableEx
 	{
 		#region ObjectAssociationEntityData class
 		/// <summary>

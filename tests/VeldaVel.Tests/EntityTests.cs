@@ -119,6 +119,22 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
+		public void CopyCopiesTheRelatedClassAndTheChildRows()
+		{
+			Field field = Field.CreateField("Process", "Name", "String", "General", null, false, 1, true);
+			field.ClassSource = NewClass("Process", "Business");
+			Field copy = field.Copy();
+			Assert.NotSame(field.ClassSource, copy.ClassSource);
+			Assert.Equal("Process", copy.ClassSource.Name);
+
+			DomainDefinition domain = DomainDefinition.CreateDomainDefinition("Colour", true);
+			domain.DomainDefinitionPossibleValueCollection.Add(
+				DomainDefinitionPossibleValue.CreateDomainDefinitionPossibleValue(1, "Red", 1, "Red", true, null));
+			Assert.NotSame(domain.DomainDefinitionPossibleValueCollection[0],
+				domain.Copy().DomainDefinitionPossibleValueCollection[0]);
+		}
+
+		[Fact]
 		public void ComparerSortsATListOnTheChosenColumn()
 		{
 			TList<Class> list = new TList<Class>();
