@@ -1,13 +1,14 @@
 using System;
 using System.Configuration;
+using System.Data;
 using VeldaVel.BusinessLogic;
 using VeldaVel.DataAccessLayer;
 
 namespace DataLayerExample
 {
 	/// <summary>
-	/// Inserts three classes through DataRepository, reads them back with a Find and a
-	/// GetPaged, renames one and deletes another, printing what it gets.
+	/// Inserts three classes through DataRepository, reads them back with a Find on filter
+	/// parameters and a paged one, renames one and deletes another, printing what it gets.
 	/// </summary>
 	internal static class Program
 	{
@@ -26,10 +27,12 @@ namespace DataLayerExample
 				Console.WriteLine("Inserted " + row.Name);
 			}
 
-			Print("Find Category = " + category, DataRepository.ClassProvider.Find("Category = '" + category + "'"));
+			SqlFilterParameterCollection filters = new SqlFilterParameterCollection();
+			filters.Add(new SqlFilterParameter(ClassColumn.Category, category, DbType.AnsiString));
+			Print("Find Category = " + category, DataRepository.ClassProvider.Find(filters));
 
 			int count;
-			TList<Class> page = DataRepository.ClassProvider.GetPaged("Category = '" + category + "'", "Name DESC", 0, 2, out count);
+			TList<Class> page = DataRepository.ClassProvider.Find(filters, "Name DESC", 0, 2, out count);
 			Print("GetPaged page 0 of 2 rows, " + count + " in all", page);
 
 			Class alpha = DataRepository.ClassProvider.GetByName(category + "_Alpha");
@@ -38,9 +41,9 @@ namespace DataLayerExample
 			Console.WriteLine("Renamed " + category + "_Alpha to " + alpha.Name);
 
 			DataRepository.ClassProvider.Delete(category + "_Beta");
-			Print("After update and delete", DataRepository.ClassProvider.Find("Category = '" + category + "'"));
+			Print("After update and delete", DataRepository.ClassProvider.Find(filters));
 
-			foreach (Class row in DataRepository.ClassProvider.Find("Category = '" + category + "'"))
+			foreach (Class row in DataRepository.ClassProvider.Find(filters))
 				DataRepository.ClassProvider.Delete(row.Name);
 		}
 
