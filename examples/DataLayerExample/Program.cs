@@ -33,7 +33,7 @@ namespace DataLayerExample
 
 			int count;
 			TList<Class> page = DataRepository.ClassProvider.Find(filters, "Name DESC", 0, 2, out count);
-			Print("GetPaged page 0 of 2 rows, " + count + " in all", page);
+			Print("Paged Find, page 0 of 2 rows, " + count + " in all", page);
 
 			Class alpha = DataRepository.ClassProvider.GetByName(category + "_Alpha");
 			alpha.Name = category + "_Delta";
