@@ -73,7 +73,7 @@ namespace Janus.Windows.ExplorerBar.Design
 			this.label12.Text = "No valid licence was found for this control.";
 			this.label12.SetBounds(8, 28, 340, 18);
 			this.panelLicenseError.Controls.AddRange(new Control[] { this.label7, this.label12 });
-			this.panelLicenseError.SetBounds(0, 175, 360, 50);
+			this.panelLicenseError.SetBounds(0, 135, 360, 50);
 
 			this.label15.Text = "Validating licence...";
 			this.label15.SetBounds(8, 8, 340, 18);
