@@ -47,6 +47,7 @@ namespace Janus.Windows.ExplorerBar.Design.Pages
 
 		internal LayoutsDesignerPage()
 		{
+			this.Size = new System.Drawing.Size(406, 208);
 			this.list.SetBounds(4, 4, 300, 200);
 			this.list.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			this.list.DisplayMember = "Key";
