@@ -286,6 +286,34 @@ namespace VeldaVel.Tests
             }
         }
 
+        [Fact]
+        public void E4_GroupsDesignerRemovesAnItemAndAGroupOfTheTree()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                GroupEditor editor = (GroupEditor)TypeDescriptor.GetProperties(bar)["Groups"].GetEditor(typeof(System.Drawing.Design.UITypeEditor));
+                WhenShown(typeof(GroupsDesigner), delegate(Form shown)
+                {
+                    TreeView treeView = (TreeView)Field(shown, "treeView1");
+                    ToolBar toolBar = (ToolBar)Field(shown, "toolBar1");
+                    MethodInfo click = typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                    TreeNode groups = treeView.Nodes[0].Nodes[0];
+                    foreach (TreeNode node in new[] { groups.Nodes[1].Nodes[0].Nodes[0], groups.Nodes[0] })
+                    {
+                        treeView.SelectedNode = node;
+                        click.Invoke(toolBar, new object[] { new ToolBarButtonClickEventArgs(toolBar.Buttons[1]) });
+                    }
+                    ((Button)Field(shown, "btnOK")).PerformClick();
+                });
+                EditorContext context = new EditorContext(bar);
+                editor.EditValue(context, context, bar.Groups);
+
+                Assert.Equal(new[] { 1, 1 }, new[] { bar.Groups.Count, bar.Groups[0].Items.Count });
+                Assert.Equal(new[] { "Places", "Network" }, new[] { bar.Groups[0].Key, bar.Groups[0].Items[0].Text });
+            }
+        }
+
         /// <summary>What a property grid gives an editor: the object edited and a dialog service.</summary>
         private class EditorContext : ITypeDescriptorContext, System.Windows.Forms.Design.IWindowsFormsEditorService
         {

@@ -355,7 +355,7 @@ namespace Janus.Windows.ExplorerBar.Design
 					else
 						this.treeView1.SelectedNode = this.treeView1.SelectedNode.NextNode;
 					ExplorerBarGroup group = (ExplorerBarGroup)tempnode.Tag;
-					this.treeView1.Nodes.Remove(tempnode);
+					tempnode.Remove();
 				}
 				else if (this.treeView1.SelectedNode.Tag.GetType() == typeof(ExplorerBarItem))
 				{
@@ -367,7 +367,7 @@ namespace Janus.Windows.ExplorerBar.Design
 					else
 						this.treeView1.SelectedNode = this.treeView1.SelectedNode.NextNode;
 					ExplorerBarItem item = (ExplorerBarItem)tempnode.Tag;
-					this.treeView1.Nodes.Remove(tempnode);
+					tempnode.Remove();
 				}
 			}
 		}
