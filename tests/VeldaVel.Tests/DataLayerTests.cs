@@ -140,6 +140,32 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
+		public void D2_WorkspaceFind_WhereClauseGoesInAsParameters_CountsAllMatches()
+		{
+			foreach (int type in new[] { 1, 2 })
+			{
+				Workspace workspace = new Workspace();
+				workspace.Name = stamp;
+				workspace.WorkspaceTypeId = type;
+				DataRepository.WorkspaceProvider.Insert(workspace);
+			}
+			try
+			{
+				int count;
+				TList<Workspace> found = DataRepository.WorkspaceProvider.Find((TransactionManager)null, "Name = '" + stamp + "'", 1, 10, out count);
+				Assert.Equal(2, count);
+				Assert.Equal(2, Assert.Single(found).WorkspaceTypeId);
+				found = DataRepository.WorkspaceProvider.Find("Name = '" + stamp + "' AND WorkspaceTypeId = 1");
+				Assert.Equal(1, Assert.Single(found).WorkspaceTypeId);
+			}
+			finally
+			{
+				DataRepository.WorkspaceProvider.Delete(stamp, 1);
+				DataRepository.WorkspaceProvider.Delete(stamp, 2);
+			}
+		}
+
+		[Fact]
 		public void D3_TransactionAcrossTwoProviders_RollbackLeavesNoRow_CommitKeepsThem()
 		{
 			TransactionManager transaction = DataRepository.CreateTransaction();
