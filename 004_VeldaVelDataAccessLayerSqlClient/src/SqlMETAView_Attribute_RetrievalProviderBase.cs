@@ -255,7 +255,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			
 				// The same count rule as GetAll applies: the page size first, then the total from
 				// the second result set when one is returned.
-				Fill(reader, records, start, pageLength);
+				Fill(reader, records, 0, int.MaxValue);
 			
 				count = records.Count;
 			

@@ -254,7 +254,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					dataReader = Utility.ExecuteReader(database, commandWrapper);
 				}
 				
-				base.Fill(dataReader, tmp, start, pageLength);
+				base.Fill(dataReader, tmp, 0, int.MaxValue);
 				
 				count = tmp.Count;
 				

@@ -312,7 +312,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					{
 						reader = Utility.ExecuteReader(_db, dbc);
 					}
-					Fill(reader, rows, start, pageLength);
+					Fill(reader, rows, 0, int.MaxValue);
 					// Page-size fallback, replaced below when the total is returned.
 					count = rows.Count;
 					

@@ -249,7 +249,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				{
 					reader = Utility.ExecuteReader(database, dbCommand);
 				}
-				Fill(reader, records, start, pageLength);
+				Fill(reader, records, 0, int.MaxValue);
 				// fill count with the total, not only the page size.				
 				count = records.Count;
 				if (reader.NextResult())

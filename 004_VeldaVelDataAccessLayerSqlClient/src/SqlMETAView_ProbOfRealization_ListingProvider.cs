@@ -247,9 +247,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                 {
 				    dataReader = Utility.ExecuteReader(database, commandWrapper);
                 }
-				// Paging is applied to the result set here as well as being handed to the command
-				// builder.
-				Fill(dataReader, rows, start, pageLength);
+				// The command already holds the requested page, so every row it returns is kept.
+				Fill(dataReader, rows, 0, int.MaxValue);
 				
 				count = rows.Count;
 				

@@ -240,7 +240,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                 {
 				    dataReader = Utility.ExecuteReader(database, commandWrapper);
                 }
-				Fill(dataReader, rows, start, pageLength);
+				Fill(dataReader, rows, 0, int.MaxValue);
 				
 				// Page-sized count, kept only when no total result set follows.
 				count = rows.Count;

@@ -237,7 +237,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                 {
 				    dataReader = Utility.ExecuteReader(database, commandWrapper);
                 }
-				Fill(dataReader, rows, start, pageLength);
+				Fill(dataReader, rows, 0, int.MaxValue);
 				
 				// Page size is the fallback count.
 				count = rows.Count;

@@ -235,7 +235,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
                 {
 				    dataReader = Utility.ExecuteReader(database, commandWrapper);
                 }
-				Fill(dataReader, rows, start, pageLength);
+				Fill(dataReader, rows, 0, int.MaxValue);
 				
 				// Page-sized count until a total is read.
 				count = rows.Count;

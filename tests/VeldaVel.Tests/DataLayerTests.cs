@@ -260,6 +260,67 @@ namespace VeldaVel.Tests
 			}
 		}
 
+		[Fact]
+		public void D4_ViewFindWithFilterParameters_PagesOnce()
+		{
+			TList<MetaObject> objects = NewObjects("Process", 3);
+			try
+			{
+				SqlFilterParameterCollection filters = new SqlFilterParameterCollection();
+				filters.Add(new SqlFilterParameter(METAView_Process_ListingColumn.WorkspaceName, stamp, DbType.AnsiString));
+				int count;
+				VList<METAView_Process_Listing> rows = DataRepository.METAView_Process_ListingProvider.Find(filters, "pkid", 2, 2, out count);
+				Assert.Equal(3, count);
+				Assert.Equal(objects[2].pkid, Assert.Single(rows).pkid);
+			}
+			finally
+			{
+				DeleteObjects(objects);
+			}
+		}
+
+		/// <summary>A user, a workspace (type 1) named by the stamp, and n objects of the class in it.</summary>
+		private TList<MetaObject> NewObjects(string className, int n)
+		{
+			if (DataRepository.ClassProvider.GetByName(className) == null)
+			{
+				Class type = new Class();
+				type.Name = className;
+				type.IsActive = true;
+				DataRepository.ClassProvider.Insert(type);
+			}
+			User user = new User();
+			user.Name = stamp;
+			user.Password = "secret";
+			DataRepository.UserProvider.Insert(user);
+			Workspace workspace = new Workspace();
+			workspace.Name = stamp;
+			workspace.WorkspaceTypeId = 1;
+			DataRepository.WorkspaceProvider.Insert(workspace);
+			TList<MetaObject> objects = new TList<MetaObject>();
+			for (int i = 0; i < n; i++)
+			{
+				MetaObject row = new MetaObject();
+				row.Class = className;
+				row.WorkspaceName = stamp;
+				row.WorkspaceTypeId = 1;
+				row.UserID = user.pkid;
+				row.Machine = "TestMachine";
+				row.VCStatusID = 1;
+				DataRepository.MetaObjectProvider.Insert(row);
+				objects.Add(row);
+			}
+			return objects;
+		}
+
+		private void DeleteObjects(TList<MetaObject> objects)
+		{
+			foreach (MetaObject row in objects)
+				DataRepository.MetaObjectProvider.Delete(row.pkid, row.Machine);
+			DataRepository.WorkspaceProvider.Delete(stamp, 1);
+			DataRepository.UserProvider.Delete(objects[0].UserID);
+		}
+
 		private static Field RoleField(string name)
 		{
 			foreach (Field field in DataRepository.FieldProvider.GetByClass("Role"))
