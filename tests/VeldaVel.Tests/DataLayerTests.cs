@@ -279,6 +279,21 @@ namespace VeldaVel.Tests
 			}
 		}
 
+		[Fact]
+		public void D4_ViewColumnFillsPropertyNamedInOtherCase()
+		{
+			TList<MetaObject> objects = NewObjects("CAD", 1);
+			try
+			{
+				VList<METAView_CAD_Listing> rows = DataRepository.METAView_CAD_ListingProvider.Get("WorkspaceName = '" + stamp + "'", "pkid");
+				Assert.Equal(1, Assert.Single(rows).WorkspaceTypeID);
+			}
+			finally
+			{
+				DeleteObjects(objects);
+			}
+		}
+
 		/// <summary>A user, a workspace (type 1) named by the stamp, and n objects of the class in it.</summary>
 		private TList<MetaObject> NewObjects(string className, int n)
 		{

@@ -59,7 +59,7 @@ namespace VeldaVel.DataAccessLayer.Bases
 				PropertyInfo property;
 				if (!properties.TryGetValue(key, out property))
 				{
-					property = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+					property = type.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
 					if (property == null || !property.CanWrite || property.GetIndexParameters().Length > 0)
 						property = null;
 					properties[key] = property;
