@@ -140,6 +140,32 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
+		public void D2_WorkspaceFind_WhereClauseGoesInAsParameters_CountsAllMatches()
+		{
+			foreach (int type in new[] { 1, 2 })
+			{
+				Workspace workspace = new Workspace();
+				workspace.Name = stamp;
+				workspace.WorkspaceTypeId = type;
+				DataRepository.WorkspaceProvider.Insert(workspace);
+			}
+			try
+			{
+				int count;
+				TList<Workspace> found = DataRepository.WorkspaceProvider.Find((TransactionManager)null, "Name = '" + stamp + "'", 1, 10, out count);
+				Assert.Equal(2, count);
+				Assert.Equal(2, Assert.Single(found).WorkspaceTypeId);
+				found = DataRepository.WorkspaceProvider.Find("Name = '" + stamp + "' AND WorkspaceTypeId = 1");
+				Assert.Equal(1, Assert.Single(found).WorkspaceTypeId);
+			}
+			finally
+			{
+				DataRepository.WorkspaceProvider.Delete(stamp, 1);
+				DataRepository.WorkspaceProvider.Delete(stamp, 2);
+			}
+		}
+
+		[Fact]
 		public void D3_TransactionAcrossTwoProviders_RollbackLeavesNoRow_CommitKeepsThem()
 		{
 			TransactionManager transaction = DataRepository.CreateTransaction();
@@ -232,6 +258,82 @@ namespace VeldaVel.Tests
 				DataRepository.WorkspaceProvider.Delete(stamp, 1);
 				DataRepository.UserProvider.Delete(user.pkid);
 			}
+		}
+
+		[Fact]
+		public void D4_ViewFindWithFilterParameters_PagesOnce()
+		{
+			TList<MetaObject> objects = NewObjects("Process", 3);
+			try
+			{
+				SqlFilterParameterCollection filters = new SqlFilterParameterCollection();
+				filters.Add(new SqlFilterParameter(METAView_Process_ListingColumn.WorkspaceName, stamp, DbType.AnsiString));
+				int count;
+				VList<METAView_Process_Listing> rows = DataRepository.METAView_Process_ListingProvider.Find(filters, "pkid", 2, 2, out count);
+				Assert.Equal(3, count);
+				Assert.Equal(objects[2].pkid, Assert.Single(rows).pkid);
+			}
+			finally
+			{
+				DeleteObjects(objects);
+			}
+		}
+
+		[Fact]
+		public void D4_ViewColumnFillsPropertyNamedInOtherCase()
+		{
+			TList<MetaObject> objects = NewObjects("CAD", 1);
+			try
+			{
+				VList<METAView_CAD_Listing> rows = DataRepository.METAView_CAD_ListingProvider.Get("WorkspaceName = '" + stamp + "'", "pkid");
+				Assert.Equal(1, Assert.Single(rows).WorkspaceTypeID);
+			}
+			finally
+			{
+				DeleteObjects(objects);
+			}
+		}
+
+		/// <summary>A user, a workspace (type 1) named by the stamp, and n objects of the class in it.</summary>
+		private TList<MetaObject> NewObjects(string className, int n)
+		{
+			if (DataRepository.ClassProvider.GetByName(className) == null)
+			{
+				Class type = new Class();
+				type.Name = className;
+				type.IsActive = true;
+				DataRepository.ClassProvider.Insert(type);
+			}
+			User user = new User();
+			user.Name = stamp;
+			user.Password = "secret";
+			DataRepository.UserProvider.Insert(user);
+			Workspace workspace = new Workspace();
+			workspace.Name = stamp;
+			workspace.WorkspaceTypeId = 1;
+			DataRepository.WorkspaceProvider.Insert(workspace);
+			TList<MetaObject> objects = new TList<MetaObject>();
+			for (int i = 0; i < n; i++)
+			{
+				MetaObject row = new MetaObject();
+				row.Class = className;
+				row.WorkspaceName = stamp;
+				row.WorkspaceTypeId = 1;
+				row.UserID = user.pkid;
+				row.Machine = "TestMachine";
+				row.VCStatusID = 1;
+				DataRepository.MetaObjectProvider.Insert(row);
+				objects.Add(row);
+			}
+			return objects;
+		}
+
+		private void DeleteObjects(TList<MetaObject> objects)
+		{
+			foreach (MetaObject row in objects)
+				DataRepository.MetaObjectProvider.Delete(row.pkid, row.Machine);
+			DataRepository.WorkspaceProvider.Delete(stamp, 1);
+			DataRepository.UserProvider.Delete(objects[0].UserID);
 		}
 
 		private static Field RoleField(string name)
