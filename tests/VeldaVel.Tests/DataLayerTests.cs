@@ -195,41 +195,15 @@ namespace VeldaVel.Tests
 		[Fact]
 		public void D4_ViewListing_GetAllGetAndFind_ReturnObjectsMadeOfFieldValues()
 		{
-			if (DataRepository.ClassProvider.GetByName("Role") == null)
-			{
-				Class role = new Class();
-				role.Name = "Role";
-				role.IsActive = true;
-				DataRepository.ClassProvider.Insert(role);
-			}
-			Field nameField = RoleField("Name");
-			Field descriptionField = RoleField("Description");
-
-			User user = new User();
-			user.Name = stamp;
-			user.Password = "secret";
-			DataRepository.UserProvider.Insert(user);
-			Workspace workspace = new Workspace();
-			workspace.Name = stamp;
-			workspace.WorkspaceTypeId = 1;
-			DataRepository.WorkspaceProvider.Insert(workspace);
-
-			TList<MetaObject> objects = new TList<MetaObject>();
+			TList<MetaObject> objects = NewObjects("Role", 2);
 			try
 			{
-				foreach (string name in new[] { "R1", "R2" })
+				Field nameField = RoleField("Name");
+				Field descriptionField = RoleField("Description");
+				for (int i = 0; i < 2; i++)
 				{
-					MetaObject role = new MetaObject();
-					role.Class = "Role";
-					role.WorkspaceName = stamp;
-					role.WorkspaceTypeId = 1;
-					role.UserID = user.pkid;
-					role.Machine = "TestMachine";
-					role.VCStatusID = 1;
-					DataRepository.MetaObjectProvider.Insert(role);
-					objects.Add(role);
-					SetValue(role, nameField, stamp + name);
-					SetValue(role, descriptionField, "Role " + name);
+					SetValue(objects[i], nameField, stamp + "R" + (i + 1));
+					SetValue(objects[i], descriptionField, "Role R" + (i + 1));
 				}
 
 				VList<METAView_Role_Listing> all = DataRepository.METAView_Role_ListingProvider.GetAll();
@@ -250,13 +224,9 @@ namespace VeldaVel.Tests
 			finally
 			{
 				foreach (MetaObject role in objects)
-				{
 					foreach (ObjectFieldValue value in DataRepository.ObjectFieldValueProvider.GetByObjectIDMachineID(role.pkid, role.Machine))
 						DataRepository.ObjectFieldValueProvider.Delete(value.ObjectID, value.FieldID, value.MachineID);
-					DataRepository.MetaObjectProvider.Delete(role.pkid, role.Machine);
-				}
-				DataRepository.WorkspaceProvider.Delete(stamp, 1);
-				DataRepository.UserProvider.Delete(user.pkid);
+				DeleteObjects(objects);
 			}
 		}
 
