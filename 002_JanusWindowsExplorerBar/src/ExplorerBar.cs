@@ -1957,13 +1957,13 @@ namespace Janus.Windows.ExplorerBar
 			}
 
 			// Same step counting for a group below the visible area: each step moves its bottom up
-			// 8 pixels and adds 1 to scrollPosition.
+			// 8 pixels and adds 1 to scrollPosition, which stops at the scroll maximum.
 			int initialBottom, scrollBottomValue;
 			if (group.Bounds.Bottom > this.innerBounds.Bottom)
 			{
 				initialBottom = group.Bounds.Bottom;
 				scrollBottomValue = this.scrollPosition;
-				while (initialBottom > this.innerBounds.Bottom || this.scrollPosition == this.ei.g())
+				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.ei.g())
 				{
 					initialBottom -= 8;
 					scrollBottomValue++;
@@ -2010,7 +2010,7 @@ namespace Janus.Windows.ExplorerBar
 			{
 				initialBottom = item.Bounds.Bottom;
 				scrollBottomValue = this.scrollPosition;
-				while (initialBottom > this.innerBounds.Bottom || this.scrollPosition == this.ei.g())
+				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.ei.g())
 				{
 					initialBottom -= 8;
 					scrollBottomValue++;

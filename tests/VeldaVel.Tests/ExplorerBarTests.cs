@@ -124,6 +124,40 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
+        public void E1_EnsureVisibleStopsAtTheEndOfTheScroll()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                ExplorerBarGroup places = bar.Groups[1];
+                for (int i = 0; i < 12; i++)
+                    bar.Groups[0].Items.Add("Task " + i);
+                places.Expanded = false;
+                form.ClientSize = new Size(240, 330);
+
+                // The first call scrolls to the end, where the collapsed Places (then its last
+                // item) still passes the bottom by 4 pixels; asked again, EnsureVisible must
+                // return and leave the scroll there.
+                Action<Action> askTwice = delegate(Action ensureVisible)
+                {
+                    Paint(bar);
+                    ensureVisible();
+                    Paint(bar);
+                    int top = places.HeaderBounds.Top;
+                    System.Threading.Thread thread = new System.Threading.Thread(delegate() { ensureVisible(); });
+                    thread.IsBackground = true;
+                    thread.Start();
+                    Assert.True(thread.Join(3000), "EnsureVisible did not return");
+                    Paint(bar);
+                    Assert.Equal(top, places.HeaderBounds.Top);
+                };
+                askTwice(delegate { bar.EnsureVisible(places); });
+                places.Expanded = true;
+                askTwice(delegate { bar.EnsureVisible(places.Items[1]); });
+            }
+        }
+
+        [Fact]
         public void E2_LayoutFileRestoresGroupsItemsAndStyles()
         {
             using (Form form = new Form())
