@@ -158,10 +158,6 @@ namespace Janus.Windows.ExplorerBar
 			this.defaultBlend = (float)JanusLayoutReader.GetPropertyValue(reader, "DefaultBlend", typeof(float), 0f);
 			this.borderStyle = (BorderStyle)JanusLayoutReader.GetPropertyValue(reader, "BorderStyle", typeof(BorderStyle), BorderStyle.SunkenLight3D);
 			this.visualStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "VisualStyle", typeof(VisualStyle), VisualStyle.Standard);
-			this.visualStyleAreas.BackgroundStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "BackgroundVisualStyle", typeof(VisualStyle), VisualStyle.Default);
-			this.visualStyleAreas.BorderStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "BorderVisualStyle", typeof(VisualStyle), VisualStyle.Default);
-			this.visualStyleAreas.GroupHeaderStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "GroupHeaderVisualStyle", typeof(VisualStyle), VisualStyle.Default);
-			this.visualStyleAreas.ItemsStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "ItemsVisualStyle", typeof(VisualStyle), VisualStyle.Default);
 			this.headerRoundedCorners = (HeaderRoundCorners)JanusLayoutReader.GetPropertyValue(reader, "HeaderRoundedCorners", typeof(HeaderRoundCorners), HeaderRoundCorners.UseDefault);
 			this.columns = (int)JanusLayoutReader.GetPropertyValue(reader, "Columns", typeof(int), 1);
 			this.columnSeparation = (int)JanusLayoutReader.GetPropertyValue(reader, "ColumnSeparation", typeof(int), 10);
@@ -186,6 +182,11 @@ namespace Janus.Windows.ExplorerBar
 			this.DeserializeFormatStyle(reader, "HoverItemFormatStyle", this.hoverItemFormatStyle);
 			this.DeserializeFormatStyle(reader, "HoverGroupFormatStyle", this.hoverGroupFormatStyle);
 			this.DeserializeFormatStyle(reader, "HoverSpecialGroupFormatStyle", this.hoverSpecialGroupFormatStyle);
+			// The areas are set after the format styles, whose Reset puts them back to the Default style.
+			this.visualStyleAreas.BackgroundStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "BackgroundVisualStyle", typeof(VisualStyle), VisualStyle.Default);
+			this.visualStyleAreas.BorderStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "BorderVisualStyle", typeof(VisualStyle), VisualStyle.Default);
+			this.visualStyleAreas.GroupHeaderStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "GroupHeaderVisualStyle", typeof(VisualStyle), VisualStyle.Default);
+			this.visualStyleAreas.ItemsStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "ItemsVisualStyle", typeof(VisualStyle), VisualStyle.Default);
 			reader.DeserializeObject("ScrollBarStyle", this.ScrollBarStyle);
 			reader.DeserializeObject("Groups", this.groups);
 			this.ap();

@@ -222,6 +222,37 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
+        public void E2_BarLoadedFromALayoutDrawsItsVisualStyles()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                bar.VisualStyleAreas.BackgroundStyle = VisualStyle.Office2003;
+                bar.VisualStyleAreas.BorderStyle = VisualStyle.Office2003;
+                bar.VisualStyleAreas.GroupHeaderStyle = VisualStyle.Office2003;
+                bar.VisualStyleAreas.ItemsStyle = VisualStyle.Office2003;
+                Paint(bar);
+                MemoryStream stream = new MemoryStream();
+                bar.SaveLayoutFile(stream);
+
+                ExplorerBar loaded = new ExplorerBar();
+                loaded.Dock = DockStyle.Fill;
+                form.Controls.Add(loaded);
+                loaded.BringToFront();
+                loaded.LoadLayoutFile(new MemoryStream(stream.ToArray()));
+                Paint(loaded);
+
+                // Drawn over the saving bar, the loaded bar matches it pixel for pixel.
+                using (Bitmap saved = Draw(bar), drawn = Draw(loaded))
+                {
+                    for (int x = 0; x < saved.Width; x++)
+                        for (int y = 0; y < saved.Height; y++)
+                            Assert.Equal(saved.GetPixel(x, y), drawn.GetPixel(x, y));
+                }
+            }
+        }
+
+        [Fact]
         public void E3_FormatStyleValuesReachTheDrawing()
         {
             using (Form form = new Form())
