@@ -124,6 +124,40 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
+        public void E1_EnsureVisibleStopsAtTheEndOfTheScroll()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                ExplorerBarGroup places = bar.Groups[1];
+                for (int i = 0; i < 12; i++)
+                    bar.Groups[0].Items.Add("Task " + i);
+                places.Expanded = false;
+                form.ClientSize = new Size(240, 330);
+
+                // The first call scrolls to the end, where the collapsed Places (then its last
+                // item) still passes the bottom by 4 pixels; asked again, EnsureVisible must
+                // return and leave the scroll there.
+                Action<Action> askTwice = delegate(Action ensureVisible)
+                {
+                    Paint(bar);
+                    ensureVisible();
+                    Paint(bar);
+                    int top = places.HeaderBounds.Top;
+                    System.Threading.Thread thread = new System.Threading.Thread(delegate() { ensureVisible(); });
+                    thread.IsBackground = true;
+                    thread.Start();
+                    Assert.True(thread.Join(3000), "EnsureVisible did not return");
+                    Paint(bar);
+                    Assert.Equal(top, places.HeaderBounds.Top);
+                };
+                askTwice(delegate { bar.EnsureVisible(places); });
+                places.Expanded = true;
+                askTwice(delegate { bar.EnsureVisible(places.Items[1]); });
+            }
+        }
+
+        [Fact]
         public void E2_LayoutFileRestoresGroupsItemsAndStyles()
         {
             using (Form form = new Form())
@@ -184,6 +218,37 @@ namespace VeldaVel.Tests
                 loaded.LoadLayoutFile(new MemoryStream(stream.ToArray()));
                 Assert.Equal("Orange", loaded.CurrentLayout.Key);
                 Assert.Same(loaded.Layouts["Standard"], loaded.CurrentLayout.ParentLayout);
+            }
+        }
+
+        [Fact]
+        public void E2_BarLoadedFromALayoutDrawsItsVisualStyles()
+        {
+            using (Form form = new Form())
+            {
+                ClickableBar bar = ShowBar(form);
+                bar.VisualStyleAreas.BackgroundStyle = VisualStyle.Office2003;
+                bar.VisualStyleAreas.BorderStyle = VisualStyle.Office2003;
+                bar.VisualStyleAreas.GroupHeaderStyle = VisualStyle.Office2003;
+                bar.VisualStyleAreas.ItemsStyle = VisualStyle.Office2003;
+                Paint(bar);
+                MemoryStream stream = new MemoryStream();
+                bar.SaveLayoutFile(stream);
+
+                ExplorerBar loaded = new ExplorerBar();
+                loaded.Dock = DockStyle.Fill;
+                form.Controls.Add(loaded);
+                loaded.BringToFront();
+                loaded.LoadLayoutFile(new MemoryStream(stream.ToArray()));
+                Paint(loaded);
+
+                // Drawn over the saving bar, the loaded bar matches it pixel for pixel.
+                using (Bitmap saved = Draw(bar), drawn = Draw(loaded))
+                {
+                    for (int x = 0; x < saved.Width; x++)
+                        for (int y = 0; y < saved.Height; y++)
+                            Assert.Equal(saved.GetPixel(x, y), drawn.GetPixel(x, y));
+                }
             }
         }
 
