@@ -466,11 +466,14 @@ namespace Janus.Windows.ExplorerBar.Design
 
 		private void RemoveUnusedItems(ExplorerBarGroup group)
 		{
+			ArrayList unused = new ArrayList();
 			foreach (ExplorerBarItem item in group.Items)
 			{
 				if (item.Owner == null)
-					group.Items.Remove(item);
+					unused.Add(item);
 			}
+			foreach (ExplorerBarItem item in unused)
+				group.Items.Remove(item);
 		}
 
 		private void ClickClose(object sender, EventArgs e)
@@ -736,12 +739,12 @@ namespace Janus.Windows.ExplorerBar.Design
 			this.cmbLayout.ValueMember = "Object";
 			this.cmbLayout.DisplayMember = "Name";
 			this.cmbLayout.DataSource = val;
-			this.cmbLayout.SelectedValueChanged += new EventHandler(this.cmbImageList_SelectedIndexChanged);
-
 			if (explorerBar.CurrentLayout != null)
 				cmbLayout.SelectedValue = explorerBar.CurrentLayout;
 			else
 				cmbLayout.SelectedIndex = 0;
+
+			this.cmbLayout.SelectedValueChanged += new EventHandler(this.cmbImageList_SelectedIndexChanged);
 		}
 
 		/// <summary>
