@@ -158,6 +158,7 @@ namespace Janus.Windows.ExplorerBar
 			if ( this.font != null ) return true;
 			if ( this.fontBold != DefaultFontBold ) return true;
 			if ( this.fontItalic != TriState.Empty ) return true;
+			if ( this.fontSize != 0 ) return true;
 
 			if ( this.fontStrikeout != TriState.Empty ) return true;
 			if ( this.FontUnderline != TriState.Empty ) return true;
@@ -802,7 +803,7 @@ namespace Janus.Windows.ExplorerBar
 			// Color.Empty.
 			if ( this.RealBlend != 0.0f && !this.BackColor.IsEmpty )
 			{
-				return new SolidBrush( this.BlendColors( this.BackColor, this.BlendColor, this.RealBlend, this.alpha, this.backColorAlphaMode ) );
+				return new SolidBrush( this.BlendColors( this.BlendColor, this.BackColor, this.RealBlend, this.alpha, this.backColorAlphaMode ) );
 			}
 			else if ( this.BackColor.IsEmpty )
 				return new SolidBrush( Color.Empty );
@@ -1251,7 +1252,7 @@ namespace Janus.Windows.ExplorerBar
 					case PredefinedFormatStyle.SpecialGroupHeader:
 						this.defaultBackgroundGradientMode = BackgroundGradientMode.Horizontal;
 						defaultBackColor = SystemColors.Control;
-						defaultBackColor = SystemColors.ControlDark;
+						defaultBackColorGradient = SystemColors.ControlDark;
 						this.defaultForeColor = Color.White;
 						break;
 
