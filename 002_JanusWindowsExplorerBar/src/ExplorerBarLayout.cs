@@ -564,14 +564,15 @@ namespace Janus.Windows.ExplorerBar
             }
             set
             {
-                // A layout in a collection changes the control's current layout. Setting this to
+                // A layout attached to a control changes the control's current layout. Setting this to
                 // false clears the control's current layout even when another layout is current.
-                if (this.layoutCollection != null)
+                ExplorerBar exp = this.GetExplorerBar();
+                if (exp != null)
                 {
                     if (value)
-                        this.layoutCollection.GetExplorerBar().CurrentLayout = this;
+                        exp.CurrentLayout = this;
                     else
-                        this.layoutCollection.GetExplorerBar().CurrentLayout = null; 
+                        exp.CurrentLayout = null; 
                 }
                 else
                     this.isCurrentLayout = value;
@@ -756,10 +757,10 @@ namespace Janus.Windows.ExplorerBar
                 if (this.isDirty)
                     return true;
 
-                this.explorerBar.GetLayout();
+                ExplorerBarLayout current = this.explorerBar.GetLayout();
 
-                // The comparison uses this layout's full merged form, not the control's state.
-                bool dirty = (!EqualsStandAloneLayoutData(GetFullLayout()));
+                // The control's current state is compared with this layout's full merged form.
+                bool dirty = (!current.EqualsStandAloneLayoutData(GetFullLayout()));
 
                 return dirty;
             }
