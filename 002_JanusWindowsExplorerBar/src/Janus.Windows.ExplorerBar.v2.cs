@@ -176,8 +176,8 @@ namespace Janus.Windows.ExplorerBar
             // The defaults are assigned through the Reset methods and setters, so cached objects
             // are reset and the control repaints.
             this._buttonAppearance = ScrollBarAppearance.Regular;
-            this._hoverBlend = ControlStyle.HoverBlendDefault;
-            this._hoverSelectedBlend = ControlStyle.HoverSelectedBlendDefault;
+            this.HoverBlend = ControlStyle.HoverBlendDefault;
+            this.HoverSelectedBlend = ControlStyle.HoverSelectedBlendDefault;
             ResetControlColor();
             ResetControlTextColor();
             ResetHoverBaseColor();
