@@ -10,7 +10,7 @@ namespace VeldaVel.BusinessLogic
 	public class FileTypeComparer : IComparer<FileType>
 	{
 		/// <summary>
-		/// This defaults to the enum's default member until it is set.
+		/// This defaults to the enum's first defined member until it is set.
 		/// </summary>
 		private FileTypeColumn whichComparison;
 
@@ -19,6 +19,7 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		public FileTypeComparer()
 		{			
+			this.whichComparison = (FileTypeColumn)System.Enum.GetValues(typeof(FileTypeColumn)).GetValue(0);
 		}
 
 		/// <summary>
