@@ -18,10 +18,10 @@ namespace VeldaVel.BusinessLogic
 
         public GraphFile() : base()
         {
-            // The status is set to NewFile and then immediately overwritten with None by the State
-            // setter below, so a new instance ends as None.
+            // The stored status is set to NewFile, and the non-stored state field is set to None,
+            // so a new instance is stored as NewFile.
             VCStatusID = (int)VCStatusList.NewFile;
-            State = VCStatusList.None;
+            state = VCStatusList.None;
             // The base constructor may already have set Machine; the local machine name is only
             // used when it is still null.
             if (MachineName == null)
