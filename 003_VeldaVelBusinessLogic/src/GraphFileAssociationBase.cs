@@ -1176,12 +1176,12 @@ namespace VeldaVel.BusinessLogic
 			// hashes. The order of the terms does not change the result. The hash changes when a
 			// key column is edited, so an entity used as a dictionary key must not be edited.
 			int hash = GraphFileID.GetHashCode();
-			hash ^= GraphFileMachine.GetHashCode();
-			hash ^= ChildObjectMachine.GetHashCode();
+			hash ^= (GraphFileMachine == null ? 0 : GraphFileMachine.GetHashCode());
+			hash ^= (ChildObjectMachine == null ? 0 : ChildObjectMachine.GetHashCode());
 			hash ^= CAid.GetHashCode();
 			hash ^= ObjectID.GetHashCode();
 			hash ^= ChildObjectID.GetHashCode();
-			hash ^= ObjectMachine.GetHashCode();			
+			hash ^= (ObjectMachine == null ? 0 : ObjectMachine.GetHashCode());			
 			return hash;
 		}
 		
