@@ -1688,6 +1688,8 @@ namespace VeldaVel.BusinessLogic
 		/// </returns>
 		public bool IsPropertyChanged( GraphFileColumn column)
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch (column)
 			{
 				case GraphFileColumn.pkid:
@@ -1774,6 +1776,8 @@ namespace VeldaVel.BusinessLogic
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool dataChanged = false;
 			
 			// The checks are combined with short-circuit OR, so comparison stops at the first
