@@ -2022,7 +2022,7 @@ namespace VeldaVel.BusinessLogic
 			// A reference hashcode is a bad choice because each instance could be tracked.
 			// We want entities tracked by value, not reference, so multiple instances
 			// are the same if the value is the same.
-			return this.pkid.GetHashCode()^this.Class.GetHashCode()^this.WorkspaceName.GetHashCode()^this.UserID.GetHashCode()^this.Machine.GetHashCode()^this.VCStatusID.GetHashCode()^(this.VCMachineID == null ? String.Empty : this.VCMachineID.ToString()).GetHashCode()^(!this.WorkspaceTypeId.HasValue ? String.Empty : this.WorkspaceTypeId.ToString()).GetHashCode()^(!this.DateCreated.HasValue ? String.Empty : this.DateCreated.ToString()).GetHashCode()^(!this.LastModified.HasValue ? String.Empty : this.LastModified.ToString()).GetHashCode();
+			return this.pkid.GetHashCode()^this.Class.GetHashCode()^this.WorkspaceName.GetHashCode()^this.UserID.GetHashCode()^(this.Machine == null ? String.Empty : this.Machine).GetHashCode()^this.VCStatusID.GetHashCode()^(this.VCMachineID == null ? String.Empty : this.VCMachineID.ToString()).GetHashCode()^(!this.WorkspaceTypeId.HasValue ? String.Empty : this.WorkspaceTypeId.ToString()).GetHashCode()^(!this.DateCreated.HasValue ? String.Empty : this.DateCreated.ToString()).GetHashCode()^(!this.LastModified.HasValue ? String.Empty : this.LastModified.ToString()).GetHashCode();
 		}
 
 		/// <summary>
