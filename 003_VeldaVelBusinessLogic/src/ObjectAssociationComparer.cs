@@ -10,7 +10,7 @@ namespace VeldaVel.BusinessLogic
 	public class ObjectAssociationComparer : IComparer<ObjectAssociation>
 	{
 		/// <summary>
-		/// With the default constructor this holds the enum's default member, so Compare sorts by
+		/// With the default constructor this holds the enum's lowest member, so Compare sorts by
 		/// that column until WhichComparison is set.
 		/// </summary>
 		private ObjectAssociationColumn whichComparison;
@@ -20,6 +20,7 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		public ObjectAssociationComparer()
 		{			
+			this.whichComparison = (ObjectAssociationColumn)System.Enum.GetValues(typeof(ObjectAssociationColumn)).GetValue(0);
 		}
 
 		/// <summary>
