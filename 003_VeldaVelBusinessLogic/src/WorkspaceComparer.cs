@@ -21,7 +21,10 @@ namespace VeldaVel.BusinessLogic
 		/// <summary>
         /// Initializes a new instance of the <see cref="WorkspaceComparer"/> class.
         /// </summary>
-		public WorkspaceComparer() {}
+		public WorkspaceComparer()
+		{
+			this.whichComparison = (WorkspaceColumn)Enum.GetValues(typeof(WorkspaceColumn)).GetValue(0);
+		}
 		
 		/// <summary>
         /// Initializes a new instance of the <see cref="WorkspaceComparer"/> class.
