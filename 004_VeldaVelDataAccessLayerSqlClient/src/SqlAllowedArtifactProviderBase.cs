@@ -636,7 +636,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			}
 
 			// Write the data to the database
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Handle post Insert operations
 			foreach ( VeldaVel.BusinessLogic.AllowedArtifact entity in entities )
