@@ -831,7 +831,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			
 			// The whole table is sent in one call. If it throws, no entity has had AcceptChanges
 			// called.
-			copy.WriteToServer(schemaTable);
+			try
+			{
+				copy.WriteToServer(schemaTable);
+			}
+			finally
+			{
+				copy.Close();
+			}
 
 			// States are accepted only after the copy succeeds, so a failed copy leaves the
 			// entities Added for a retry.
