@@ -794,7 +794,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			
 			// If this throws, the loop below does not run and every entity stays in the Added
 			// state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// State is accepted only after the whole batch is written, for the same Added entities
 			// that were copied.
