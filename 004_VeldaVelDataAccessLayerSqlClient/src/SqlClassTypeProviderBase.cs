@@ -533,7 +533,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 
 			// If WriteToServer throws, the loop below never runs, so the entities keep their Added
 			// state.
-			sqlBulkCopy.WriteToServer(dataTable);
+			try
+			{
+				sqlBulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				sqlBulkCopy.Close();
+			}
 			
 			// States are accepted only after the write completes, so each entity is marked
 			// unchanged only once its row has been sent.
