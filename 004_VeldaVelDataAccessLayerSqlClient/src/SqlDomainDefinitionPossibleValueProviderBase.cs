@@ -666,7 +666,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			}
 
 			// Write directly to DB now
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Accept Changes if checked
 			foreach (DomainDefinitionPossibleValue entity in entities)
