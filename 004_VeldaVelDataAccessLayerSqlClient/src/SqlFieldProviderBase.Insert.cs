@@ -114,7 +114,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
             }
 
             // write the data in the "dataTable"
-            bulkCopy.WriteToServer(table);   
+            try
+            {
+                bulkCopy.WriteToServer(table);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // States are reset only after WriteToServer succeeds, so a failed copy leaves entities
             // still marked Added.
