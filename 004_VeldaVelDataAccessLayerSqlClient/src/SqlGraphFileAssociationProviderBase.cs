@@ -820,7 +820,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 
 			// An empty table is allowed and sends no rows. If this throws, no entity below is
 			// accepted, so the list still shows its pending additions.
-			bulkCopy.WriteToServer(entitiesTable);
+			try
+			{
+				bulkCopy.WriteToServer(entitiesTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Acceptance runs only after the whole write succeeds, and it checks the same Added
 			// state that chose the rows sent.
