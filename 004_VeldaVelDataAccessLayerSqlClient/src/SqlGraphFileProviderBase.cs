@@ -507,7 +507,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					
 			// All queued rows go in one call. If it throws, no entity below is marked accepted and
 			// the list can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// AcceptChanges runs only after a successful write, so entities stay Added until their
 			// rows are on the server.
