@@ -1117,7 +1117,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 
 			// The whole batch is sent in one call. If it fails, no entity is marked accepted, so
 			// all of them stay in the Added state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// A second pass is needed so that entities are accepted only after WriteToServer has
 			// succeeded.
