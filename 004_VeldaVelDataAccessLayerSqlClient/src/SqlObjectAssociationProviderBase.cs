@@ -234,6 +234,9 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// initialize count
 			count = -1;
 	
+			// a null where clause selects all records
+			if (whereClause == null) { whereClause = string.Empty; }
+	
 			// if the given where clause contains a ';', reject it!
 			if (whereClause.IndexOf(";") > -1){return new TList<ObjectAssociation>();}
 			
@@ -271,7 +274,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			// Lower-casing happens after splitting, so the column prefixes below can be compared
 			// in lower case. It also lower-cases the values, so 'PC1' is sent as "pc1".
-			string[] tokens = whereClause.ToLower().Split('|');
+			string[] tokens = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 			char[] equalDelimiter = {'='};
 			char[] singleQuoteDelimiter = {'\''};
 			
@@ -934,7 +937,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 
 			// If WriteToServer throws, no entity reaches AcceptChanges, so all of them remain
 			// Added and can be retried.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// accept changes
 			foreach(ObjectAssociation entity in entities)
