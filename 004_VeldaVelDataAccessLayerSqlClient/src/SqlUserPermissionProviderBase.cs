@@ -846,7 +846,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			}
 			
 			// insert into the database
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			//Update the entities as if they were saved
 			foreach (UserPermission entity in entities)
