@@ -750,7 +750,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			}
 
 			// With no Added entities, an empty table is written.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after WriteToServer returns. If the copy throws, the
 			// entities stay Added and can be retried.
