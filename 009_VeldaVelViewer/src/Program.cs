@@ -13,7 +13,7 @@ namespace VeldaVel.Viewer
         /// Becomes true on the form's first Layout event and then stays true. myReceive does not
         /// open files until this is set.
         /// </summary>
-        static bool mb_layout = false;
+        static volatile bool mb_layout = false;
         /// <summary>
         /// Set only in the first instance, just before Application.Run. myReceive calls into it, so
         /// files sent by a later launch depend on it having been created.
