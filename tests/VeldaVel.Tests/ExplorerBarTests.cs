@@ -207,9 +207,19 @@ namespace VeldaVel.Tests
 
                 bar.CurrentLayout = standard;
                 Assert.NotEqual(Color.Orange.ToArgb(), bar.GroupsFormatStyle.BackColor.ToArgb());
+                // The current layout is dirty once the bar differs from it.
+                Assert.False(standard.IsDirty());
+                bar.ItemsFormatStyle.ForeColor = Color.Navy;
+                Assert.True(standard.IsDirty());
                 bar.CurrentLayout = orange;
                 Assert.Equal(Color.Orange.ToArgb(), bar.GroupsFormatStyle.BackColor.ToArgb());
                 Assert.Equal(2, bar.Groups.Count);
+
+                // A layout can be marked current while its parent is in no bar yet.
+                ExplorerBarLayout draft = bar.GetLayout(), child = bar.GetLayout();
+                draft.ChildLayouts.Add(child);
+                child.IsCurrentLayout = true;
+                Assert.True(child.IsCurrentLayout);
 
                 // The layouts travel with the layout file, with the current one marked.
                 MemoryStream stream = new MemoryStream();
@@ -281,6 +291,14 @@ namespace VeldaVel.Tests
                     Rectangle item = tasks.Items[2].Bounds;
                     Assert.Equal(Color.FromArgb(255, 128, 128).ToArgb(), bmp.GetPixel(item.Right - 3, item.Bottom - 2).ToArgb());
                 }
+                // The blend is the blend color's share: a quarter of white.
+                bar.ItemsFormatStyle.Blend = 0.25f;
+                Paint(bar);
+                using (Bitmap bmp = Draw(bar))
+                {
+                    Rectangle item = tasks.Items[2].Bounds;
+                    Assert.Equal(Color.FromArgb(255, 64, 64).ToArgb(), bmp.GetPixel(item.Right - 3, item.Bottom - 2).ToArgb());
+                }
 
                 // The Office2003 header style gives headers 5 pixels less padding.
                 int height = tasks.HeaderBounds.Height;
@@ -348,6 +366,16 @@ namespace VeldaVel.Tests
                 Assert.Equal("Documents", bar.Groups[1].Items[0].Text);
                 Assert.NotSame(documents, bar.Groups[1].Items[0]);
                 Assert.Same(bar, bar.Groups[1].Items[0].ExplorerBar);
+
+                // Opened on a bar with a current layout and closed, the designer leaves the
+                // bar's groups as they were.
+                ExplorerBarLayout standard = bar.GetLayout();
+                bar.Layouts.Add(standard);
+                bar.CurrentLayout = standard;
+                ExplorerBarGroup places = bar.Groups[1];
+                WhenShown(typeof(GroupsDesigner), delegate(Form shown) { ((Button)Field(shown, "btnClose")).PerformClick(); });
+                editor.EditValue(context, context, bar.Groups);
+                Assert.Same(places, bar.Groups[1]);
             }
         }
 
