@@ -158,6 +158,7 @@ namespace Janus.Windows.ExplorerBar
 			if ( this.font != null ) return true;
 			if ( this.fontBold != DefaultFontBold ) return true;
 			if ( this.fontItalic != TriState.Empty ) return true;
+			if ( this.fontName != "" ) return true;
 			if ( this.fontSize != 0 ) return true;
 
 			if ( this.fontStrikeout != TriState.Empty ) return true;
