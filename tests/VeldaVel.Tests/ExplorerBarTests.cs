@@ -12,8 +12,8 @@ using Xunit;
 namespace VeldaVel.Tests
 {
     /// <summary>
-    /// The explorer bar (002) on a form under Xvfb: layout and mouse events (E1), layouts in XML
-    /// (E2), format and visual styles in the drawing (E3), and the design-time classes (E4).
+    /// The explorer bar on a form under Xvfb: layout and mouse events, layouts in XML, format
+    /// and visual styles in the drawing, and the design-time classes.
     /// </summary>
     public class ExplorerBarTests
     {
@@ -74,7 +74,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void E1_GroupsAndItemsAreLaidOutAndClicksRaiseTheirEvents()
+        public void GroupsAndItemsAreLaidOutAndClicksRaiseTheirEvents()
         {
             using (Form form = new Form())
             {
@@ -124,7 +124,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void E1_EnsureVisibleStopsAtTheEndOfTheScroll()
+        public void EnsureVisibleStopsAtTheEndOfTheScroll()
         {
             using (Form form = new Form())
             {
@@ -158,7 +158,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void E2_LayoutFileRestoresGroupsItemsAndStyles()
+        public void LayoutFileRestoresGroupsItemsAndStyles()
         {
             using (Form form = new Form())
             {
@@ -187,7 +187,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void E2_ChildLayoutKeepsOnlyItsChangesAndLoadsOverItsParent()
+        public void ChildLayoutKeepsOnlyItsChangesAndLoadsOverItsParent()
         {
             using (Form form = new Form())
             {
@@ -232,7 +232,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void E2_BarLoadedFromALayoutDrawsItsVisualStyles()
+        public void BarLoadedFromALayoutDrawsItsVisualStyles()
         {
             using (Form form = new Form())
             {
@@ -263,7 +263,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void E3_FormatStyleValuesReachTheDrawing()
+        public void FormatStyleValuesReachTheDrawing()
         {
             using (Form form = new Form())
             {
@@ -309,7 +309,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void E4_AboutFormWithoutLicenceShowsTheErrorPanel()
+        public void AboutFormWithoutLicenceShowsTheErrorPanel()
         {
             using (Form form = new Form())
             {
@@ -333,7 +333,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void E4_BarDesignerAndGroupsDesignerWorkOnTheBarsGroups()
+        public void BarDesignerAndGroupsDesignerWorkOnTheBarsGroups()
         {
             using (Form form = new Form())
             {
@@ -380,7 +380,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void E4_GroupsDesignerRemovesAnItemAndAGroupOfTheTree()
+        public void GroupsDesignerRemovesAnItemAndAGroupOfTheTree()
         {
             using (Form form = new Form())
             {
