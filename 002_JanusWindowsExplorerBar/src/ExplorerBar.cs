@@ -1333,7 +1333,7 @@ namespace Janus.Windows.ExplorerBar
 				if (!this.a(ThemedArea.Border) || this.RealBorderStyle == Janus.Windows.ExplorerBar.BorderStyle.None)
 				{
 					Color backgroundFillColor = this.BackgroundFormatStyle.BackColor;
-					this.innerBounds = Janusj.a(g, backgroundFillColor, this.flatBorderColor, this.ClientRectangle, this.RealBorderStyle);
+					this.innerBounds = DrawingHelper.DrawBorder(g, backgroundFillColor, this.flatBorderColor, this.ClientRectangle, this.RealBorderStyle);
 				}
 				else
 				{
@@ -1341,12 +1341,12 @@ namespace Janus.Windows.ExplorerBar
 						this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
 					if (this.VisualStyleAreas.BorderStyle == VisualStyle.Office2003 || ((this.VisualStyleAreas.BorderStyle == VisualStyle.Default) && (this.VisualStyle == VisualStyle.Office2003)))
-						this.innerBounds = Janusj.a(g, SystemPens.ControlLightLight, this.ClientRectangle);
+						this.innerBounds = DrawingHelper.DrawFrame(g, SystemPens.ControlLightLight, this.ClientRectangle);
 					else
 					{
-						this.innerBounds = Janusj.a(g, this.ax.n(), this.ClientRectangle);
+						this.innerBounds = DrawingHelper.DrawFrame(g, this.ax.n(), this.ClientRectangle);
 
-						this.innerBounds = Janusj.a(g, SystemPens.ControlLightLight, this.innerBounds);
+						this.innerBounds = DrawingHelper.DrawFrame(g, SystemPens.ControlLightLight, this.innerBounds);
 					}
 				}
 			}
@@ -3625,7 +3625,7 @@ namespace Janus.Windows.ExplorerBar
 						rBounds.Y -= 1;
 						rBounds.Height += 1;
 					}
-					Janusj.a(g, whitePen, rBounds);
+					DrawingHelper.DrawFrame(g, whitePen, rBounds);
 				}
 				else if (visualStyle == VisualStyle.Office2003)
 				{
@@ -3758,14 +3758,14 @@ namespace Janus.Windows.ExplorerBar
 						{
 							Brush b = new SolidBrush(this.GetHotButtonColor());
 							g.FillRectangle(b, group.CloseButtonBounds);
-							Janusj.a(g, SystemPens.Highlight, group.CloseButtonBounds);
+							DrawingHelper.DrawFrame(g, SystemPens.Highlight, group.CloseButtonBounds);
 							b.Dispose();
 							b = null;
 						}
 					}
 					else
 					{
-						Janusj.a(g, group.CloseButtonBounds, iHover, groupFormatStyle, group.CloseButtonSelected);
+						DrawingHelper.DrawButtonFrame(g, group.CloseButtonBounds, iHover, groupFormatStyle, group.CloseButtonSelected);
 					}
 
 					Image img = this.buttonImages.Images[2];
@@ -3792,15 +3792,15 @@ namespace Janus.Windows.ExplorerBar
 		/// </summary>
 		private Color GetHotButtonColor()
 		{
-			Color c1 = Janusj.a(SystemColors.Control, SystemColors.Highlight, 0.1f);
-			Color c2 = Janusj.a(c1, SystemColors.Window, 0.33f);
+			Color c1 = DrawingHelper.MixColors(SystemColors.Control, SystemColors.Highlight, 0.1f);
+			Color c2 = DrawingHelper.MixColors(c1, SystemColors.Window, 0.33f);
 
 			float y = ((float)c2.R + (float)c2.G + (float)c2.B) / 3 / 255;
 
 			if (y >= .85f)
 			{
 				float gamma = (y - 0.45f);
-				return Janusj.a(Janusj.a(c1, Color.Black, 1f - gamma), SystemColors.Window, 0.33f);
+				return DrawingHelper.MixColors(DrawingHelper.MixColors(c1, Color.Black, 1f - gamma), SystemColors.Window, 0.33f);
 			}
 			else
 				return c2;
@@ -3860,14 +3860,14 @@ namespace Janus.Windows.ExplorerBar
 							{
 								Brush b = new SolidBrush(this.GetHotButtonColor());
 								g.FillRectangle(b, group.ScrollBounds);
-								Janusj.a(g, SystemPens.Highlight, group.ScrollBounds);
+								DrawingHelper.DrawFrame(g, SystemPens.Highlight, group.ScrollBounds);
 								b.Dispose();
 								b = null;
 							}
 						}
 						else
 						{
-							Janusj.a(g, group.ScrollBounds, iHover, styleEx, false);
+							DrawingHelper.DrawButtonFrame(g, group.ScrollBounds, iHover, styleEx, false);
 						}
 
 						// Built-in glyphs: buttonImages[1] when iSelect is true, [0] otherwise.
@@ -3990,7 +3990,7 @@ namespace Janus.Windows.ExplorerBar
 					roundCorners = HeaderRoundCorners.None;
 			}
 
-			GraphicsPath gp = Janusj.a(rTitle, roundCorners, round);
+			GraphicsPath gp = DrawingHelper.CreateHeaderPath(rTitle, roundCorners, round);
 
 			if (titleBrush != null)
 				g.FillPath(titleBrush, gp);
@@ -4314,7 +4314,7 @@ namespace Janus.Windows.ExplorerBar
 				Rectangle dotR = wholeItem;
 				dotR.Inflate(-2, -2);
 
-				Janusj.a(g, p, dotR);
+				DrawingHelper.DrawFrame(g, p, dotR);
 				p.Dispose();
 				p = null;
 			}
@@ -5044,7 +5044,7 @@ namespace Janus.Windows.ExplorerBar
 				{
 					g.FillRectangle(style.a(backColorRect), absoluteRect);
 					if ((drawing || drawSelected) && this.GetVisualStyle(Janusl.e) == VisualStyle.Office2003)
-						Janusj.a(g, SystemPens.Highlight, absoluteRect);
+						DrawingHelper.DrawFrame(g, SystemPens.Highlight, absoluteRect);
 				}
 			}
 			else
@@ -5157,7 +5157,7 @@ namespace Janus.Windows.ExplorerBar
 
 							focusRect.Inflate(-1, -1);
 							p.DashStyle = DashStyle.Dot;
-							Janusj.a(g, p, focusRect);
+							DrawingHelper.DrawFrame(g, p, focusRect);
 							p.Dispose();
 							p = null;
 						}
@@ -5498,7 +5498,7 @@ namespace Janus.Windows.ExplorerBar
 		{
 			if (this.disabledTextBrush == null)
 			{
-				this.disabledTextBrush = Janusj.a(SystemColors.GrayText, this.alpha, styleCode);
+				this.disabledTextBrush = DrawingHelper.CreateBrush(SystemColors.GrayText, this.alpha, styleCode);
 			}
 
 			if (this.disabledTextBrush != null)
@@ -5623,7 +5623,7 @@ namespace Janus.Windows.ExplorerBar
 			if (this.a(ThemedArea.Border) == false)
 			{
 				Color backgroundFillColor = BackColor;
-				this.innerBounds = Janusj.a(g, backgroundFillColor, this.flatBorderColor, this.ClientRectangle, this.RealBorderStyle);
+				this.innerBounds = DrawingHelper.DrawBorder(g, backgroundFillColor, this.flatBorderColor, this.ClientRectangle, this.RealBorderStyle);
 			}
 			else
 			{
@@ -5633,15 +5633,15 @@ namespace Janus.Windows.ExplorerBar
 				if (this.VisualStyleAreas.BorderStyle == VisualStyle.Office2003 || ((this.VisualStyleAreas.BorderStyle == VisualStyle.Default) && (this.VisualStyle == VisualStyle.Office2003)))
 				{
 					Pen p1 = new Pen(this.ax.cx);
-					this.innerBounds = Janusj.a(g, p1, this.ClientRectangle);
+					this.innerBounds = DrawingHelper.DrawFrame(g, p1, this.ClientRectangle);
 					p1.Dispose();
 					p1 = null;
 				}
 				else
 				{
-					this.innerBounds = Janusj.a(g, this.ax.n(), this.ClientRectangle);
+					this.innerBounds = DrawingHelper.DrawFrame(g, this.ax.n(), this.ClientRectangle);
 
-					this.innerBounds = Janusj.a(g, SystemPens.ControlLightLight, this.innerBounds);
+					this.innerBounds = DrawingHelper.DrawFrame(g, SystemPens.ControlLightLight, this.innerBounds);
 				}
 			}
 		}

@@ -32,31 +32,31 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>Top color of the control background.</summary>
 		internal Color q
 		{
-			get { return Janusj.a(SystemColors.Window, SystemColors.ActiveCaption, 0.35f); }
+			get { return DrawingHelper.MixColors(SystemColors.Window, SystemColors.ActiveCaption, 0.35f); }
 		}
 
 		/// <summary>Bottom color of the control background.</summary>
 		internal Color o
 		{
-			get { return Janusj.a(SystemColors.Window, SystemColors.ActiveCaption, 0.55f); }
+			get { return DrawingHelper.MixColors(SystemColors.Window, SystemColors.ActiveCaption, 0.55f); }
 		}
 
 		/// <summary>Border color in the Office2003 style.</summary>
 		internal Color cx
 		{
-			get { return Janusj.a(SystemColors.ActiveCaption, SystemColors.ControlDark, 0.5f); }
+			get { return DrawingHelper.MixColors(SystemColors.ActiveCaption, SystemColors.ControlDark, 0.5f); }
 		}
 
 		/// <summary>Item text color in the Office2003 style.</summary>
 		internal Color aa
 		{
-			get { return Janusj.a(SystemColors.HotTrack, SystemColors.ControlText, 0.25f); }
+			get { return DrawingHelper.MixColors(SystemColors.HotTrack, SystemColors.ControlText, 0.25f); }
 		}
 
 		/// <summary>Background color of the items area.</summary>
 		internal Color g()
 		{
-			return Janusj.a(SystemColors.Window, SystemColors.ActiveCaption, 0.12f);
+			return DrawingHelper.MixColors(SystemColors.Window, SystemColors.ActiveCaption, 0.12f);
 		}
 
 		internal Brush c()
@@ -67,7 +67,7 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>Item text brush, lighter while the item is hot.</summary>
 		internal Brush c(bool hilite)
 		{
-			return new SolidBrush(hilite ? Janusj.a(SystemColors.HotTrack, SystemColors.Window, 0.3f) : SystemColors.HotTrack);
+			return new SolidBrush(hilite ? DrawingHelper.MixColors(SystemColors.HotTrack, SystemColors.Window, 0.3f) : SystemColors.HotTrack);
 		}
 
 		/// <summary>Border pen of the control.</summary>
@@ -100,7 +100,7 @@ namespace Janus.Windows.ExplorerBar
 
 		private Color HeaderRight(bool special)
 		{
-			return special ? Janusj.a(SystemColors.ActiveCaption, SystemColors.Window, 0.3f) : Janusj.a(SystemColors.Window, SystemColors.ActiveCaption, 0.3f);
+			return special ? DrawingHelper.MixColors(SystemColors.ActiveCaption, SystemColors.Window, 0.3f) : DrawingHelper.MixColors(SystemColors.Window, SystemColors.ActiveCaption, 0.3f);
 		}
 
 		/// <summary>Fills part of bounds with the header gradient at an alpha (the fade of the animation).</summary>
@@ -126,7 +126,7 @@ namespace Janus.Windows.ExplorerBar
 		{
 			this.Fill(g, bounds, clip, this.g(), this.g(), 90f);
 			if (useBorders && expanded)
-				Janusj.a(g, this.n(), bounds);
+				DrawingHelper.DrawFrame(g, this.n(), bounds);
 		}
 
 		/// <summary>A group header with the given rounded corners.</summary>
@@ -134,7 +134,7 @@ namespace Janus.Windows.ExplorerBar
 		{
 			if (bounds.Width <= 0 || bounds.Height <= 0)
 				return;
-			using (GraphicsPath path = Janusj.a(bounds, corners, style == VisualStyle.Office2003 ? 2 : 4))
+			using (GraphicsPath path = DrawingHelper.CreateHeaderPath(bounds, corners, style == VisualStyle.Office2003 ? 2 : 4))
 			using (Brush brush = new LinearGradientBrush(bounds, this.HeaderLeft(special), this.HeaderRight(special), 0f))
 				g.FillPath(brush, path);
 		}
@@ -150,9 +150,9 @@ namespace Janus.Windows.ExplorerBar
 		{
 			if (hover && enabled)
 			{
-				using (Brush brush = new SolidBrush(Janusj.a(SystemColors.Window, SystemColors.Highlight, 0.3f)))
+				using (Brush brush = new SolidBrush(DrawingHelper.MixColors(SystemColors.Window, SystemColors.Highlight, 0.3f)))
 					g.FillRectangle(brush, bounds);
-				Janusj.a(g, SystemPens.Highlight, bounds);
+				DrawingHelper.DrawFrame(g, SystemPens.Highlight, bounds);
 			}
 		}
 
@@ -175,14 +175,14 @@ namespace Janus.Windows.ExplorerBar
 				return;
 			Color color = special ? SystemColors.ActiveCaptionText : SystemColors.HotTrack;
 			if (hilite)
-				color = Janusj.a(color, SystemColors.Highlight, 0.4f);
+				color = DrawingHelper.MixColors(color, SystemColors.Highlight, 0.4f);
 			using (Brush brush = new SolidBrush(color))
 				g.DrawString(text, font, brush, bounds, sf);
 		}
 
 		private void DrawButton(Graphics g, Rectangle bounds, Image glyph, bool special, bool hover, bool enabled)
 		{
-			using (Brush brush = new SolidBrush(hover ? Janusj.a(this.HeaderRight(special), SystemColors.Highlight, 0.25f) : this.HeaderRight(special)))
+			using (Brush brush = new SolidBrush(hover ? DrawingHelper.MixColors(this.HeaderRight(special), SystemColors.Highlight, 0.25f) : this.HeaderRight(special)))
 				g.FillEllipse(brush, bounds.Left, bounds.Top, bounds.Width - 1, bounds.Height - 1);
 			if (glyph != null)
 			{

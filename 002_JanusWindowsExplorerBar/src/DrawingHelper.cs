@@ -10,13 +10,13 @@ namespace Janus.Windows.ExplorerBar
 	/// Drawing helpers of the bar: borders, button frames, header outlines, color mixing and
 	/// brushes with an alpha mode.
 	/// </summary>
-	internal static class Janusj
+	internal static class DrawingHelper
 	{
 		/// <summary>
 		/// Draws the control border in the given style and returns the area inside it: two
 		/// pixels for Sunken and Raised, one for the others, none without a border.
 		/// </summary>
-		internal static Rectangle a(Graphics g, Color backFillColor, Color flatBorderColor, Rectangle bounds, BorderStyle style)
+		internal static Rectangle DrawBorder(Graphics g, Color backFillColor, Color flatBorderColor, Rectangle bounds, BorderStyle style)
 		{
 			switch (style)
 			{
@@ -24,7 +24,7 @@ namespace Janus.Windows.ExplorerBar
 					return bounds;
 				case BorderStyle.Flat:
 					using (Pen pen = new Pen(flatBorderColor))
-						return a(g, pen, bounds);
+						return DrawFrame(g, pen, bounds);
 				case BorderStyle.Sunken:
 					ControlPaint.DrawBorder3D(g, bounds, Border3DStyle.Sunken);
 					break;
@@ -45,7 +45,7 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>Draws a one-pixel frame inside bounds and returns the area inside it.</summary>
-		internal static Rectangle a(Graphics g, Pen pen, Rectangle bounds)
+		internal static Rectangle DrawFrame(Graphics g, Pen pen, Rectangle bounds)
 		{
 			if (bounds.Width > 0 && bounds.Height > 0)
 				g.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
@@ -57,7 +57,7 @@ namespace Janus.Windows.ExplorerBar
 		/// The frame of a header button in the Standard style: raised while hovered, sunken while
 		/// pressed, none otherwise.
 		/// </summary>
-		internal static void a(Graphics g, Rectangle bounds, bool hover, ExplorerBarFormatStyle style, bool selected)
+		internal static void DrawButtonFrame(Graphics g, Rectangle bounds, bool hover, ExplorerBarFormatStyle style, bool selected)
 		{
 			if (selected)
 				ControlPaint.DrawBorder3D(g, bounds, Border3DStyle.SunkenOuter);
@@ -66,7 +66,7 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>Moves color c1 toward c2 by amount (0 keeps c1, 1 gives c2).</summary>
-		internal static Color a(Color c1, Color c2, float amount)
+		internal static Color MixColors(Color c1, Color c2, float amount)
 		{
 			return Color.FromArgb(
 				(int)Math.Round(c1.R + (c2.R - c1.R) * amount),
@@ -78,7 +78,7 @@ namespace Janus.Windows.ExplorerBar
 		/// The outline of a header whose top corners are rounded with the given radius, as the
 		/// corners setting says.
 		/// </summary>
-		internal static GraphicsPath a(Rectangle r, HeaderRoundCorners corners, int round)
+		internal static GraphicsPath CreateHeaderPath(Rectangle r, HeaderRoundCorners corners, int round)
 		{
 			bool left = corners == HeaderRoundCorners.Left || corners == HeaderRoundCorners.Both;
 			bool right = corners == HeaderRoundCorners.Right || corners == HeaderRoundCorners.Both;
@@ -98,7 +98,7 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>A solid brush of the color with the alpha the mode gives (UseAlpha takes alpha, -1 being opaque).</summary>
-		internal static Brush a(Color color, int alpha, AlphaMode mode)
+		internal static Brush CreateBrush(Color color, int alpha, AlphaMode mode)
 		{
 			int value = 255;
 			if (mode == AlphaMode.Transparent)
@@ -109,32 +109,18 @@ namespace Janus.Windows.ExplorerBar
 		}
 	}
 
-	/// <summary>The names under which the format styles call the bar's drawing helpers.</summary>
-	internal static class DrawingHelper
-	{
-		internal static Color MixColors(Color c1, Color c2, float amount)
-		{
-			return Janusj.a(c1, c2, amount);
-		}
-
-		internal static Brush CreateBrush(Color color, int alpha, AlphaMode mode)
-		{
-			return Janusj.a(color, alpha, mode);
-		}
-	}
-
 	/// <summary>Drawing helpers of the scroll bar style.</summary>
 	internal static class PaintHelper
 	{
 		/// <summary>Blends amount of first into second (1 gives first).</summary>
 		internal static Color BlendColors(Color first, Color second, float amount)
 		{
-			return Janusj.a(second, first, amount);
+			return DrawingHelper.MixColors(second, first, amount);
 		}
 
 		internal static Rectangle DrawBorder(Graphics g, Pen pen, Rectangle bounds)
 		{
-			return Janusj.a(g, pen, bounds);
+			return DrawingHelper.DrawFrame(g, pen, bounds);
 		}
 
 		/// <summary>
