@@ -202,13 +202,6 @@ namespace Janus.Windows.ExplorerBar
 			get { return this.ei; }
 		}
 
-		/// <summary>The themed renderer a container paint may create; it is released after the paint.</summary>
-		internal Janusb itemViewMouseLocationContainer
-		{
-			get { return this.ax; }
-			set { this.ax = value; }
-		}
-
 		internal void PrepareContainerPaint(ExplorerBarContainerControl c, ExplorerBarGroup group, ExplorerBarItem item)
 		{
 			this.a(c, group, item);

@@ -83,7 +83,7 @@ namespace Janus.Windows.ExplorerBar
 		private VerticalScrollBar verticalScrollBar;
 		private int scrollPosition;
 		private BackgroundThemeStyle backgroundThemeStyle;
-		internal Janusb ax;
+		internal ThemeRenderer themeRenderer;
 		private bool hasSpannedGroups;
 		private bool animating;
 		private int animationDelay;
@@ -1175,30 +1175,30 @@ namespace Janus.Windows.ExplorerBar
 
 			if (this.a(ThemedArea.Background) && this.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
 			{
-				if (this.ax == null)
-					this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+				if (this.themeRenderer == null)
+					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
 				switch (this.backgroundThemeStyle)
 				{
 					case Janus.Windows.ExplorerBar.BackgroundThemeStyle.GroupHeader:
-						this.ax.a(g, this.innerBounds, clipRectangle, false, alpha);
+						this.themeRenderer.a(g, this.innerBounds, clipRectangle, false, alpha);
 						break;
 
 					case Janus.Windows.ExplorerBar.BackgroundThemeStyle.ControlBackground:
-						bgBrush = new LinearGradientBrush(this.innerBounds, Color.FromArgb(alpha, ax.q), Color.FromArgb(alpha, ax.o), 90f);
+						bgBrush = new LinearGradientBrush(this.innerBounds, Color.FromArgb(alpha, themeRenderer.BackgroundTopColor), Color.FromArgb(alpha, themeRenderer.BackgroundBottomColor), 90f);
 						g.FillRectangle(bgBrush, clipRectangle);
 						break;
 
 					case Janus.Windows.ExplorerBar.BackgroundThemeStyle.Items:
-						bgBrush = new SolidBrush(Color.FromArgb(alpha, this.ax.g()));
+						bgBrush = new SolidBrush(Color.FromArgb(alpha, this.themeRenderer.ItemsBackColor()));
 						g.FillRectangle(bgBrush, clipRectangle);
 						break;
 
 					case Janus.Windows.ExplorerBar.BackgroundThemeStyle.GroupHeaderInverted:
-						this.ax.b(g, this.innerBounds, clipRectangle, true, alpha);
+						this.themeRenderer.b(g, this.innerBounds, clipRectangle, true, alpha);
 						break;
 					case Janus.Windows.ExplorerBar.BackgroundThemeStyle.SpecialGroupHeader:
-						this.ax.a(g, this.innerBounds, clipRectangle, true, alpha);
+						this.themeRenderer.a(g, this.innerBounds, clipRectangle, true, alpha);
 						break;
 				}
 			}
@@ -1226,8 +1226,8 @@ namespace Janus.Windows.ExplorerBar
 
 			if (this.a(ThemedArea.Background) && this.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
 			{
-				if (this.ax == null)
-					this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+				if (this.themeRenderer == null)
+					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
 				this.a(g, this.BackgroundThemeStyle, this.innerBounds, clipRectangle, Janusl.b, false, false, this.Enabled, false);
 			}
@@ -1296,8 +1296,8 @@ namespace Janus.Windows.ExplorerBar
 
 			if (this.a(ThemedArea.Background) && this.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
 			{
-				if (this.ax == null)
-					this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+				if (this.themeRenderer == null)
+					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
 				this.a(g, this.BackgroundThemeStyle, this.innerBounds, drawingRectangle, Janusl.b, false, false, this.Enabled, false);
 			}
@@ -1337,14 +1337,14 @@ namespace Janus.Windows.ExplorerBar
 				}
 				else
 				{
-					if (this.ax == null)
-						this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+					if (this.themeRenderer == null)
+						this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
 					if (this.VisualStyleAreas.BorderStyle == VisualStyle.Office2003 || ((this.VisualStyleAreas.BorderStyle == VisualStyle.Default) && (this.VisualStyle == VisualStyle.Office2003)))
 						this.innerBounds = DrawingHelper.DrawFrame(g, SystemPens.ControlLightLight, this.ClientRectangle);
 					else
 					{
-						this.innerBounds = DrawingHelper.DrawFrame(g, this.ax.n(), this.ClientRectangle);
+						this.innerBounds = DrawingHelper.DrawFrame(g, this.themeRenderer.BorderPen(), this.ClientRectangle);
 
 						this.innerBounds = DrawingHelper.DrawFrame(g, SystemPens.ControlLightLight, this.innerBounds);
 					}
@@ -3483,8 +3483,8 @@ namespace Janus.Windows.ExplorerBar
 
 			if (useBackgroundStyle && itemFormatStyle.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
 			{
-				if (this.ax == null)
-					this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+				if (this.themeRenderer == null)
+					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 			}
 
 		}
@@ -3516,8 +3516,8 @@ namespace Janus.Windows.ExplorerBar
 			bool drawItemArea = this.a(OwnerDrawnArea.Item);
 			bool drawHandled;
 
-			if (ax == null && this.allowThemes)
-				this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+			if (themeRenderer == null && this.allowThemes)
+				this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
 			Rectangle drawRect;
 
@@ -3753,7 +3753,7 @@ namespace Janus.Windows.ExplorerBar
 					{
 						// Draw Hilite Style.
 						if (useBackgroundStyle)
-							this.ax.a(g, group.CloseButtonBounds, iHover, enabled);
+							this.themeRenderer.a(g, group.CloseButtonBounds, iHover, enabled);
 						else if (iHover)
 						{
 							Brush b = new SolidBrush(this.GetHotButtonColor());
@@ -3781,7 +3781,7 @@ namespace Janus.Windows.ExplorerBar
 						this.DrawRemappedImage(g, img, group.CloseButtonBounds, SystemColors.GrayText);
 				}
 				else
-					this.ax.a(g, group.CloseButtonBounds, group.SpecialGroup, iHover, enabled);
+					this.themeRenderer.a(g, group.CloseButtonBounds, group.SpecialGroup, iHover, enabled);
 			}
 		}
 
@@ -3855,7 +3855,7 @@ namespace Janus.Windows.ExplorerBar
 						{
 							// Draw Hilite Style.
 							if (useBackgroundStyle)
-								this.ax.a(g, group.ScrollBounds, iHover, enabled);
+								this.themeRenderer.a(g, group.ScrollBounds, iHover, enabled);
 							else if (iHover)
 							{
 								Brush b = new SolidBrush(this.GetHotButtonColor());
@@ -3914,7 +3914,7 @@ namespace Janus.Windows.ExplorerBar
 					}
 					else
 					{
-						this.ax.a(g, group.ScrollBounds, group.SpecialGroup, iSelect, iHover, enabled);
+						this.themeRenderer.a(g, group.ScrollBounds, group.SpecialGroup, iSelect, iHover, enabled);
 					}
 				}
 			}
@@ -4370,8 +4370,8 @@ namespace Janus.Windows.ExplorerBar
 			bool loop = true;
 			int offsetDividerCounter = 0;
 
-			if (this.allowThemes && ax == null)
-				this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+			if (this.allowThemes && themeRenderer == null)
+				this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
 			ExplorerBarFormatStyle itemStyle, groupStyle;
 			if (group.SpecialGroup)
@@ -4385,8 +4385,8 @@ namespace Janus.Windows.ExplorerBar
 				groupStyle = itemStyle.a(hoverGroupFormatStyle);
 			}
 
-			if (this.a(ThemedArea.Background) && ax == null)
-				this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+			if (this.a(ThemedArea.Background) && themeRenderer == null)
+				this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
 			// Collapsing. Group.Expanded has already been changed by i() before this runs.
 			if (group.Expanded == false) // Contracting the group.
@@ -4821,18 +4821,18 @@ namespace Janus.Windows.ExplorerBar
 			switch (finalStyle)
 			{
 				case ForegroundThemeStyle.GroupHeader:
-					this.ax.a(g, itemFont, textx, style, false, absoluteRect, sf, itemHilite, drawText);
+					this.themeRenderer.a(g, itemFont, textx, style, false, absoluteRect, sf, itemHilite, drawText);
 					break;
 				case ForegroundThemeStyle.SpecialGroupHeader:
-					this.ax.a(g, itemFont, textx, style, true, absoluteRect, sf, itemHilite, drawText);
+					this.themeRenderer.a(g, itemFont, textx, style, true, absoluteRect, sf, itemHilite, drawText);
 					break;
 				case ForegroundThemeStyle.Item:
 					if (drawText)
 					{
 						if (style == VisualStyle.Office2003)
-							colorX = new SolidBrush(this.ax.aa);
+							colorX = new SolidBrush(this.themeRenderer.ItemTextColor);
 						else
-							colorX = this.ax.c(itemHilite);
+							colorX = this.themeRenderer.CreateItemTextBrush(itemHilite);
 						if (colorX != null)
 							g.DrawString(textx, itemFont, colorX, absoluteRect, sf);
 					}
@@ -4898,10 +4898,10 @@ namespace Janus.Windows.ExplorerBar
 			switch (finalStyle)
 			{
 				case BackgroundThemeStyle.ControlBackground:
-					this.ax.a(g, rect, rectToDraw, visualStyle);
+					this.themeRenderer.a(g, rect, rectToDraw, visualStyle);
 					break;
 				case BackgroundThemeStyle.Items:
-					this.ax.a(g, rect, rectToDraw, visualStyle, finalExpanded, useBorders);
+					this.themeRenderer.a(g, rect, rectToDraw, visualStyle, finalExpanded, useBorders);
 					break;
 				case BackgroundThemeStyle.GroupHeader:
 				case BackgroundThemeStyle.SpecialGroupHeader:
@@ -4916,12 +4916,12 @@ namespace Janus.Windows.ExplorerBar
 							roundCorners = HeaderRoundCorners.Both;
 					}
 					if (style == BackgroundThemeStyle.SpecialGroupHeader)
-						this.ax.a(g, rect, true, visualStyle, roundCorners);
+						this.themeRenderer.a(g, rect, true, visualStyle, roundCorners);
 					else
-						this.ax.a(g, rect, false, visualStyle, roundCorners);
+						this.themeRenderer.a(g, rect, false, visualStyle, roundCorners);
 					break;
 				case BackgroundThemeStyle.GroupHeaderInverted:
-					this.ax.b(g, rect, false, showCloseButton, finalExpanded, enabled);
+					this.themeRenderer.b(g, rect, false, showCloseButton, finalExpanded, enabled);
 					break;
 			}
 		}
@@ -5417,9 +5417,9 @@ namespace Janus.Windows.ExplorerBar
 						this.a(graphics, group, group.ItemsBounds, itemsFormatStyle.a(group.ItemsBounds), group.ItemsBounds);
 					else
 					{
-						if (this.ax == null)
-							this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
-						this.a(graphics, group, group.ItemsBounds, this.ax.c(), group.ItemsBounds);
+						if (this.themeRenderer == null)
+							this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+						this.a(graphics, group, group.ItemsBounds, this.themeRenderer.CreateItemsBrush(), group.ItemsBounds);
 					}
 					group.WatermarkImage.a(graphics, group.ItemsBounds);
 				}
@@ -5567,8 +5567,8 @@ namespace Janus.Windows.ExplorerBar
 		{
 			ExplorerBarFormatStyle parentStyle = this.CreateRootFormatStyle();
 			UpdateThemeSupport();
-			if (ax == null && allowThemes)
-				ax = new Janusb(buttonImages.Images[0], buttonImages.Images[1], buttonImages.Images[2]);
+			if (themeRenderer == null && allowThemes)
+				themeRenderer = new ThemeRenderer(buttonImages.Images[0], buttonImages.Images[1], buttonImages.Images[2]);
 
 			Graphics graphics = e.Graphics;
 			Region saveClip = graphics.Clip;
@@ -5603,12 +5603,12 @@ namespace Janus.Windows.ExplorerBar
 
 			parentStyle.aj();
 
-			// ax is dropped after every paint, so the next paint, or any drawing outside OnPaint,
-			// creates a new one from the button images.
-			if (ax != null)
+			// The theme renderer is dropped after every paint, so the next paint, or any drawing
+			// outside OnPaint, creates a new one from the button images.
+			if (themeRenderer != null)
 			{
-				ax.j();
-				ax = null;
+				themeRenderer.Release();
+				themeRenderer = null;
 			}
 
 			base.OnPaint (e);
@@ -5627,19 +5627,19 @@ namespace Janus.Windows.ExplorerBar
 			}
 			else
 			{
-				if (this.ax == null)
-					this.ax = new Janusb(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
+				if (this.themeRenderer == null)
+					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
 				if (this.VisualStyleAreas.BorderStyle == VisualStyle.Office2003 || ((this.VisualStyleAreas.BorderStyle == VisualStyle.Default) && (this.VisualStyle == VisualStyle.Office2003)))
 				{
-					Pen p1 = new Pen(this.ax.cx);
+					Pen p1 = new Pen(this.themeRenderer.BorderColor);
 					this.innerBounds = DrawingHelper.DrawFrame(g, p1, this.ClientRectangle);
 					p1.Dispose();
 					p1 = null;
 				}
 				else
 				{
-					this.innerBounds = DrawingHelper.DrawFrame(g, this.ax.n(), this.ClientRectangle);
+					this.innerBounds = DrawingHelper.DrawFrame(g, this.themeRenderer.BorderPen(), this.ClientRectangle);
 
 					this.innerBounds = DrawingHelper.DrawFrame(g, SystemPens.ControlLightLight, this.innerBounds);
 				}
@@ -5647,12 +5647,12 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// allowThemes needs ThemedAreas to be non-empty and Janusb.b() to return true. A change
-		/// relays out through AllowThemes.
+		/// allowThemes needs ThemedAreas to be non-empty and ThemeRenderer.IsThemed() to return
+		/// true. A change relays out through AllowThemes.
 		/// </summary>
 		private void UpdateThemeSupport()
 		{
-			if (this.themedAreas != ThemedArea.None && Janusb.b())
+			if (this.themedAreas != ThemedArea.None && ThemeRenderer.IsThemed())
 			{
 				this.AllowThemes = true;
 				return;

@@ -199,12 +199,12 @@ namespace Janus.Windows.ExplorerBar
                     barFormatStyle.ReleaseResources();
                 }
 
-                // Any mouse-location container the bar holds for the item view is released and
-                // cleared after each paint.
-                if (exbControl.itemViewMouseLocationContainer != null)
+                // The themed renderer the bar made for this paint is released and cleared after
+                // each paint.
+                if (exbControl.themeRenderer != null)
                 {
-                    exbControl.itemViewMouseLocationContainer.Release();
-                    exbControl.itemViewMouseLocationContainer = null;
+                    exbControl.themeRenderer.Release();
+                    exbControl.themeRenderer = null;
                 }
             }
         }

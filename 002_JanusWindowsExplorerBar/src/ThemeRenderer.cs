@@ -9,14 +9,14 @@ namespace Janus.Windows.ExplorerBar
 	/// text) in the colors of the system's visual style; the bar makes one while it paints with
 	/// themes and drops it afterwards. The glyphs are the bar's expand, collapse and close images.
 	/// </summary>
-	internal class Janusb
+	internal class ThemeRenderer
 	{
 		private readonly Image expandImage;
 		private readonly Image collapseImage;
 		private readonly Image closeImage;
 		private Pen borderPen;
 
-		internal Janusb(Image expandImage, Image collapseImage, Image closeImage)
+		internal ThemeRenderer(Image expandImage, Image collapseImage, Image closeImage)
 		{
 			this.expandImage = expandImage;
 			this.collapseImage = collapseImage;
@@ -24,67 +24,62 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>Whether themed drawing is available on this system.</summary>
-		internal static bool b()
+		internal static bool IsThemed()
 		{
 			return ThemeHelper.IsThemed();
 		}
 
 		/// <summary>Top color of the control background.</summary>
-		internal Color q
+		internal Color BackgroundTopColor
 		{
 			get { return DrawingHelper.MixColors(SystemColors.Window, SystemColors.ActiveCaption, 0.35f); }
 		}
 
 		/// <summary>Bottom color of the control background.</summary>
-		internal Color o
+		internal Color BackgroundBottomColor
 		{
 			get { return DrawingHelper.MixColors(SystemColors.Window, SystemColors.ActiveCaption, 0.55f); }
 		}
 
 		/// <summary>Border color in the Office2003 style.</summary>
-		internal Color cx
+		internal Color BorderColor
 		{
 			get { return DrawingHelper.MixColors(SystemColors.ActiveCaption, SystemColors.ControlDark, 0.5f); }
 		}
 
 		/// <summary>Item text color in the Office2003 style.</summary>
-		internal Color aa
+		internal Color ItemTextColor
 		{
 			get { return DrawingHelper.MixColors(SystemColors.HotTrack, SystemColors.ControlText, 0.25f); }
 		}
 
 		/// <summary>Background color of the items area.</summary>
-		internal Color g()
+		internal Color ItemsBackColor()
 		{
 			return DrawingHelper.MixColors(SystemColors.Window, SystemColors.ActiveCaption, 0.12f);
 		}
 
-		internal Brush c()
+		internal Brush CreateItemsBrush()
 		{
-			return new SolidBrush(this.g());
+			return new SolidBrush(this.ItemsBackColor());
 		}
 
 		/// <summary>Item text brush, lighter while the item is hot.</summary>
-		internal Brush c(bool hilite)
+		internal Brush CreateItemTextBrush(bool hilite)
 		{
 			return new SolidBrush(hilite ? DrawingHelper.MixColors(SystemColors.HotTrack, SystemColors.Window, 0.3f) : SystemColors.HotTrack);
 		}
 
 		/// <summary>Border pen of the control.</summary>
-		internal Pen n()
+		internal Pen BorderPen()
 		{
 			if (this.borderPen == null)
-				this.borderPen = new Pen(this.cx);
+				this.borderPen = new Pen(this.BorderColor);
 			return this.borderPen;
 		}
 
-		internal void Release()
-		{
-			this.j();
-		}
-
 		/// <summary>Releases what the renderer holds.</summary>
-		internal void j()
+		internal void Release()
 		{
 			if (this.borderPen != null)
 			{
@@ -118,15 +113,15 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>The control background.</summary>
 		internal void a(Graphics g, Rectangle bounds, Rectangle clip, VisualStyle style)
 		{
-			this.Fill(g, bounds, clip, this.q, this.o, 90f);
+			this.Fill(g, bounds, clip, this.BackgroundTopColor, this.BackgroundBottomColor, 90f);
 		}
 
 		/// <summary>The items area, with its frame when borders are asked for.</summary>
 		internal void a(Graphics g, Rectangle bounds, Rectangle clip, VisualStyle style, bool expanded, bool useBorders)
 		{
-			this.Fill(g, bounds, clip, this.g(), this.g(), 90f);
+			this.Fill(g, bounds, clip, this.ItemsBackColor(), this.ItemsBackColor(), 90f);
 			if (useBorders && expanded)
-				DrawingHelper.DrawFrame(g, this.n(), bounds);
+				DrawingHelper.DrawFrame(g, this.BorderPen(), bounds);
 		}
 
 		/// <summary>A group header with the given rounded corners.</summary>
