@@ -190,7 +190,7 @@ namespace Janus.Windows.ExplorerBar
 
 	/// <summary>Mouse state of a group header or an item: a normal, b pressed, c hot, d pressed and hot.</summary>
 	[Flags]
-	internal enum Janusd
+	internal enum MouseState
 	{
 		a = 0,
 		b = 1,
@@ -200,7 +200,7 @@ namespace Janus.Windows.ExplorerBar
 
 	/// <summary>The areas of the bar whose visual style can be set apart: a border, b background,
 	/// c group headers, d items, e hover item, f selected item.</summary>
-	internal enum Janusl
+	internal enum StyleArea
 	{
 		a,
 		b,
@@ -225,7 +225,7 @@ namespace Janus.Windows.ExplorerBar
 	}
 
 	/// <summary>Orientation of the scroll bar control: a vertical.</summary>
-	internal enum Janusg
+	internal enum ScrollOrientation
 	{
 		a
 	}

@@ -197,9 +197,9 @@ namespace Janus.Windows.ExplorerBar
 		#region Names used by the containers, groups, styles and designer
 
 		/// <summary>The hosted control that takes mouse input of its own at design time: the scroll bar.</summary>
-		internal Janusa ContainerControl
+		internal BarScrollBar ContainerControl
 		{
-			get { return this.ei; }
+			get { return this.scrollBar; }
 		}
 
 		internal void PrepareContainerPaint(ExplorerBarContainerControl c, ExplorerBarGroup group, ExplorerBarItem item)
@@ -212,7 +212,7 @@ namespace Janus.Windows.ExplorerBar
 			this.a(g, group, parentRect, bgBrush, clipRectangle);
 		}
 
-		internal void DrawThemedBackground(Graphics g, BackgroundThemeStyle style, Rectangle rect, Rectangle rectToDraw, Janusl section, bool finalExpanded, bool useBorders, bool enabled, bool showCloseButton)
+		internal void DrawThemedBackground(Graphics g, BackgroundThemeStyle style, Rectangle rect, Rectangle rectToDraw, StyleArea section, bool finalExpanded, bool useBorders, bool enabled, bool showCloseButton)
 		{
 			this.a(g, style, rect, rectToDraw, section, finalExpanded, useBorders, enabled, showCloseButton);
 		}
@@ -288,13 +288,13 @@ namespace Janus.Windows.ExplorerBar
 		/// The section the painting code uses for an area: the items area of a group is a
 		/// section of its own, apart from an item.
 		/// </summary>
-		private static Janusl Section(ElementArea area, object element)
+		private static StyleArea Section(ElementArea area, object element)
 		{
 			if (area == ElementArea.Background)
-				return Janusl.b;
+				return StyleArea.b;
 			if (area == ElementArea.GroupHeader)
-				return Janusl.c;
-			return element is ExplorerBarItem ? Janusl.d : Janusl.e;
+				return StyleArea.c;
+			return element is ExplorerBarItem ? StyleArea.d : StyleArea.e;
 		}
 
 		internal void PaintElementBackground(Graphics g, ElementArea area, object element)

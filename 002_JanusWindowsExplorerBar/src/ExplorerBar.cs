@@ -36,7 +36,7 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		private IContainer components;
-		internal Janusa ei;
+		internal BarScrollBar scrollBar;
 		private ExplorerBarLicenseProvider.ca license;
 		private bool initializing;
 		private ExplorerBarLayoutCollection layouts;
@@ -712,7 +712,7 @@ namespace Janus.Windows.ExplorerBar
 		#endregion
 
 		/// <summary>
-		/// ei starts hidden; the first layout pass decides whether it is shown.
+		/// scrollBar starts hidden; the first layout pass decides whether it is shown.
 		/// </summary>
 		private void InitializeControl()
 		{
@@ -732,14 +732,14 @@ namespace Janus.Windows.ExplorerBar
 			this.itemsFormatStyle = new ExplorerBarFormatStyle(this, Janusk.c);
 			this.hoverSpecialGroupFormatStyle = new ExplorerBarFormatStyle(this, Janusk.a);
 			this.specialGroupsFormatStyle = new ExplorerBarFormatStyle(this, Janusk.d);
-			this.ei = new Janusa(Janusg.a);
-			this.ei.Visible = false;
-			this.ei.b(new EventHandler(this.ScrollBarScroll));
-			this.ei.VisibleChanged += new EventHandler(this.ScrollBarVisibleChanged);
-			this.ei.MouseDown += new MouseEventHandler(this.ScrollBarMouseDown);
-			this.ei.MouseMove += new MouseEventHandler(this.ScrollBarMouseMove);
-			this.ei.MouseUp += new MouseEventHandler(this.ScrollBarMouseUp);
-			this.Controls.Add(this.ei);
+			this.scrollBar = new BarScrollBar(ScrollOrientation.a);
+			this.scrollBar.Visible = false;
+			this.scrollBar.b(new EventHandler(this.ScrollBarScroll));
+			this.scrollBar.VisibleChanged += new EventHandler(this.ScrollBarVisibleChanged);
+			this.scrollBar.MouseDown += new MouseEventHandler(this.ScrollBarMouseDown);
+			this.scrollBar.MouseMove += new MouseEventHandler(this.ScrollBarMouseMove);
+			this.scrollBar.MouseUp += new MouseEventHandler(this.ScrollBarMouseUp);
+			this.Controls.Add(this.scrollBar);
 		}
 
 		#region Visual style areas
@@ -794,7 +794,7 @@ namespace Janus.Windows.ExplorerBar
 		{
 			get
 			{
-				return this.ei.h();
+				return this.scrollBar.h();
 			}
 		}
 
@@ -895,7 +895,7 @@ namespace Janus.Windows.ExplorerBar
 				if (!this.flatBorderColor.Equals(value))
 				{
 					this.flatBorderColor = value;
-					// Mirrored into ScrollBarStyle so ei's border matches.
+					// Mirrored into ScrollBarStyle so scrollBar's border matches.
 					this.ScrollBarStyle.FlatBorderColor = flatBorderColor;
 					this.Invalidate(true);
 				}
@@ -969,9 +969,9 @@ namespace Janus.Windows.ExplorerBar
 		/// on them. The header padding is 7 pixels for Office2003 and 12 otherwise. Other areas
 		/// only repaint.
 		/// </summary>
-		internal void b(Janusl component)
+		internal void b(StyleArea component)
 		{
-			if (component == Janusl.a) // Border.
+			if (component == StyleArea.a) // Border.
 			{
 				this.ap();
 				return;
@@ -982,25 +982,25 @@ namespace Janus.Windows.ExplorerBar
 
 				switch (component)
 				{
-					case Janusl.b:
+					case StyleArea.b:
 						this.ApplyVisualStyle(this.BackgroundFormatStyle, style);
 						break;
 
-					case Janusl.c:
+					case StyleArea.c:
 						this.ApplyVisualStyle(this.GroupsFormatStyle, style);
 						this.ApplyVisualStyle(this.SpecialGroupsFormatStyle, style);
 						this.ap();
 						break;
 
-					case Janusl.d:
+					case StyleArea.d:
 						this.ApplyVisualStyle(this.ItemsFormatStyle, style);
 						break;
 
-					case Janusl.e:
+					case StyleArea.e:
 						this.ApplyVisualStyle(this.HoverItemFormatStyle, style);
 						break;
 
-					case Janusl.f:
+					case StyleArea.f:
 						this.ApplyVisualStyle(this.SelectedItemFormatStyle, style);
 						break;
 				}
@@ -1037,17 +1037,17 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>
 		/// Header height is font height plus padding: 7 pixels for Office2003 headers, 12
 		/// otherwise. A 13-pixel font gives 20 or 25. Hover font applies when ItemState has the
-		/// Janusd.c bit, so a larger hover font makes a taller header.
+		/// MouseState.c bit, so a larger hover font makes a taller header.
 		/// </summary>
 		private int GetGroupHeaderHeight(Graphics g, ExplorerBarGroup group, ExplorerBarFormatStyle style)
 		{
 			int height;
 			ExplorerBarFormatStyle groupFormatStyle = style.a(group.FormatStyle);
-			if ((group.ItemState & Janusd.c) != 0)
+			if ((group.ItemState & MouseState.c) != 0)
 				groupFormatStyle = groupFormatStyle.a(this.hoverGroupFormatStyle);
 			Font groupFont = groupFormatStyle.a(this.Font);
 			height = (int)groupFont.GetHeight(g);
-			if (this.GetVisualStyle(Janusl.c) == VisualStyle.Office2003)
+			if (this.GetVisualStyle(StyleArea.c) == VisualStyle.Office2003)
 				return height + 7;
 			return height + 12;
 		}
@@ -1229,7 +1229,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.themeRenderer == null)
 					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
-				this.a(g, this.BackgroundThemeStyle, this.innerBounds, clipRectangle, Janusl.b, false, false, this.Enabled, false);
+				this.a(g, this.BackgroundThemeStyle, this.innerBounds, clipRectangle, StyleArea.b, false, false, this.Enabled, false);
 			}
 			else
 			{
@@ -1299,7 +1299,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.themeRenderer == null)
 					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
-				this.a(g, this.BackgroundThemeStyle, this.innerBounds, drawingRectangle, Janusl.b, false, false, this.Enabled, false);
+				this.a(g, this.BackgroundThemeStyle, this.innerBounds, drawingRectangle, StyleArea.b, false, false, this.Enabled, false);
 			}
 			else
 			{
@@ -1849,9 +1849,9 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Mouse events from ei carry coordinates relative to ei. The cursor position is converted
-		/// to this control's client coordinates so the control's own handlers see a consistent
-		/// point.
+		/// Mouse events from scrollBar carry coordinates relative to scrollBar. The cursor position
+		/// is converted to this control's client coordinates so the control's own handlers see a
+		/// consistent point.
 		/// </summary>
 		private void ScrollBarMouseDown(object sender, MouseEventArgs e)
 		{
@@ -1878,25 +1878,26 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Keeps the laid-out rectangles in step with ei's width without a full layout. Example:
-		/// ei.Width 17. Showing ei makes each group 17 pixels narrower. In right-to-left mode the
-		/// groups also move 17 pixels right, since ei sits on the left.
+		/// Keeps the laid-out rectangles in step with scrollBar's width without a full layout.
+		/// Example: scrollBar.Width 17. Showing scrollBar makes each group 17 pixels narrower. In
+		/// right-to-left mode the groups also move 17 pixels right, since scrollBar sits on the
+		/// left.
 		/// </summary>
 		private void ScrollBarVisibleChanged(object sender, EventArgs e)
 		{
 			int rWidthChange = 0;
 			int lWidthChange = 0;
-			if (this.ei.Visible)
-				rWidthChange -= this.ei.Width;
+			if (this.scrollBar.Visible)
+				rWidthChange -= this.scrollBar.Width;
 			else
-				rWidthChange += this.ei.Width;
+				rWidthChange += this.scrollBar.Width;
 
 			if (this.RightToLeft == RightToLeft.Yes)
 			{
-				if (this.ei.Visible)
-					lWidthChange += this.ei.Width;
+				if (this.scrollBar.Visible)
+					lWidthChange += this.scrollBar.Width;
 				else
-					lWidthChange -= this.ei.Width;
+					lWidthChange -= this.scrollBar.Width;
 			}
 
 			Rectangle r;
@@ -1963,7 +1964,7 @@ namespace Janus.Windows.ExplorerBar
 			{
 				initialBottom = group.Bounds.Bottom;
 				scrollBottomValue = this.scrollPosition;
-				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.ei.g())
+				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.scrollBar.g())
 				{
 					initialBottom -= 8;
 					scrollBottomValue++;
@@ -2010,7 +2011,7 @@ namespace Janus.Windows.ExplorerBar
 			{
 				initialBottom = item.Bounds.Bottom;
 				scrollBottomValue = this.scrollPosition;
-				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.ei.g())
+				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.scrollBar.g())
 				{
 					initialBottom -= 8;
 					scrollBottomValue++;
@@ -2023,7 +2024,7 @@ namespace Janus.Windows.ExplorerBar
 
 		/// <summary>
 		/// Each wheel notch moves one unit (8 pixels) regardless of the size of Delta. Nothing
-		/// scrolls while ei is hidden or the control has no area.
+		/// scrolls while scrollBar is hidden or the control has no area.
 		/// </summary>
 		protected override void OnMouseWheel(MouseEventArgs e)
 		{
@@ -2034,13 +2035,13 @@ namespace Janus.Windows.ExplorerBar
 				{
 					if (e.Delta < 0)
 					{
-						if (this.ei.Visible)
-							this.ei.e(this.ei.k() + 1);
+						if (this.scrollBar.Visible)
+							this.scrollBar.e(this.scrollBar.k() + 1);
 					}
 					else if (e.Delta > 0)
 					{
-						if (this.ei.Visible)
-							this.ei.e(this.ei.k() - 1);
+						if (this.scrollBar.Visible)
+							this.scrollBar.e(this.scrollBar.k() - 1);
 					}
 				}
 			}
@@ -2053,8 +2054,8 @@ namespace Janus.Windows.ExplorerBar
 		/// </summary>
 		private void ScrollBarScroll(object sender, EventArgs e)
 		{
-			int dy = (this.scrollPosition - this.ei.k()) * 8;
-			this.scrollPosition = this.ei.k();
+			int dy = (this.scrollPosition - this.scrollBar.k()) * 8;
+			this.scrollPosition = this.scrollBar.k();
 			Rectangle r;
 			foreach (ExplorerBarGroup tempGroup in this.groups)
 			{
@@ -2798,7 +2799,7 @@ namespace Janus.Windows.ExplorerBar
 					{
 						if (j(group))
 						{
-							VisualStyle visualStyle = this.GetVisualStyle(Janusl.d);
+							VisualStyle visualStyle = this.GetVisualStyle(StyleArea.d);
 							if (visualStyle == VisualStyle.Office2003)
 							{
 								leftR = 1;
@@ -2916,67 +2917,67 @@ namespace Janus.Windows.ExplorerBar
 
 			// Scroll range in 8-pixel units. Example: innerBounds.Top = 2 and Height = 400, so
 			// Bottom = 402 and lastTop = 400 / 8 = 50. If content ends at top = 600, finalTop =
-			// 600 / 8 - 1 = 74, and since 50 < 74, ei.Enabled becomes true.
+			// 600 / 8 - 1 = 74, and since 50 < 74, scrollBar.Enabled becomes true.
 			int lastTop = this.innerBounds.Height / 8;
 			int finalTop = top / 8 - 1;
 
 			// Bumps finalTop when it lands exactly on lastTop while content still passes the
 			// bottom. Example: top = 410 gives 410 / 8 - 1 = 50, which equals lastTop; since 410 >
-			// 402, finalTop becomes 51 and ei is enabled.
+			// 402, finalTop becomes 51 and scrollBar is enabled.
 			if (finalTop == lastTop && top > this.innerBounds.Bottom)
 				finalTop++;
 
 			this.a(0, finalTop, lastTop, this.scrollPosition);
 			if (lastTop >= finalTop)
 			{
-				ei.Enabled = false;
+				scrollBar.Enabled = false;
 			}
 			else
-				ei.Enabled = true;
+				scrollBar.Enabled = true;
 
 			if (this.VerticalScrollBar == VerticalScrollBar.Never)
 			{
-				if (this.ei.Visible)
+				if (this.scrollBar.Visible)
 				{
-					this.ei.Visible = false;
+					this.scrollBar.Visible = false;
 					ap();
 				}
 				else
-					this.ei.Visible = false;
+					this.scrollBar.Visible = false;
 			}
-			else if ((this.ei.Enabled == false) && (this.VerticalScrollBar == VerticalScrollBar.Automatic))
+			else if ((this.scrollBar.Enabled == false) && (this.VerticalScrollBar == VerticalScrollBar.Automatic))
 			{
-				// Hiding ei widens the available area, so layout runs again with the new width.
-				// While animating, the rerun is skipped and the animation code relays out
+				// Hiding scrollBar widens the available area, so layout runs again with the new
+				// width. While animating, the rerun is skipped and the animation code relays out
 				// afterwards.
-				if (this.ei.Visible)
+				if (this.scrollBar.Visible)
 				{
-					this.ei.Visible = false;
+					this.scrollBar.Visible = false;
 					if (this.animating == false)
-						if (this.ei.Visible == false)
+						if (this.scrollBar.Visible == false)
 						{
 							// Keeps items that were too narrow to wrap from starting to wrap once
-							// the width grows by ei.Width. Without this, the next pass could bring
-							// ei back. The extra 1 pixel makes this threshold one pixel higher
-							// than the single-column path uses.
+							// the width grows by scrollBar.Width. Without this, the next pass could
+							// bring scrollBar back. The extra 1 pixel makes this threshold one
+							// pixel higher than the single-column path uses.
 							if (narrowItemFound == true)
-								this.minWrapWidth = 30 + this.ei.Width + 1;
+								this.minWrapWidth = 30 + this.scrollBar.Width + 1;
 
 							this.UpdateLayout(g, parentStyle);
 						}
 				}
 				else
-					this.ei.Visible = false;
+					this.scrollBar.Visible = false;
 			}
 			else
 			{
-				// Showing ei narrows the area, so layout runs again. The recursion stops because
-				// the second pass finds ei already in the wanted state.
-				if ((this.ei.Visible == false))
+				// Showing scrollBar narrows the area, so layout runs again. The recursion stops
+				// because the second pass finds scrollBar already in the wanted state.
+				if ((this.scrollBar.Visible == false))
 				{
-					this.ei.Visible = true;
+					this.scrollBar.Visible = true;
 					if (this.animating == false)
-						if (this.ei.Visible == true)
+						if (this.scrollBar.Visible == true)
 						{
 							if (narrowItemFound == true)
 								this.minWrapWidth = 30;
@@ -2985,7 +2986,7 @@ namespace Janus.Windows.ExplorerBar
 						}
 				}
 				else
-					this.ei.Visible = true;
+					this.scrollBar.Visible = true;
 			}
 		}
 
@@ -3005,9 +3006,9 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Computes Bounds and ItemsBounds for every group and item, places ei, and decides whether
-		/// ei is shown. Painting later reads these rectangles without remeasuring. Runs lazily from
-		/// PaintGroups whenever layoutUpdated is false.
+		/// Computes Bounds and ItemsBounds for every group and item, places scrollBar, and decides
+		/// whether scrollBar is shown. Painting later reads these rectangles without remeasuring.
+		/// Runs lazily from PaintGroups whenever layoutUpdated is false.
 		/// </summary>
 		private void UpdateLayout(Graphics g, ExplorerBarFormatStyle parentStyle)
 		{
@@ -3015,24 +3016,24 @@ namespace Janus.Windows.ExplorerBar
 			this.hasSpannedGroups = false;
 			this.hasContainers = false;
 			this.CalculateInnerBounds();
-			// Uses the arrow height of a system vertical scroll bar as the width given to ei.
-			// ei.SetBounds below gives it this width, so it matches ei.Width in the adjustments
-			// elsewhere.
+			// Uses the arrow height of a system vertical scroll bar as the width given to
+			// scrollBar. scrollBar.SetBounds below gives it this width, so it matches
+			// scrollBar.Width in the adjustments elsewhere.
 			int scrollWidth = SystemInformation.VerticalScrollBarArrowHeight;
 
 			// Position the scrollbar in correct position...
 			if (this.RightToLeft == RightToLeft.No)
-				this.ei.SetBounds(this.innerBounds.Right - scrollWidth, this.innerBounds.Top, scrollWidth, this.innerBounds.Height);
+				this.scrollBar.SetBounds(this.innerBounds.Right - scrollWidth, this.innerBounds.Top, scrollWidth, this.innerBounds.Height);
 			else
-				this.ei.SetBounds(this.innerBounds.Left, this.innerBounds.Top, scrollWidth, this.innerBounds.Height);
+				this.scrollBar.SetBounds(this.innerBounds.Left, this.innerBounds.Top, scrollWidth, this.innerBounds.Height);
 
 			int top = this.innerBounds.Top + topMargin - (this.scrollPosition * 8);
 			int left = this.innerBounds.Left + leftMargin;
 			int width = 0;
 
-			// When ei is shown, content loses its width. In right-to-left mode ei sits on the
-			// left, so content also moves right by the same amount.
-			if (this.ei.Visible)
+			// When scrollBar is shown, content loses its width. In right-to-left mode scrollBar
+			// sits on the left, so content also moves right by the same amount.
+			if (this.scrollBar.Visible)
 			{
 				width = this.innerBounds.Width - this.leftMargin - this.rightMargin - scrollWidth;
 
@@ -3142,7 +3143,7 @@ namespace Janus.Windows.ExplorerBar
 						// 200-pixel group thus gets X + 1 and width 198.
 						if (this.j(group))
 						{
-							VisualStyle visualStyle = this.GetVisualStyle(Janusl.d);
+							VisualStyle visualStyle = this.GetVisualStyle(StyleArea.d);
 
 							if (visualStyle == VisualStyle.Office2003)
 							{
@@ -3284,50 +3285,50 @@ namespace Janus.Windows.ExplorerBar
 			this.a(0, finalTop, lastTop, this.scrollPosition);
 			if (lastTop >= finalTop)
 			{
-				ei.Enabled = false;
+				scrollBar.Enabled = false;
 			}
 			else
-				ei.Enabled = true;
+				scrollBar.Enabled = true;
 
 			// With VerticalScrollBar.Never the offset is forced back to 0, so content can't stay
 			// shifted with no way to scroll back.
 			if (this.VerticalScrollBar == VerticalScrollBar.Never)
 			{
 				this.scrollPosition = 0;
-				if (this.ei.Visible)
+				if (this.scrollBar.Visible)
 				{
-					this.ei.Visible = false;
+					this.scrollBar.Visible = false;
 					ap();
 				}
 				else
-					this.ei.Visible = false;
+					this.scrollBar.Visible = false;
 			}
-			else if ((this.ei.Enabled == false) && (this.VerticalScrollBar == VerticalScrollBar.Automatic))
+			else if ((this.scrollBar.Enabled == false) && (this.VerticalScrollBar == VerticalScrollBar.Automatic))
 			{
-				// No scrolling needed: reset the offset before possibly hiding ei.
+				// No scrolling needed: reset the offset before possibly hiding scrollBar.
 				this.scrollPosition = 0;
-				if (this.ei.Visible)
+				if (this.scrollBar.Visible)
 				{
-					this.ei.Visible = false;
-					if (this.ei.Visible == false)
+					this.scrollBar.Visible = false;
+					if (this.scrollBar.Visible == false)
 					{
 						// Same wrap threshold adjustment as in LayoutColumns, without the extra
 						// pixel.
 						if (narrowItemFound == true)
-							this.minWrapWidth = 30 + this.ei.Width;
+							this.minWrapWidth = 30 + this.scrollBar.Width;
 
 						this.UpdateLayout(g, parentStyle);
 					}
 				}
 				else
-					this.ei.Visible = false;
+					this.scrollBar.Visible = false;
 			}
 			else
 			{
-				if ((this.ei.Visible == false))
+				if ((this.scrollBar.Visible == false))
 				{
-					this.ei.Visible = true;
-					if (this.ei.Visible == true)
+					this.scrollBar.Visible = true;
+					if (this.scrollBar.Visible == true)
 					{
 						if (narrowItemFound == true)
 							this.minWrapWidth = 30;
@@ -3336,7 +3337,7 @@ namespace Janus.Windows.ExplorerBar
 					}
 				}
 				else
-					this.ei.Visible = true;
+					this.scrollBar.Visible = true;
 			}
 		}
 
@@ -3391,21 +3392,21 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Pushes the range and position computed by layout into ei. A largeChange below 1 is sent
-		/// as 1. Any exception from ei is swallowed, so a layout pass does not stop on these
-		/// values.
+		/// Pushes the range and position computed by layout into scrollBar. A largeChange below 1
+		/// is sent as 1. Any exception from scrollBar is swallowed, so a layout pass does not stop
+		/// on these values.
 		/// </summary>
 		internal void a(int min, int max, int largeChange, int value)
 		{
 			try
 			{
-				this.ei.g(min);
-				this.ei.f(max);
+				this.scrollBar.g(min);
+				this.scrollBar.f(max);
 				if (largeChange > 0)
-					this.ei.d(largeChange);
+					this.scrollBar.d(largeChange);
 				else
-					this.ei.d(1);
-				this.ei.e(value);
+					this.scrollBar.d(1);
+				this.scrollBar.e(value);
 			}
 			catch
 			{
@@ -3580,7 +3581,7 @@ namespace Janus.Windows.ExplorerBar
 								}
 								else
 								{
-									a(g, itemsGroupStyle.BackgroundThemeStyle, group.ItemsBounds, group.ItemsBounds, Janusl.d, false, false, group.Enabled, false);
+									a(g, itemsGroupStyle.BackgroundThemeStyle, group.ItemsBounds, group.ItemsBounds, StyleArea.d, false, false, group.Enabled, false);
 								}
 							}
 
@@ -3612,7 +3613,7 @@ namespace Janus.Windows.ExplorerBar
 			if (j(group) && group.aq)
 			{
 				bool useBackgroundStyle = this.a(ThemedArea.Items);
-				VisualStyle visualStyle = this.GetVisualStyle(Janusl.d);
+				VisualStyle visualStyle = this.GetVisualStyle(StyleArea.d);
 
 				if (useBackgroundStyle || visualStyle == VisualStyle.Office2003)
 					c = Color.White;
@@ -3644,9 +3645,9 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Index precedence: disabled (group or control disabled), then focus (ItemState Janusd.c
-		/// or Janusd.d), then ImageIndex, then DefaultGroupImageIndex. Each must be in the
-		/// ImageList's range. A group with its own Image or Icon returns -1.
+		/// Index precedence: disabled (group or control disabled), then focus (ItemState
+		/// MouseState.c or MouseState.d), then ImageIndex, then DefaultGroupImageIndex. Each must
+		/// be in the ImageList's range. A group with its own Image or Icon returns -1.
 		/// </summary>
 		private int GetGroupImageIndex(ExplorerBarGroup group)
 		{
@@ -3661,7 +3662,7 @@ namespace Janus.Windows.ExplorerBar
 							if (group.DisabledImageIndex >= 0 && group.DisabledImageIndex < this.imageList.Images.Count)
 								return group.DisabledImageIndex;
 						}
-						else if (group.ItemState == Janusd.c || group.ItemState == Janusd.d)
+						else if (group.ItemState == MouseState.c || group.ItemState == MouseState.d)
 						{
 							if (group.FocusImageIndex >= 0 && group.FocusImageIndex < this.imageList.Images.Count)
 								return group.FocusImageIndex;
@@ -3695,7 +3696,7 @@ namespace Janus.Windows.ExplorerBar
 						if (group.DisabledImageIndex >= 0 && group.DisabledImageIndex < this.imageList.Images.Count)
 							return this.imageList.Images[group.DisabledImageIndex];
 					}
-					else if (group.ItemState == Janusd.c || group.ItemState == Janusd.d)
+					else if (group.ItemState == MouseState.c || group.ItemState == MouseState.d)
 					{
 						if (group.FocusImageIndex >= 0 && group.FocusImageIndex < this.imageList.Images.Count)
 							return this.imageList.Images[group.FocusImageIndex];
@@ -3745,7 +3746,7 @@ namespace Janus.Windows.ExplorerBar
 			if (group.ShowCloseButton && group.CloseButtonBounds != Rectangle.Empty)
 			{
 				bool useBackgroundStyle = this.a(ThemedArea.GroupHeader);
-				VisualStyle style = this.GetVisualStyle(Janusl.c);
+				VisualStyle style = this.GetVisualStyle(StyleArea.c);
 
 				if (!useBackgroundStyle || style == VisualStyle.Office2003)
 				{
@@ -3846,7 +3847,7 @@ namespace Janus.Windows.ExplorerBar
 				else
 				{
 					bool useBackgroundStyle = this.a(ThemedArea.GroupHeader);
-					VisualStyle style = this.GetVisualStyle(Janusl.c);
+					VisualStyle style = this.GetVisualStyle(StyleArea.c);
 					// if the Background is none then draw by old way
 					
 					if (!useBackgroundStyle || style == VisualStyle.Office2003)
@@ -3975,7 +3976,7 @@ namespace Janus.Windows.ExplorerBar
 
 			// Draw the title ... 
 			Brush titleBrush = ef.a(rTitle);
-			VisualStyle style = this.GetVisualStyle(Janusl.c);
+			VisualStyle style = this.GetVisualStyle(StyleArea.c);
 			int round = 2;
 
 			if (style == VisualStyle.Office2003)
@@ -4096,7 +4097,7 @@ namespace Janus.Windows.ExplorerBar
 
 			ExplorerBarFormatStyle groupStyle = style.a(group.FormatStyle);
 
-			if (group.ItemState == Janusd.c || group.ItemState == Janusd.d)
+			if (group.ItemState == MouseState.c || group.ItemState == MouseState.d)
 			{
 				if (enabled)
 				{
@@ -4245,12 +4246,12 @@ namespace Janus.Windows.ExplorerBar
 			{
 				// Themed headers paint the themed background first. Text, buttons and image are
 				// then drawn over it.
-				this.a(g, groupStyle.BackgroundThemeStyle, wholeItem, wholeItem, Janusl.c, localControl, false, enabled, group.Expandable);
+				this.a(g, groupStyle.BackgroundThemeStyle, wholeItem, wholeItem, StyleArea.c, localControl, false, enabled, group.Expandable);
 				if (totalGroupArea)
 				{
 					if (groupStyle.ForegroundThemeStyle != ForegroundThemeStyle.None)
 					{
-						this.DrawThemedText(g, group.Text, groupFont, groupStyle.ForegroundThemeStyle, finalGroupRect, Janusl.c, sf, localControl, enabled);
+						this.DrawThemedText(g, group.Text, groupFont, groupStyle.ForegroundThemeStyle, finalGroupRect, StyleArea.c, sf, localControl, enabled);
 					}
 					else
 					{
@@ -4471,7 +4472,7 @@ namespace Janus.Windows.ExplorerBar
 				group.aq = false;
 				this.animating = false;
 
-				// Relayout with the group collapsed. animating was cleared just above, so ei
+				// Relayout with the group collapsed. animating was cleared just above, so scrollBar
 				// changes inside UpdateLayout are handled normally.
 				this.UpdateLayout(thisG, parentStyle);
 
@@ -4484,18 +4485,18 @@ namespace Janus.Windows.ExplorerBar
 			{
 				// Expanding. Layout runs first so Bounds and ItemsBounds describe the expanded
 				// state that the animation slides into.
-				bool needOnAutoMeasure = ei.Visible;
+				bool needOnAutoMeasure = scrollBar.Visible;
 				this.UpdateLayout(thisG, parentStyle);
 
-				bool localVScroll = ei.Visible;
-				// If expanding made ei appear, ei is hidden during the slide and layoutUpdated is
-				// left true, so painting during the loop does not relayout. grabAndSlide then
-				// forces a full relayout with ei shown afterwards.
+				bool localVScroll = scrollBar.Visible;
+				// If expanding made scrollBar appear, scrollBar is hidden during the slide and
+				// layoutUpdated is left true, so painting during the loop does not relayout.
+				// grabAndSlide then forces a full relayout with scrollBar shown afterwards.
 				if (localVScroll != needOnAutoMeasure)
 				{
 					if (localVScroll)
 					{
-						ei.Visible = false;
+						scrollBar.Visible = false;
 						layoutUpdated = true;
 						grabAndSlide = true;
 					}
@@ -4565,12 +4566,12 @@ namespace Janus.Windows.ExplorerBar
 					}
 				}
 				this.animating = false;
-				// Restores ei to what the layout pass decided before the animation hid it.
-				ei.Visible = localVScroll;
+				// Restores scrollBar to what the layout pass decided before the animation hid it.
+				scrollBar.Visible = localVScroll;
 				this.innerBounds.Height -= group.ItemsBounds.Height;
 
-				// ap() relays out with ei's width taken into account; a plain repaint is enough
-				// when ei did not change.
+				// ap() relays out with scrollBar's width taken into account; a plain repaint is
+				// enough when scrollBar did not change.
 				if (grabAndSlide)
 					this.ap();
 				else
@@ -4727,7 +4728,7 @@ namespace Janus.Windows.ExplorerBar
 							if (item.ImageSelectedIndex >= 0 && item.ImageSelectedIndex < this.imageList.Images.Count)
 								return item.ImageSelectedIndex;
 						}
-						else if (item.an == Janusd.c || item.an == Janusd.d)
+						else if (item.an == MouseState.c || item.an == MouseState.d)
 						{
 							if (item.ImageFocusIndex >= 0 && item.ImageFocusIndex < this.imageList.Images.Count)
 								return item.ImageFocusIndex;
@@ -4769,7 +4770,7 @@ namespace Janus.Windows.ExplorerBar
 						if (item.ImageSelectedIndex >= 0 && item.ImageSelectedIndex < this.imageList.Images.Count)
 							return this.imageList.Images[item.ImageSelectedIndex];
 					}
-					else if (item.an == Janusd.c || item.an == Janusd.d)
+					else if (item.an == MouseState.c || item.an == MouseState.d)
 					{
 						if (item.ImageFocusIndex >= 0 && item.ImageFocusIndex < this.imageList.Images.Count)
 							return this.imageList.Images[item.ImageFocusIndex];
@@ -4812,7 +4813,7 @@ namespace Janus.Windows.ExplorerBar
 			}
 		}
 
-		private void DrawThemedText(Graphics g, string textx, Font itemFont, ForegroundThemeStyle foregroundThemeStyle, Rectangle absoluteRect, Janusl section, StringFormat sf, bool itemHilite, bool drawText)
+		private void DrawThemedText(Graphics g, string textx, Font itemFont, ForegroundThemeStyle foregroundThemeStyle, Rectangle absoluteRect, StyleArea section, StringFormat sf, bool itemHilite, bool drawText)
 		{
 			Brush colorX = null;
 
@@ -4850,22 +4851,22 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>
 		/// An area left at Default takes the control's VisualStyle.
 		/// </summary>
-		private VisualStyle GetVisualStyle(Janusl section)
+		private VisualStyle GetVisualStyle(StyleArea section)
 		{
 			VisualStyle visualStyle = VisualStyle.Default;
 
 			switch (section)
 			{
-				case Janusl.b:
+				case StyleArea.b:
 					visualStyle = this.VisualStyleAreas.BackgroundStyle;
 					break;
-				case Janusl.c:
+				case StyleArea.c:
 					visualStyle = this.VisualStyleAreas.GroupHeaderStyle;
 					break;
-				case Janusl.d:
+				case StyleArea.d:
 					visualStyle = this.VisualStyleAreas.ItemsStyle;
 					break;
-				case Janusl.a:
+				case StyleArea.a:
 					visualStyle = this.VisualStyleAreas.BorderStyle;
 					break;
 			}
@@ -4886,7 +4887,7 @@ namespace Janus.Windows.ExplorerBar
 		/// <param name="useBorders">Indicates if the area requires a border to be drawn.</param>
 		/// <param name="enabled">Indicates whether the element is enabled or not.</param>
 		/// <param name="showCloseButton">Indicates if showing a close or expand button.</param>
-		internal void a(Graphics g, BackgroundThemeStyle style, Rectangle rect, Rectangle rectToDraw, Janusl sectionX, bool finalExpanded, bool useBorders, bool enabled, bool showCloseButton)
+		internal void a(Graphics g, BackgroundThemeStyle style, Rectangle rect, Rectangle rectToDraw, StyleArea sectionX, bool finalExpanded, bool useBorders, bool enabled, bool showCloseButton)
 		{
 			VisualStyle visualStyle = this.GetVisualStyle(sectionX);
 
@@ -5002,21 +5003,21 @@ namespace Janus.Windows.ExplorerBar
 				}
 				if (enabled == true)
 				{
-					if (item.an == Janusd.c)
+					if (item.an == MouseState.c)
 					{
 						style = formatStyle.a(this.hoverItemFormatStyle);
 
 						if (style.ForegroundThemeStyle == ForegroundThemeStyle.Default)
 							style.ForegroundThemeStyle = defaultForegroundThemeStyle;
 						
-						if (useBackgroundStyle && style.ForegroundThemeStyle == ForegroundThemeStyle.Item && this.GetVisualStyle(Janusl.e) != VisualStyle.Office2003)
+						if (useBackgroundStyle && style.ForegroundThemeStyle == ForegroundThemeStyle.Item && this.GetVisualStyle(StyleArea.e) != VisualStyle.Office2003)
 							style.gm = TriState.True;
 						drawing = true;
 					}
 					// Selected style replaces hover instead of adding to it: both are built from
 					// formatStyle. It applies with KeepSelection on the selected item, or while
 					// the pressed item is under the mouse.
-					if ((this.keepSelection == true && item == this.selectedItem) || (item == this.mouseDownItem && item.an == Janusd.c))
+					if ((this.keepSelection == true && item == this.selectedItem) || (item == this.mouseDownItem && item.an == MouseState.c))
 					{
 						style = formatStyle.a(this.selectedItemFormatStyle);
 						if (style.ForegroundThemeStyle == ForegroundThemeStyle.Default)
@@ -5032,7 +5033,7 @@ namespace Janus.Windows.ExplorerBar
 			if (!useBackgroundStyle)
 			{
 				Rectangle backColorRect = absoluteRect;
-				VisualStyle itemStyle = this.GetVisualStyle(Janusl.d);
+				VisualStyle itemStyle = this.GetVisualStyle(StyleArea.d);
 				if (itemStyle == VisualStyle.Office2003)
 				{
 					// Office2003 items take their brush from the whole items area, so a gradient
@@ -5043,7 +5044,7 @@ namespace Janus.Windows.ExplorerBar
 				if (style.a(absoluteRect) != null)
 				{
 					g.FillRectangle(style.a(backColorRect), absoluteRect);
-					if ((drawing || drawSelected) && this.GetVisualStyle(Janusl.e) == VisualStyle.Office2003)
+					if ((drawing || drawSelected) && this.GetVisualStyle(StyleArea.e) == VisualStyle.Office2003)
 						DrawingHelper.DrawFrame(g, SystemPens.Highlight, absoluteRect);
 				}
 			}
@@ -5054,7 +5055,7 @@ namespace Janus.Windows.ExplorerBar
 				if (style.BackgroundThemeStyle == BackgroundThemeStyle.Items)
 					parentR = item.Group.ItemsBounds;
 
-				this.a(g, style.BackgroundThemeStyle, parentR, absoluteRect, Janusl.d, drawing, drawSelected, enabled, false);
+				this.a(g, style.BackgroundThemeStyle, parentR, absoluteRect, StyleArea.d, drawing, drawSelected, enabled, false);
 			}
 
 			// Draw the icon ...
@@ -5127,9 +5128,9 @@ namespace Janus.Windows.ExplorerBar
 								g.DrawString(item.Text, itemFont, text, rItemText, sf);
 						}
 						else if (item.ItemType == ItemType.Description)
-							this.DrawThemedText(g, item.Text, itemFont, ForegroundThemeStyle.GroupHeader, rItemText, Janusl.d, sf, drawing, true);
+							this.DrawThemedText(g, item.Text, itemFont, ForegroundThemeStyle.GroupHeader, rItemText, StyleArea.d, sf, drawing, true);
 						else
-							this.DrawThemedText(g, item.Text, itemFont, style.ForegroundThemeStyle, rItemText, Janusl.d, sf, drawing, true);
+							this.DrawThemedText(g, item.Text, itemFont, style.ForegroundThemeStyle, rItemText, StyleArea.d, sf, drawing, true);
 						if (this.ContainsFocus && item == this.activeItem)
 						{
 							Pen p = new Pen(SystemColors.ControlText);
@@ -5171,13 +5172,13 @@ namespace Janus.Windows.ExplorerBar
 						}
 						else
 						{
-							this.DrawThemedText(g, item.Text, itemFont, style.ForegroundThemeStyle, rItemText, Janusl.d, sf, drawing, false);
+							this.DrawThemedText(g, item.Text, itemFont, style.ForegroundThemeStyle, rItemText, StyleArea.d, sf, drawing, false);
 						}
 					}
 				}
 			}
 
-			if (item.ItemType == ItemType.Separator && GetVisualStyle(Janusl.d) == VisualStyle.Office2003)
+			if (item.ItemType == ItemType.Separator && GetVisualStyle(StyleArea.d) == VisualStyle.Office2003)
 			{
 				// Office2003 separators draw a centered line inset 8 pixels at each end.
 				int x0 = item.Bounds.Left + 8;
@@ -5202,14 +5203,14 @@ namespace Janus.Windows.ExplorerBar
 		/// group.ItemsFormatStyle, then item.FormatStyle, then hover. Any other section gets the
 		/// items-area style for a group.
 		/// </summary>
-		private ExplorerBarFormatStyle GetFormatStyle(Janusl section, object element)
+		private ExplorerBarFormatStyle GetFormatStyle(StyleArea section, object element)
 		{
 			ExplorerBarFormatStyle parentStyle = this.CreateRootFormatStyle();
 			ExplorerBarGroup group;
 			ExplorerBarFormatStyle groupFormatStyle;
 
 			// Get the appropriate styles for the two areas ...
-			if (section == Janusl.c)
+			if (section == StyleArea.c)
 			{
 				group = (ExplorerBarGroup)element;
 				groupFormatStyle = null;
@@ -5219,7 +5220,7 @@ namespace Janus.Windows.ExplorerBar
 					groupFormatStyle = parentStyle.a(groupsFormatStyle);
 				ExplorerBarFormatStyle finalGroupStyle = groupFormatStyle.a(group.FormatStyle);
 				bool isEn = this.Enabled && group.Enabled;
-				if (group.ItemState == Janusd.c || group.ItemState == Janusd.d)
+				if (group.ItemState == MouseState.c || group.ItemState == MouseState.d)
 				{
 					if (isEn)
 					{
@@ -5235,7 +5236,7 @@ namespace Janus.Windows.ExplorerBar
 
 			ExplorerBarGroup itemContainerGroup = null;
 			ExplorerBarItem item = null;
-			if (section == Janusl.d)
+			if (section == StyleArea.d)
 			{
 				item = (ExplorerBarItem)element;
 				itemContainerGroup = item.Group;
@@ -5246,11 +5247,11 @@ namespace Janus.Windows.ExplorerBar
 			ExplorerBarFormatStyle finalFormatStyle;
 			finalFormatStyle = parentStyle.a(itemsFormatStyle);
 			finalFormatStyle = finalFormatStyle.a(itemContainerGroup.ItemsFormatStyle);
-			if (section == Janusl.d)
+			if (section == StyleArea.d)
 			{
 				finalFormatStyle = finalFormatStyle.a(item.FormatStyle);
 				bool isEn = this.Enabled && itemContainerGroup.Enabled && item.Enabled;
-				if ((item.an == Janusd.c || item.an == Janusd.d))
+				if ((item.an == MouseState.c || item.an == MouseState.d))
 				{
 					if (isEn)
 						finalFormatStyle = finalFormatStyle.a(hoverItemFormatStyle);
@@ -5261,14 +5262,14 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Janusl.b needs no element. Janusl.c and other sections need an ExplorerBarGroup, and
-		/// Janusl.d needs an ExplorerBarItem.
+		/// StyleArea.b needs no element. StyleArea.c and other sections need an ExplorerBarGroup,
+		/// and StyleArea.d needs an ExplorerBarItem.
 		/// </summary>
-		internal Brush d(Janusl sectionX, object element)
+		internal Brush d(StyleArea sectionX, object element)
 		{
-			if (sectionX == Janusl.b) // Background.
+			if (sectionX == StyleArea.b) // Background.
 				return new SolidBrush(this.BackColor);
-			else if (sectionX == Janusl.c)
+			else if (sectionX == StyleArea.c)
 			{
 				ExplorerBarFormatStyle groupStyle = this.GetFormatStyle(sectionX, element);
 				ExplorerBarGroup group = (ExplorerBarGroup)element;
@@ -5280,7 +5281,7 @@ namespace Janus.Windows.ExplorerBar
 				ExplorerBarGroup itemGroup = null;
 				ExplorerBarItem item = null;
 
-				if (sectionX == Janusl.d)
+				if (sectionX == StyleArea.d)
 				{
 					item = (ExplorerBarItem)element;
 					ExplorerBarFormatStyle itemStyle = this.GetFormatStyle(sectionX, element);
@@ -5294,11 +5295,11 @@ namespace Janus.Windows.ExplorerBar
 			return null;
 		}
 
-		internal Color b(Janusl sectionX, object element)
+		internal Color b(StyleArea sectionX, object element)
 		{
-			if (sectionX == Janusl.b) // Background.
+			if (sectionX == StyleArea.b) // Background.
 				return BackColor;
-			else if (sectionX == Janusl.c)
+			else if (sectionX == StyleArea.c)
 			{
 				ExplorerBarFormatStyle groupStyle = this.GetFormatStyle(sectionX, element);
 				ExplorerBarGroup group = (ExplorerBarGroup)element;
@@ -5310,7 +5311,7 @@ namespace Janus.Windows.ExplorerBar
 				ExplorerBarGroup itemGroup = null;
 				ExplorerBarItem item = null;
 
-				if (sectionX == Janusl.d)
+				if (sectionX == StyleArea.d)
 				{
 					item = (ExplorerBarItem)element;
 					ExplorerBarFormatStyle itemStyle = this.GetFormatStyle(sectionX, element);
@@ -5325,15 +5326,15 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Anything other than Janusl.c must pass an ExplorerBarItem. Separators have no text
+		/// Anything other than StyleArea.c must pass an ExplorerBarItem. Separators have no text
 		/// brush.
 		/// </summary>
-		internal Brush e(Janusl sectionX, object element)
+		internal Brush e(StyleArea sectionX, object element)
 		{
 			this.CreateRootFormatStyle();
 			ExplorerBarFormatStyle finalGroupStyle;
 			// Get the appropriate styles for the two areas ...
-			if (sectionX == Janusl.c)
+			if (sectionX == StyleArea.c)
 			{
 				ExplorerBarGroup group = (ExplorerBarGroup)element;
 				finalGroupStyle = this.GetFormatStyle(sectionX, element);
@@ -5348,12 +5349,12 @@ namespace Janus.Windows.ExplorerBar
 			return finalFormatStyle.am();
 		}
 
-		internal Color c(Janusl sectionX, object element)
+		internal Color c(StyleArea sectionX, object element)
 		{
 			this.CreateRootFormatStyle();
 			ExplorerBarFormatStyle finalGroupStyle;
 			// Get the appropriate styles for the two areas ...
-			if (sectionX == Janusl.c)
+			if (sectionX == StyleArea.c)
 			{
 				ExplorerBarGroup group = (ExplorerBarGroup)element;
 				finalGroupStyle = this.GetFormatStyle(sectionX, element);
@@ -5371,9 +5372,9 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>
 		/// Default painting of one area without text. For background it also draws the border.
 		/// </summary>
-		internal void a(Graphics graphics, Janusl sectionX, object element)
+		internal void a(Graphics graphics, StyleArea sectionX, object element)
 		{
-			if (sectionX == Janusl.b)
+			if (sectionX == StyleArea.b)
 			{
 				this.DrawControlBackground(graphics, this.ClientRectangle, this.ClientRectangle, true);
 				return;
@@ -5382,7 +5383,7 @@ namespace Janus.Windows.ExplorerBar
 			ExplorerBarFormatStyle parentStyle = this.CreateRootFormatStyle();
 			ExplorerBarGroup group = null;
 			ExplorerBarItem item = null;
-			if (sectionX == Janusl.d)
+			if (sectionX == StyleArea.d)
 			{
 				item = (ExplorerBarItem)element;
 				group = item.Group;
@@ -5392,7 +5393,7 @@ namespace Janus.Windows.ExplorerBar
 
 			ExplorerBarFormatStyle groupStyle;
 
-			if (sectionX == Janusl.c)
+			if (sectionX == StyleArea.c)
 			{
 				groupStyle = null;
 				if (group.SpecialGroup)
@@ -5411,7 +5412,7 @@ namespace Janus.Windows.ExplorerBar
 				ExplorerBarFormatStyle itemsFormatStyle = parentStyle.a(this.itemsFormatStyle);
 				itemsFormatStyle = itemsFormatStyle.a(group.ItemsFormatStyle);
 
-				if (sectionX == Janusl.d)
+				if (sectionX == StyleArea.d)
 				{
 					if (this.a(ThemedArea.Items) == false)
 						this.a(graphics, group, group.ItemsBounds, itemsFormatStyle.a(group.ItemsBounds), group.ItemsBounds);
@@ -5739,13 +5740,13 @@ namespace Janus.Windows.ExplorerBar
 
 		/// <summary>
 		/// Completes a click started in OnMouseDown. A group is acted on only if its ItemState is
-		/// Janusd.b or Janusd.d; OnMouseDown and a left-button drag set Janusd.d.
+		/// MouseState.b or MouseState.d; OnMouseDown and a left-button drag set MouseState.d.
 		/// </summary>
 		protected override void OnMouseUp(MouseEventArgs e)
 		{
 			base.OnMouseUp(e);
 			if (this.FocusGroup != null
-				&& (this.FocusGroup.ItemState == Janusd.b || this.FocusGroup.ItemState == Janusd.d)
+				&& (this.FocusGroup.ItemState == MouseState.b || this.FocusGroup.ItemState == MouseState.d)
 				&& this.FocusGroup.Enabled)
 			{
 				// Deleting the border.
@@ -5782,7 +5783,7 @@ namespace Janus.Windows.ExplorerBar
 					// Reads the field again: after the handlers and toggle, the hovered group may
 					// have changed or been cleared.
 					if (this.focusGroup != null)
-						this.FocusGroup.ItemState = Janusd.c;
+						this.FocusGroup.ItemState = MouseState.c;
 				}
 			}
 			else if (this.MouseDownItem != null)
@@ -5820,7 +5821,7 @@ namespace Janus.Windows.ExplorerBar
 					// also treated as pressed for expansion.
 					this.closeButtonPressed = group.CloseButtonBounds.Contains(e.X, e.Y);
 
-					group.ItemState = Janusd.d;
+					group.ItemState = MouseState.d;
 
 					if (this.closeButtonPressed)
 					{
@@ -5861,9 +5862,9 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Hover tracking for group headers. The previous group's state goes back to Janusd.a and
-		/// it is repainted. The new one becomes Janusd.c unless it is already Janusd.b or Janusd.d,
-		/// or its close button is hovered.
+		/// Hover tracking for group headers. The previous group's state goes back to MouseState.a
+		/// and it is repainted. The new one becomes MouseState.c unless it is already MouseState.b
+		/// or MouseState.d, or its close button is hovered.
 		/// </summary>
 		private ExplorerBarGroup FocusGroup
 		{
@@ -5879,7 +5880,7 @@ namespace Janus.Windows.ExplorerBar
 					{
 						this.FocusGroup.CloseButtonSelected = false;
 						this.focusGroup.CloseButtonHover = false;
-						this.focusGroup.ItemState = Janusd.a;
+						this.focusGroup.ItemState = MouseState.a;
 						this.Invalidate(this.focusGroup.Bounds);
 					}
 
@@ -5887,21 +5888,21 @@ namespace Janus.Windows.ExplorerBar
 
 					if (this.focusGroup != null)
 					{
-						if (this.focusGroup.ItemState != Janusd.b && this.focusGroup.ItemState != Janusd.d && !this.focusGroup.CloseButtonHover)
-							this.focusGroup.ItemState = Janusd.c;
+						if (this.focusGroup.ItemState != MouseState.b && this.focusGroup.ItemState != MouseState.d && !this.focusGroup.CloseButtonHover)
+							this.focusGroup.ItemState = MouseState.c;
 						this.Invalidate(this.focusGroup.Bounds);
 					}
 				}
-				else if (this.focusGroup != null && this.focusGroup.ItemState != Janusd.d)
+				else if (this.focusGroup != null && this.focusGroup.ItemState != MouseState.d)
 				{
 					// Same group again, as the mouse moves within its header: the state switches
-					// between Janusd.a over the close button and Janusd.c elsewhere. Janusd.d is
-					// left alone.
+					// between MouseState.a over the close button and MouseState.c elsewhere.
+					// MouseState.d is left alone.
 					if (value.CloseButtonHover || this.closeButtonPressed)
-						this.focusGroup.ItemState = Janusd.a;
+						this.focusGroup.ItemState = MouseState.a;
 					else
 					{
-						this.focusGroup.ItemState = Janusd.c;
+						this.focusGroup.ItemState = MouseState.c;
 						this.Invalidate(this.focusGroup.Bounds);
 					}
 				}
@@ -5964,8 +5965,8 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Hover tracking for items. An item already in state Janusd.d keeps it when it becomes the
-		/// hover item.
+		/// Hover tracking for items. An item already in state MouseState.d keeps it when it becomes
+		/// the hover item.
 		/// </summary>
 		private ExplorerBarItem FocusItem
 		{
@@ -5979,14 +5980,14 @@ namespace Janus.Windows.ExplorerBar
 				{
 					if (this.focusItem != null)
 					{
-						this.focusItem.an = Janusd.a;
+						this.focusItem.an = MouseState.a;
 						this.Invalidate(this.focusItem.Bounds);
 					}
 					this.focusItem = value;
 					if (this.focusItem != null)
 					{
-						if (this.focusItem.an != Janusd.d)
-							this.focusItem.an = Janusd.c;
+						if (this.focusItem.an != MouseState.d)
+							this.focusItem.an = MouseState.c;
 						this.Invalidate(this.focusItem.Bounds);
 					}
 				}
@@ -6051,7 +6052,7 @@ namespace Janus.Windows.ExplorerBar
 					if (this.closeButtonPressed)
 						oParentGroup.CloseButtonSelected = oParentGroup.CloseButtonBounds.Contains(e.X, e.Y);
 					else
-						oParentGroup.ItemState = Janusd.d;
+						oParentGroup.ItemState = MouseState.d;
 				}
 				this.FocusItem = null;
 				oParentGroup.CloseButtonHover = oParentGroup.CloseButtonBounds.Contains(e.X, e.Y);
@@ -6132,13 +6133,13 @@ namespace Janus.Windows.ExplorerBar
 			return this.HitTest(p);
 		}
 		/// <summary>
-		/// ei is tested first because it overlaps the group area. Per group, the header is tested
-		/// before its items area. Any point in an items area reports ExplorerBarItem, even between
-		/// items.
+		/// scrollBar is tested first because it overlaps the group area. Per group, the header is
+		/// tested before its items area. Any point in an items area reports ExplorerBarItem, even
+		/// between items.
 		/// </summary>
 		public HitTest HitTest(Point pt)
 		{
-			if (this.ei.Bounds.Contains(pt) && this.ei.Visible)
+			if (this.scrollBar.Bounds.Contains(pt) && this.scrollBar.Visible)
 				return Janus.Windows.ExplorerBar.HitTest.ScrollBar;
 
 			foreach (ExplorerBarGroup group in this.groups)

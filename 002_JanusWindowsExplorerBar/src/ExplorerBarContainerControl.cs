@@ -146,7 +146,7 @@ namespace Janus.Windows.ExplorerBar
                         {
                             exbControl.DrawThemedBackground(e.Graphics, barFormatStyle.BackgroundThemeStyle, ClientRectangle,
                                                 ClientRectangle,
-                                                Janusl.d, false, false, enabled, false);
+                                                StyleArea.d, false, false, enabled, false);
                         }
 
                         exbGroup.WatermarkImage.Draw(e.Graphics, ClientRectangle);
@@ -186,7 +186,7 @@ namespace Janus.Windows.ExplorerBar
                         {
                             exbControl.DrawThemedBackground(e.Graphics, barFormatStyle.BackgroundThemeStyle, itemsBounds,
                                                 ClientRectangle,
-                                                Janusl.d, false, false, enabled, false);
+                                                StyleArea.d, false, false, enabled, false);
                         }
                         Group.WatermarkImage.Draw(e.Graphics, itemsBounds);
                     }

@@ -79,7 +79,7 @@ namespace Janus.Windows.ExplorerBar
 
 		private Rectangle bounds;
 		private ButtonAlignment buttonAlignment = ButtonAlignment.Right;
-		private Janusd itemState;
+		private MouseState itemState;
 		private Cursor cursor;
 
 		
@@ -412,7 +412,7 @@ namespace Janus.Windows.ExplorerBar
             }
         }
 
-		internal Janusd ItemState
+		internal MouseState ItemState
 		{
 			get { return itemState; }
 			set { itemState = value; }

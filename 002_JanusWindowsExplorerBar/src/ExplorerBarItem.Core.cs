@@ -9,7 +9,7 @@ namespace Janus.Windows.ExplorerBar
 	/// </summary>
 	public partial class ExplorerBarItem
 	{
-		private Janusd itemState;
+		private MouseState itemState;
 
 		public ExplorerBarItem(string text, int imageIndex)
 		{
@@ -38,7 +38,7 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>Mouse state of the item.</summary>
-		internal Janusd an
+		internal MouseState an
 		{
 			get { return this.itemState; }
 			set { this.itemState = value; }
