@@ -318,7 +318,7 @@ namespace Janus.Windows.ExplorerBar
 		{
 			if(initializing)
 			{
-				currentLayout = this.layouts.e();
+				currentLayout = this.layouts.FindStandAloneLayout();
 				if(currentLayout != null)
 					currentLayout.ExplorerBar = this;
 				this.OnLayoutLoad(EventArgs.Empty);
@@ -560,7 +560,7 @@ namespace Janus.Windows.ExplorerBar
 			// untouched.
 			set
 			{
-				if (value != null && value.h() != this)
+				if (value != null && value.GetExplorerBar() != this)
 					throw new InvalidOperationException("The layout must belong to the Layouts collection of the control");
 				if (value != null && !value.CanBeLoaded)
 					throw new InvalidOperationException("Incremental layouts can be loaded only when they are contained in the layout collection of a standalone layout.");
@@ -573,7 +573,7 @@ namespace Janus.Windows.ExplorerBar
 					if (currentLayout != null)
 					{
 						currentLayout.ExplorerBar = null;
-						currentLayout.ja = false;
+						currentLayout.DirtyFlag = false;
 					}
 
 					currentLayout = value;
@@ -597,7 +597,7 @@ namespace Janus.Windows.ExplorerBar
 			this.loadedLayout = currentLayout;
 			ExplorerBarLayout tempLayout = null;
 			if (currentLayout != null)
-				tempLayout = this.currentLayout.k();
+				tempLayout = this.currentLayout.GetFullLayout();
 			// With no layout, or an empty resolved layout string, settings are read from an empty
 			// JanusLayoutReader.
 			if (tempLayout == null || tempLayout.LayoutString == "")
@@ -627,7 +627,7 @@ namespace Janus.Windows.ExplorerBar
 				throw new ArgumentNullException();
 			if (!layout.CanBeLoaded)
 				throw new InvalidOperationException("Incremental layouts can be loaded only when they are contained in the layout collection of a standalone layout.");
-			layout = layout.k();
+			layout = layout.GetFullLayout();
 			JanusLayoutReader tempReader = JanusLayoutReader.FromLayout(layout);
 			PropertyValue propertyValue = tempReader["ExplorerBar"];
 			if (propertyValue != null)
@@ -684,7 +684,7 @@ namespace Janus.Windows.ExplorerBar
 				// If the file names a layout, assigning it applies it and raises its own events,
 				// so the method returns. Otherwise LayoutLoad is raised here for the plain
 				// settings.
-				ExplorerBarLayout layout = layouts.e();
+				ExplorerBarLayout layout = layouts.FindStandAloneLayout();
 				if (layout != null)
 				{
 					this.CurrentLayout = layout;

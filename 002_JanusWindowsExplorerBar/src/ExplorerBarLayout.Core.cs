@@ -3,8 +3,7 @@ using Janus.Windows.Common.Layouts;
 namespace Janus.Windows.ExplorerBar
 {
 	/// <summary>
-	/// Constructors of the layout collection and the short internal names under which the bar
-	/// calls it.
+	/// Constructors of the layout collection.
 	/// </summary>
 	public partial class ExplorerBarLayoutCollection
 	{
@@ -19,12 +18,6 @@ namespace Janus.Windows.ExplorerBar
 		{
 			this.parentLayout = parentLayout;
 		}
-
-		/// <summary>The layout marked as current, searched depth first.</summary>
-		internal ExplorerBarLayout e()
-		{
-			return this.FindStandAloneLayout();
-		}
 	}
 
 	public partial class ExplorerBarLayout : IJanusXmlLayoutsSupport
@@ -34,20 +27,8 @@ namespace Janus.Windows.ExplorerBar
 			this.childLayouts = new ExplorerBarLayoutCollection(this);
 		}
 
-		/// <summary>The bar whose collections hold the layout.</summary>
-		internal ExplorerBar h()
-		{
-			return this.GetExplorerBar();
-		}
-
-		/// <summary>The complete layout: an incremental layout merged over its ancestors.</summary>
-		internal ExplorerBarLayout k()
-		{
-			return this.GetFullLayout();
-		}
-
 		/// <summary>Unsaved changes of the bar not yet taken into the layout.</summary>
-		internal bool ja
+		internal bool DirtyFlag
 		{
 			get { return this.isDirty; }
 			set { this.isDirty = value; }
