@@ -826,7 +826,7 @@ namespace Janus.Windows.ExplorerBar
                 }
                 if (_hoverSelectedBlend != value)
                 {
-                    _hoverSelectedBlend = (float)value;
+                    _hoverSelectedBlend = value;
                     OnHoverColorChanged();
                 }
             }
@@ -852,7 +852,7 @@ namespace Janus.Windows.ExplorerBar
             {
                 if (_HoverSelectedBrush == null)
                     _HoverSelectedBrush = new SolidBrush(PaintHelper.BlendColors(
-                        _hoverBlendColor, _hoverBaseColor, (float)_hoverSelectedBlend));
+                        _hoverBlendColor, _hoverBaseColor, _hoverSelectedBlend));
                 return _HoverSelectedBrush;
             }
         }
