@@ -8,9 +8,12 @@ namespace VeldaVel.BusinessLogic
 		private ArtifactColumn whichComparison;
 
 		/// <summary>
-		/// Leaves whichComparison at the enum's default member.
+		/// Leaves whichComparison at the enum's first defined member.
 		/// </summary>
-		public ArtifactComparer() { }
+		public ArtifactComparer()
+		{
+			this.whichComparison = (ArtifactColumn)System.Enum.GetValues(typeof(ArtifactColumn)).GetValue(0);
+		}
 
 		public ArtifactComparer(ArtifactColumn column)
 		{

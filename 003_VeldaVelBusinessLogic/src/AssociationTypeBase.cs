@@ -1181,7 +1181,9 @@ namespace VeldaVel.BusinessLogic
 		/// Parameterless Constructor
 		/// </summary>
 		public AssociationTypeComparer()
-		{ }
+		{
+			this.whichComparison = (AssociationTypeColumn)Enum.GetValues(typeof(AssociationTypeColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Constructor takes argument that tells compare which fields to use in comparison.
@@ -1226,7 +1228,7 @@ namespace VeldaVel.BusinessLogic
 		public int Compare(AssociationType a, AssociationType b)
 		{
 			// This compares by the property whose name matches the chosen column. With the
-			// parameterless constructor, the default enum value is used.
+			// parameterless constructor, the enum's first defined member is used.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

@@ -11,10 +11,11 @@ namespace VeldaVel.BusinessLogic
 		ClassAssociationColumn whichComparison;
 
 		/// <summary>
-		/// Leaves whichComparison at the enum default, the member whose value is zero.
+		/// Leaves whichComparison at the enum's first defined member.
 		/// </summary>
 		public ClassAssociationComparer()
 		{
+			this.whichComparison = (ClassAssociationColumn)System.Enum.GetValues(typeof(ClassAssociationColumn)).GetValue(0);
 		}
 
 		public ClassAssociationComparer(ClassAssociationColumn column)

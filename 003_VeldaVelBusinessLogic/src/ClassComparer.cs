@@ -7,9 +7,12 @@ namespace VeldaVel.BusinessLogic
     {
         ClassColumn whichComparison;
         /// <summary>
-        /// With no column given, whichComparison stays at the enum's default member.
+        /// With no column given, whichComparison is the enum's first defined member.
         /// </summary>
-        public ClassComparer() { }
+        public ClassComparer()
+        {
+            this.whichComparison = (ClassColumn)System.Enum.GetValues(typeof(ClassColumn)).GetValue(0);
+        }
 
         public ClassComparer(ClassColumn column)
         {

@@ -104,6 +104,7 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		public ClassTypeComparer()
 		{
+			this.whichComparison = (ClassTypeColumn)Enum.GetValues(typeof(ClassTypeColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -147,7 +148,7 @@ namespace VeldaVel.BusinessLogic
         public int Compare(ClassType a, ClassType b)
         {			
 			// The comparison is by the property named after the chosen column; the default is the
-			// enum's default value.
+			// enum's first defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a, b);
         }

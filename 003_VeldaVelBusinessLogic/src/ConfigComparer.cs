@@ -12,9 +12,12 @@ namespace VeldaVel.BusinessLogic
 
 		#region Constructors
 		/// <summary>
-		/// Leaves the column at the enum's zero value until WhichComparison is set.
+		/// Leaves the column at the enum's first defined member until WhichComparison is set.
 		/// </summary>
-		public ConfigComparer() {}
+		public ConfigComparer()
+		{
+			this.whichComparison = (ConfigColumn)System.Enum.GetValues(typeof(ConfigColumn)).GetValue(0);
+		}
 		public ConfigComparer(ConfigColumn column)
 		{
 			whichComparison = column;

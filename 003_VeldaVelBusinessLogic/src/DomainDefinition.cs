@@ -71,7 +71,10 @@ namespace VeldaVel.BusinessLogic
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DomainDefinitionComparer"/> class.
         /// </summary>
-		public DomainDefinitionComparer(){}
+		public DomainDefinitionComparer()
+		{
+			this.whichComparison = (DomainDefinitionColumn)Enum.GetValues(typeof(DomainDefinitionColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="DomainDefinitionComparer"/> class. 
@@ -118,7 +121,7 @@ namespace VeldaVel.BusinessLogic
 		public int Compare(DomainDefinition a, DomainDefinition b)
 		{
 			// Compares by the reflected property whose name matches the column. With the default
-			// constructor, the comparer uses the enum's default member.
+			// constructor, the comparer uses the enum's first defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(whichComparison.ToString());
 			return comparer.Compare(a,b);
 		}

@@ -20,9 +20,10 @@ namespace VeldaVel.BusinessLogic
 
 		public DomainDefinitionPossibleValueComparer()
 		{
+			this.whichComparison = (DomainDefinitionPossibleValueColumn)System.Enum.GetValues(typeof(DomainDefinitionPossibleValueColumn)).GetValue(0);
 		}
 		/// <summary>
-		/// With the parameterless constructor, the column stays at the enum's default value until
+		/// With the parameterless constructor, the column stays at the enum's first defined member until
 		/// WhichComparison is set.
 		/// </summary>
 		public DomainDefinitionPossibleValueComparer(DomainDefinitionPossibleValueColumn column)

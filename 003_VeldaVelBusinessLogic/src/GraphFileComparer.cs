@@ -10,6 +10,7 @@ namespace VeldaVel.BusinessLogic
         /// </summary>
         public GraphFileComparer()
         {
+            this.whichComparison = (GraphFileColumn)System.Enum.GetValues(typeof(GraphFileColumn)).GetValue(0);
         }
         /// <summary>
         /// Pass in a GraphFile Column that will be used for doing all comparisons.
@@ -21,7 +22,7 @@ namespace VeldaVel.BusinessLogic
         }
 
         /// <summary>
-        /// With the parameterless constructor this stays at the enum's default value, which becomes
+        /// With the parameterless constructor this is the enum's first defined member, which becomes
         /// the comparison column.
         /// </summary>
         private GraphFileColumn whichComparison;

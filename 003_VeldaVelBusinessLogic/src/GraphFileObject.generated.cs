@@ -1579,6 +1579,7 @@ public class GraphFileObjectKey : EntityKeyBase
 		/// </summary>
 		public GraphFileObjectComparer()
 		{				
+			this.whichComparison = (GraphFileObjectColumn)Enum.GetValues(typeof(GraphFileObjectColumn)).GetValue(0);
 		}
 		
 		/// <summary>
@@ -1625,7 +1626,7 @@ public class GraphFileObjectKey : EntityKeyBase
 		public int Compare(GraphFileObject a, GraphFileObject b)
 		{
 			// The column's enum name is used as the name of the property to compare on. A comparer
-			// built with the default constructor has no column set (GraphFileObjectColumn starts at 1).
+			// built with the default constructor compares on the first defined column.
 			EntityPropertyComparer entityPropertyComparer = new EntityPropertyComparer(whichComparison.ToString());
 			return entityPropertyComparer.Compare(a, b);
 		}

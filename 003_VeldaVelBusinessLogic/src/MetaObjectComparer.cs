@@ -18,6 +18,7 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
         public MetaObjectComparer()
 		{
+			this.whichComparison = (MetaObjectColumn)Enum.GetValues(typeof(MetaObjectColumn)).GetValue(0);
 		}
 		
 		/// <summary>

@@ -11,7 +11,7 @@ namespace VeldaVel.BusinessLogic
         #region Member Variables
 
         /// <summary>
-        /// Defaults to the enum's zero member when the parameterless constructor is used, so
+        /// Defaults to the enum's first defined member when the parameterless constructor is used, so
         /// Compare still sorts by some column.
         /// </summary>
         private ObjectFieldValueColumn whichComparison;
@@ -25,6 +25,7 @@ namespace VeldaVel.BusinessLogic
         /// </summary>
         public ObjectFieldValueComparer()
         {
+            this.whichComparison = (ObjectFieldValueColumn)Enum.GetValues(typeof(ObjectFieldValueColumn)).GetValue(0);
         }
 
         /// <summary>

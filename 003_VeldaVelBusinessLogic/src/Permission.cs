@@ -1035,7 +1035,10 @@ namespace VeldaVel.BusinessLogic
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:PermissionComparer"/> class.
 		/// </summary>
-        public PermissionComparer() { }
+        public PermissionComparer()
+        {
+			this._whichComparison = (PermissionColumn)Enum.GetValues(typeof(PermissionColumn)).GetValue(0);
+        }
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="T:PermissionComparer"/> class.
@@ -1082,7 +1085,7 @@ namespace VeldaVel.BusinessLogic
      	public int Compare(Permission a, Permission b) 
 		{
 			// A new comparer per call, keyed by the column name. The parameterless constructor
-			// leaves the column at the enum's zero value.
+			// sets the column to the enum's first defined member.
 			EntityPropertyComparer comparer = new EntityPropertyComparer(this._whichComparison.ToString());
 			return comparer.Compare(a, b);
 		}

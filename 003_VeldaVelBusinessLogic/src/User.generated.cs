@@ -32,14 +32,17 @@ namespace VeldaVel.BusinessLogic
 	public class UserComparer : System.Collections.Generic.IComparer<User>
 	{
 		/// <summary>
-		/// The parameterless constructor leaves this at the default UserColumn value.
+		/// The parameterless constructor sets this to the first defined UserColumn value.
 		/// </summary>
 		UserColumn whichComparison;
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="UserComparer"/> class.
 		/// </summary>
-		public UserComparer() {}
+		public UserComparer()
+		{
+			this.whichComparison = (UserColumn)Enum.GetValues(typeof(UserColumn)).GetValue(0);
+		}
 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="UserComparer"/> class.

@@ -16,7 +16,10 @@ namespace VeldaVel.BusinessLogic
 		/// <summary>
 		/// Initializes a new instance of the <see cref="UserPermissionComparer"/> class.
 		/// </summary>
-		public UserPermissionComparer() { }
+		public UserPermissionComparer()
+		{
+			this.whichComparison = (UserPermissionColumn)Enum.GetValues(typeof(UserPermissionColumn)).GetValue(0);
+		}
 		
 		/// <summary>
 		/// Initializes a new instance of the <see cref="UserPermissionComparer"/> class.
