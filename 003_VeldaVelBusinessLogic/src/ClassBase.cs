@@ -888,9 +888,8 @@ OnPropertyChanged("IsActive");
 		/// <returns>A hashcode for this instance.</returns>
 		public override int GetHashCode()
 		{
-			// Name is hashed without a null check, so an entity with no name throws here. Null in
-			// the other fields hashes as the empty string.
-			return this.Name.GetHashCode()
+			// Null in any field hashes as the empty string.
+			return (this.Name == null ? String.Empty : this.Name).GetHashCode()
  ^ (this.DescriptionCode == null ? String.Empty : this.DescriptionCode.ToString()).GetHashCode()
  ^ (this.Category == null ? String.Empty : this.Category.ToString()).GetHashCode()
  ^ (this.ClassType == null ? String.Empty : this.ClassType.ToString()).GetHashCode()

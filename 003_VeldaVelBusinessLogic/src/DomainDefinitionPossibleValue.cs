@@ -847,9 +847,9 @@ namespace VeldaVel.BusinessLogic
 		{
 			// This is built from fields that can be changed, so the hash changes when the entity
 			// is edited. An entity that is edited while it sits in a hash-based collection can no
-			// longer be found there. A null PossibleValue throws.
+			// longer be found there.
 			return DomainDefinitionID.GetHashCode() ^ 
-			PossibleValue.GetHashCode() ^ 
+			(PossibleValue == null ? String.Empty.GetHashCode() : PossibleValue.GetHashCode()) ^ 
 			Series.GetHashCode() ^ 
 			(Description == null ? String.Empty.GetHashCode() : Description.ToString().GetHashCode()) ^ 
 			(!IsActive.HasValue ? String.Empty.GetHashCode() : IsActive.ToString().GetHashCode()) ^ 

@@ -898,12 +898,11 @@ namespace VeldaVel.BusinessLogic
 		/// </remarks>
 		public override int GetHashCode()
 		{
-			// Uses the key columns and PermissionID; throws when WorkspaceName is null. Changing
-			// any of them changes the hash.
+			// Uses the key columns and PermissionID. Changing any of them changes the hash.
 			return 
             UserID.GetHashCode() ^
             PermissionID.GetHashCode() ^
-            WorkspaceName.GetHashCode() ^
+            (WorkspaceName == null ? 0 : WorkspaceName.GetHashCode()) ^
             WorkspaceTypeId.GetHashCode();
        	}
 		
