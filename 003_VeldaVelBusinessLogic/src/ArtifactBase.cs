@@ -30,8 +30,8 @@ namespace VeldaVel.BusinessLogic
 		private ArtifactEntityData entityData;
 
 		/// <summary>
-		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, so
-		/// IsPropertyChanged and HasDataChanged throw a NullReferenceException on a fresh entity.
+		/// Snapshot taken by AcceptChanges. It stays null until AcceptChanges runs, and then
+		/// IsPropertyChanged and HasDataChanged report a change unless the entity is Unchanged.
 		/// </summary>
 		private ArtifactEntityData _originalData;
 
@@ -635,6 +635,8 @@ namespace VeldaVel.BusinessLogic
         /// </summary>
 		public bool IsPropertyChanged(ArtifactColumn column)
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch (column)
 			{
 				case ArtifactColumn.ArtifactID:
@@ -680,6 +682,8 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 		    bool isDataChanged = false;
 			isDataChanged = isDataChanged || !(entityData.ArtifactID == _originalData.ArtifactID);
 			isDataChanged = isDataChanged || !(entityData.CAid == _originalData.CAid);

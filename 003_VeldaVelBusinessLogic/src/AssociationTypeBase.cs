@@ -697,6 +697,8 @@ namespace VeldaVel.BusinessLogic
 		/// <returns>true if column has been changed</returns>
 		public bool IsPropertyChanged(AssociationTypeColumn column)
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch (column)
 			{
 				case AssociationTypeColumn.pkid:
@@ -723,6 +725,8 @@ namespace VeldaVel.BusinessLogic
 		/// <returns></returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool retVal = false;
 			retVal = retVal || entityData.pkid != _originalData.pkid;
 			retVal = retVal || entityData.Name != _originalData.Name;

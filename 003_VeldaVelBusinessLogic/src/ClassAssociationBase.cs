@@ -31,9 +31,8 @@ namespace VeldaVel.BusinessLogic
 		private ClassAssociationEntityData entityData = new ClassAssociationEntityData();
 		
 		/// <summary>
-		/// Snapshot taken by AcceptChanges; it stays null until then, so IsPropertyChanged and
-		/// HasDataChanged throw on an entity whose changes have never been accepted, while
-		/// GetOriginalEntity and CancelChanges check for null.
+		/// Snapshot taken by AcceptChanges; it stays null until then. IsPropertyChanged,
+		/// HasDataChanged, GetOriginalEntity and CancelChanges check for null.
 		/// </summary>
 		private ClassAssociationEntityData _originalData;
 		/// <summary>
@@ -1013,11 +1012,11 @@ namespace VeldaVel.BusinessLogic
 		/// <returns><c>True</c> if the value for the specified column changes the <see cref="IsDirty"/> property, <c>false</c> otherwise.</returns>
 		public bool IsPropertyChanged(ClassAssociationColumn column)
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch (column)
 			{
 				case ClassAssociationColumn.CAid:
-					// Throws NullReferenceException if AcceptChanges has never been called, since
-					// _originalData is null until then.
 					return entityData.CAid != _originalData.CAid;
 				case ClassAssociationColumn.ParentClass:
 					return entityData.ParentClass != _originalData.ParentClass;
@@ -1058,8 +1057,9 @@ namespace VeldaVel.BusinessLogic
 		/// <returns><c>True</c> if the object has changed since its original load, <c>false</c> otherwise.</returns>
 		public bool HasDataChanged()
 		{
-			// Every field is checked with no early exit; this also needs _originalData to be set
-			// by AcceptChanges.
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
+			// Every field is checked with no early exit.
 			bool hasChanged = false;
 			
 			hasChanged |= entityData.CAid != _originalData.CAid;

@@ -780,11 +780,11 @@ OnPropertyChanged("IsActive");
 		/// </returns>
 		public bool IsPropertyChanged(ClassColumn column)
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch(column)
 			{
 				case ClassColumn.Name:
-					// _originalData is set only by AcceptChanges. Before that has run, every case
-					// here throws NullReferenceException.
 					return entityData.Name != this._originalData.Name;
 				case ClassColumn.DescriptionCode:
 					return entityData.DescriptionCode != this._originalData.DescriptionCode;
@@ -822,9 +822,10 @@ OnPropertyChanged("IsActive");
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool retVal = false;
-			// The checks short-circuit, so comparison stops at the first changed field. Like
-			// IsPropertyChanged, this needs AcceptChanges to have run first.
+			// The checks short-circuit, so comparison stops at the first changed field.
 			retVal = retVal || entityData.Name != this._originalData.Name;
 			retVal = retVal || entityData.DescriptionCode != this._originalData.DescriptionCode;
 			retVal = retVal || entityData.Category != this._originalData.Category;

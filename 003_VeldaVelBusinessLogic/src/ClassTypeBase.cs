@@ -608,6 +608,8 @@ namespace VeldaVel.BusinessLogic
 		/// <returns>True if value different than when object was loaded. False if values are the same.</returns>
 		public bool IsPropertyChanged(ClassTypeColumn column)
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch (column)
 			{
 				case ClassTypeColumn.ClassType:
@@ -632,6 +634,8 @@ namespace VeldaVel.BusinessLogic
 		/// <returns>True if value different than when object was loaded. False if values are the same.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool hasChanged = false;
 			hasChanged = hasChanged || this.entityData.ClassType != this._originalData.ClassType;
 			

@@ -433,11 +433,11 @@ namespace VeldaVel.BusinessLogic
 		/// </returns>	
 		public bool IsPropertyChanged(DomainDefinitionColumn column)
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch(column)
 			{
 				case DomainDefinitionColumn.pkid:
-					// _originalData is set only by AcceptChanges. Before that call, this line
-					// throws NullReferenceException.
 					return this.entityData.pkid != this._originalData.pkid;
 				case DomainDefinitionColumn.Name:
 					return this.entityData.Name != this._originalData.Name;
@@ -467,6 +467,8 @@ namespace VeldaVel.BusinessLogic
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool changed = false;
 			changed = changed || this.pkid != this._originalData.pkid;
 			changed = changed || this.Name != this._originalData.Name;

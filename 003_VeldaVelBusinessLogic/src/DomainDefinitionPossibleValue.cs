@@ -757,11 +757,11 @@ namespace VeldaVel.BusinessLogic
 		/// <returns>True if the specific Column value has been modified, otherwise false.</returns>
 		public bool IsPropertyChanged(DomainDefinitionPossibleValueColumn column)
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch(column)
 			{
 				case DomainDefinitionPossibleValueColumn.DomainDefinitionID:
-					// _originalData is set only by AcceptChanges. Calling this before
-					// AcceptChanges has run throws a NullReferenceException.
 					return this.entityData.DomainDefinitionID != this._originalData.DomainDefinitionID;
 				case DomainDefinitionPossibleValueColumn.PossibleValue:
 					return this.entityData.PossibleValue != this._originalData.PossibleValue;
@@ -798,6 +798,8 @@ namespace VeldaVel.BusinessLogic
 		/// <returns>True if the data has been modified, otherwise false.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool dataChanged = false;
 
 			//	Compare local object recordstate against original state.

@@ -844,11 +844,11 @@ namespace VeldaVel.BusinessLogic
 		#region IsPropertyChanged(...)
 		public bool IsPropertyChanged(FieldColumn column)
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch (column)
 			{
 				case FieldColumn.pkid:
-					// Each comparison reads _originalData, which is set only by AcceptChanges;
-					// before the first AcceptChanges this throws NullReferenceException.
 					return !( this.entityData.pkid == _originalData.pkid );
 				case FieldColumn.Class:
 					return !( this.entityData.Class == _originalData.Class );
@@ -887,6 +887,8 @@ namespace VeldaVel.BusinessLogic
 		/// <returns></returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool changed = false;
 
 			// Only the nine column values are compared; EntityState and the related collections do

@@ -631,11 +631,11 @@ void System.ComponentModel.IEditableObject.EndEdit()
 		/// </summary>
         public bool IsPropertyChanged(FileTypeColumn column)
         {
+            if (this._originalData == null)
+                return this.EntityState != EntityState.Unchanged;
             switch (column)
             {
                 case FileTypeColumn.pkid:
-                    // _originalData is set only by AcceptChanges; before then this method throws a
-                    // null reference.
                     return (this.entityData.pkid != this._originalData.pkid);
                 case FileTypeColumn.Name:
                     return (this.entityData.Name != this._originalData.Name);
@@ -658,9 +658,10 @@ void System.ComponentModel.IEditableObject.EndEdit()
         /// </summary>
 		public bool HasDataChanged()
 		{
+            if (this._originalData == null)
+                return this.EntityState != EntityState.Unchanged;
             bool result = false;
 
-            // Same precondition: AcceptChanges must have run first, or _originalData is null.
             result = result || (this.entityData.pkid != this._originalData.pkid);
             result = result || (this.entityData.Name != this._originalData.Name);
 			return result;

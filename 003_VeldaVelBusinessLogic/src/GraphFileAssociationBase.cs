@@ -1078,8 +1078,10 @@ namespace VeldaVel.BusinessLogic
 		/// <param name="column">The <c>GraphFileAssociationColumnEnum</c> to check.</param>
 		public bool IsPropertyChanged(GraphFileAssociationColumn column)
 		{	
-			// Each column is compared against the snapshot taken by AcceptChanges, so that method
-			// must have run first. Strings are compared by value.
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
+			// Each column is compared against the snapshot taken by AcceptChanges. Strings are
+			// compared by value.
 			switch (column)
 			{
 				case GraphFileAssociationColumn.GraphFileID:

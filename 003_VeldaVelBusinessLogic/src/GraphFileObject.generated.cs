@@ -886,8 +886,9 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		public bool IsPropertyChanged(GraphFileObjectColumn column)
 		{
-			// Reads _originalData directly, so AcceptChanges has to have run at least once before
-			// this is called. Strings are compared ordinally by value.
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
+			// Strings are compared ordinally by value.
 			switch (column)
 			{
 				case GraphFileObjectColumn.GraphFileID:
@@ -919,7 +920,8 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		public bool HasDataChanged()
 		{
-			// Needs the same AcceptChanges snapshot as IsPropertyChanged.
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool changed = false;
 			changed = changed || !(this.entityData.GraphFileID == this._originalData.GraphFileID);
 			changed = changed || !(this.entityData.MetaObjectID == this._originalData.MetaObjectID);

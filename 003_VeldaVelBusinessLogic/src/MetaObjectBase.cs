@@ -1892,10 +1892,11 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		public bool IsPropertyChanged(MetaObjectColumn column)
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool ret = false;
 
-			// This comparison needs a snapshot from AcceptChanges, because each branch reads
-			// _originalData directly. A column missing from the switch returns false.
+			// A column missing from the switch returns false.
 			switch(column)
 			{
                 case MetaObjectColumn.pkid:
@@ -1960,10 +1961,11 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool ret = false;
 
-			// Like IsPropertyChanged, this needs the AcceptChanges snapshot. The checks
-			// short-circuit once any column differs.
+			// The checks short-circuit once any column differs.
 			ret = ret || !this.entityData.pkid.Equals(this._originalData.pkid);
 			ret = ret || !(this.entityData.Class == this._originalData.Class);
 			ret = ret || !(this.entityData.WorkspaceName == this._originalData.WorkspaceName);

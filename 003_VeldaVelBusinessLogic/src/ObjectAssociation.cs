@@ -1281,6 +1281,8 @@ namespace VeldaVel.BusinessLogic
 		/// </returns>
 		public bool IsPropertyChanged(ObjectAssociationColumn column)
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch(column)
 			{
 				case ObjectAssociationColumn.CAid:
@@ -1325,6 +1327,8 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			// Each field is compared against the last accepted snapshot, so a value edited and
 			// then set back to its accepted value counts as unchanged.
 			bool result = false;

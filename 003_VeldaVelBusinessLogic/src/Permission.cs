@@ -526,8 +526,8 @@ namespace VeldaVel.BusinessLogic
 		/// </returns>
 		public bool IsPropertyChanged(PermissionColumn column)
 		{
-			// Needs a snapshot from AcceptChanges first; with _originalData null every listed
-			// column throws NullReferenceException.
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch ( column )
 			{
 				case PermissionColumn.pkid:
@@ -562,8 +562,8 @@ namespace VeldaVel.BusinessLogic
 		/// </value>
 		public bool HasDataChanged()
 		{
-			// Same precondition as IsPropertyChanged: AcceptChanges must have run, or this throws
-			// NullReferenceException.
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool result = false;
 			result = result || !this.entityData.pkid.Equals(_originalData.pkid);
 			result = result || this.entityData.Description != _originalData.Description;

@@ -622,6 +622,8 @@ public abstract class UserBase : EntityBase,
 	/// </returns>
 	public bool IsPropertyChanged(UserColumn column)
 	{
+		if (_originalData == null)
+			return this.EntityState != EntityState.Unchanged;
 		// Strings compare by value. Nullable dates go through Object.Equals, so null against null
 		// counts as unchanged. A column not listed here reports false.
 		switch (column)
@@ -661,6 +663,8 @@ public abstract class UserBase : EntityBase,
     /// </returns>
 	public bool HasDataChanged()
 	{
+		if (this._originalData == null)
+			return this.EntityState != EntityState.Unchanged;
 		// Only the five scalar columns are compared. The related collections and EntityState do
 		// not count as a change.
 		bool _IsChanged = false;

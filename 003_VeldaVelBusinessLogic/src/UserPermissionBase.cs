@@ -819,10 +819,11 @@ namespace VeldaVel.BusinessLogic
 		/// <returns><c>true</c> if a property of the current UserPermission object has been modified; otherwise, <c>false</c>.</returns>
 		public bool IsPropertyChanged(UserPermissionColumn column)
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch (column)
 			{
 				case UserPermissionColumn.UserID:
-					// Throws when AcceptChanges has never run, since the snapshot is then null.
 					return entityData.UserID != this._originalData.UserID;
 				case UserPermissionColumn.PermissionID:
 					return entityData.PermissionID != this._originalData.PermissionID;
@@ -852,6 +853,8 @@ namespace VeldaVel.BusinessLogic
 		/// <returns><c>true</c> if a property of the current <see cref="UserPermission"/> object has been modified; otherwise, <c>false</c>.</returns>
 		public bool HasDataChanged()
 		{
+			if (this._originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			bool bResult = false;
 			bResult = bResult || (entityData.UserID != this._originalData.UserID);
 			bResult = bResult || (entityData.PermissionID != this._originalData.PermissionID);

@@ -24,7 +24,7 @@ namespace VeldaVel.BusinessLogic
 		private WorkspaceEntityData entityData;
 		/// <summary>
 		/// Snapshot taken by AcceptChanges; stays null until then, and IsPropertyChanged and
-		/// HasDataChanged dereference it without a check.
+		/// HasDataChanged then report a change unless the entity is Unchanged.
 		/// </summary>
 		private WorkspaceEntityData _originalData;
 		/// <summary>
@@ -588,11 +588,11 @@ namespace VeldaVel.BusinessLogic
 		/// </returns>
 		public bool IsPropertyChanged(WorkspaceColumn column)
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			switch (column)
 			{
 				case WorkspaceColumn.pkid:
-					// Throws NullReferenceException if AcceptChanges has not been called yet,
-					// since _originalData is still null.
 					return entityData.pkid != _originalData.pkid;
 				case WorkspaceColumn.Name:
 					return entityData.Name != _originalData.Name;
@@ -630,8 +630,10 @@ namespace VeldaVel.BusinessLogic
 		/// </returns>
 		public bool HasDataChanged()
 		{
+			if (_originalData == null)
+				return this.EntityState != EntityState.Unchanged;
 			// Compares only the five scalar columns; edits to the related collections are not
-			// seen. Needs _originalData, like IsPropertyChanged.
+			// seen.
 			bool changed = false;
 			// Properties
 			changed = changed || entityData.pkid != _originalData.pkid;
