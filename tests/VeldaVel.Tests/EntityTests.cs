@@ -25,6 +25,7 @@ namespace VeldaVel.Tests
 		{
 			Class entity = new Class();
 			Assert.Equal(EntityState.Added, entity.EntityState);
+			Assert.True(entity.IsPropertyChanged("Name"));
 
 			entity.Name = "Process";
 			entity.AcceptChanges();
@@ -105,6 +106,7 @@ namespace VeldaVel.Tests
 			Class copy = entity.Copy();
 			Assert.True(copy.Equals(entity));
 			Assert.Equal(EntityState.Unchanged, copy.EntityState);
+			Assert.False(copy.HasDataChanged());
 			Assert.NotSame(entity.FieldCollection, copy.FieldCollection);
 			Assert.Equal("Name", copy.FieldCollection[0].Name);
 
@@ -132,6 +134,11 @@ namespace VeldaVel.Tests
 				DomainDefinitionPossibleValue.CreateDomainDefinitionPossibleValue(1, "Red", 1, "Red", true, null));
 			Assert.NotSame(domain.DomainDefinitionPossibleValueCollection[0],
 				domain.Copy().DomainDefinitionPossibleValueCollection[0]);
+
+			// A new object whose Machine is not set yet is copied too.
+			MetaObject meta = new MetaObject();
+			meta.Class = "Process";
+			Assert.Equal("Process", meta.Copy().Class);
 		}
 
 		[Fact]
@@ -148,6 +155,8 @@ namespace VeldaVel.Tests
 			list.Sort(new ClassComparer(ClassColumn.Category));
 			Assert.Equal(new[] { "Storage", "Process", "Activity" }, Array.ConvertAll(list.ToArray(), c => c.Name));
 			Assert.True(new ClassComparer(ClassColumn.Name).Compare(list[1], list[2]) > 0);
+			// Made without a column, the comparer sorts on the first one, Name.
+			Assert.True(new ClassComparer().Compare(list[1], list[2]) > 0);
 		}
 
 		[Fact]
