@@ -8,7 +8,7 @@ using Xunit;
 namespace VeldaVel.Tests
 {
 	/// <summary>
-	/// D5: the entity rules of VeldaVel.BusinessLogic, on the entities of the repository tables
+	/// The entity rules of VeldaVel.BusinessLogic, on the entities of the repository tables
 	/// and views.
 	/// </summary>
 	public class EntityTests
