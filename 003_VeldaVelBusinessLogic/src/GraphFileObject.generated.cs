@@ -53,19 +53,19 @@ namespace VeldaVel.BusinessLogic
 
 		/// <summary>Fires before <see cref="GraphFileObject"/> fires a <see cref="Changed"/> event.</summary>
 		[NonSerialized]
-		private GraphFileObjectEventHandler ll;
+		private GraphFileObjectEventHandler columnChangingHandler;
 
 		/// <summary>Fires when <see cref="GraphFileObject"/> fires a <see cref="Changed"/> event.</summary>
 		[NonSerialized]
-		private GraphFileObjectEventHandler lm;
+		private GraphFileObjectEventHandler columnChangedHandler;
 
 		/// <summary>Fires when a <see cref="Cancel"/> method is called.</summary>
 		[NonSerialized]
-		private CancelAddNewEventHandler ln;
+		private CancelAddNewEventHandler cancelAddNewHandler;
 
 		private System.ComponentModel.ISite _site;
 		[NonSerialized]
-		private System.EventHandler lo;
+		private System.EventHandler disposedHandler;
 
 		/// <summary>
 		///	Fires before <see cref="GraphFileObject" /> fires a <see cref="Changed" /> event.
@@ -77,12 +77,12 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
 			add 
 			{
-				this.ll += value;
+				this.columnChangingHandler += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
 			remove 
 			{
-				this.ll -= value;
+				this.columnChangingHandler -= value;
 			}
 		}
 		
@@ -94,12 +94,12 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
 			add 
 			{
-				this.lm += value;
+				this.columnChangedHandler += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
 			remove 
 			{
-				this.lm -= value;
+				this.columnChangedHandler -= value;
 			}
 		}
 		#endregion
@@ -421,12 +421,12 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
 			add
 			{
-				this.ln += value;
+				this.cancelAddNewHandler += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
 			remove 
 			{
-				this.ln -= value;
+				this.cancelAddNewHandler -= value;
 			}
 		}
 
@@ -439,7 +439,7 @@ namespace VeldaVel.BusinessLogic
 			{
 				// Copying the delegate to a local keeps a concurrent unsubscribe from clearing it
 				// between the null check and the call.
-				CancelAddNewEventHandler handler = this.ln;
+				CancelAddNewEventHandler handler = this.cancelAddNewHandler;
 				if (handler != null)
 				{
 					handler(this, EventArgs.Empty);
@@ -1068,12 +1068,12 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
 			add
 			{
-				this.lo += value;
+				this.disposedHandler += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.Synchronized )]
 			remove
 			{
-				this.lo -= value;
+				this.disposedHandler -= value;
 			}
 		}
 
@@ -1099,7 +1099,7 @@ namespace VeldaVel.BusinessLogic
 			// Disposed is raised only when disposing is true.
 			if (disposing)
 			{
-				EventHandler handler = this.lo;
+				EventHandler handler = this.disposedHandler;
 				if (handler != null)
 				{
 					handler(this, EventArgs.Empty);
@@ -1234,7 +1234,7 @@ namespace VeldaVel.BusinessLogic
 
 			if (!this.SuppressEntityEvents)
 			{
-				GraphFileObjectEventHandler handler = this.ll;
+				GraphFileObjectEventHandler handler = this.columnChangingHandler;
 				if (handler != null)
 				{
 					// Listeners receive the value from before the change; ColumnChanged listeners
@@ -1251,7 +1251,7 @@ namespace VeldaVel.BusinessLogic
 		{
 			if (!this.SuppressEntityEvents)
 			{
-				GraphFileObjectEventHandler handler = this.lm;
+				GraphFileObjectEventHandler handler = this.columnChangedHandler;
 				if (handler != null)
 				{
 					handler(this, new GraphFileObjectEventArgs(column, value));

@@ -35,7 +35,7 @@ namespace VeldaVel.BusinessLogic
 		/// enabled.
 		/// </summary>
 		[NonSerialized]
-		System.ComponentModel.PropertyChangedEventHandler al;
+		System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 		private bool _isDeleted = false;
 		private bool _isDirty = false;
 		/// <summary>
@@ -545,9 +545,9 @@ namespace VeldaVel.BusinessLogic
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add{ al += value;}
+			add{ propertyChanged += value;}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove{ al -= value;}
+			remove{ propertyChanged -= value;}
 		}
 
 		/// <summary>
@@ -569,9 +569,9 @@ namespace VeldaVel.BusinessLogic
 			// mark the row dirty.
 			if(!this.SuppressEntityEvents)
 			{
-				if(al != null)
+				if(propertyChanged != null)
 				{
-					al(this, e);
+					propertyChanged(this, e);
 				}
 			}
 		}

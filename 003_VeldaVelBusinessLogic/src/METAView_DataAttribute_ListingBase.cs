@@ -724,16 +724,16 @@ namespace VeldaVel.BusinessLogic
 		/// subscribers. suppressEntityEvents is NonSerialized as well, so it comes back as false.
 		/// </summary>
 		[field: NonSerialized]
-		private PropertyChangedEventHandler bc;
+		private PropertyChangedEventHandler propertyChanged;
 
 		public event PropertyChangedEventHandler PropertyChanged
 		{
 			// Synchronized makes add and remove lock on this instance, so concurrent subscribe and
 			// unsubscribe calls cannot lose a handler from the combined delegate.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { bc += value; }
+			add { propertyChanged += value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { bc -= value; }
+			remove { propertyChanged -= value; }
 		}
 
 		/// <summary>
@@ -760,7 +760,7 @@ namespace VeldaVel.BusinessLogic
 			}
 			// The delegate is copied to a local first, so a handler removed on another thread
 			// between the null check and the call cannot leave a null to invoke.
-			PropertyChangedEventHandler handler = bc;
+			PropertyChangedEventHandler handler = propertyChanged;
 			if (handler != null)
 				handler(this, e);
 		}

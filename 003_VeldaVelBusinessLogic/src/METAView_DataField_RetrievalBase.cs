@@ -1046,7 +1046,7 @@ namespace VeldaVel.BusinessLogic
         /// with no listeners attached.
         /// </summary>
         [NonSerialized]
-        private PropertyChangedEventHandler bl;
+        private PropertyChangedEventHandler propertyChanged;
 
 		public event PropertyChangedEventHandler PropertyChanged
 		{
@@ -1055,12 +1055,12 @@ namespace VeldaVel.BusinessLogic
             [MethodImplAttribute(MethodImplOptions.Synchronized)]
             add
             {
-                bl += value;
+                propertyChanged += value;
             }
             [MethodImplAttribute(MethodImplOptions.Synchronized)]
             remove
             {
-                bl -= value;
+                propertyChanged -= value;
             }
         }
 
@@ -1080,8 +1080,8 @@ namespace VeldaVel.BusinessLogic
         protected virtual void OnPropertyChanged( PropertyChangedEventArgs e )
         {
             // The null check avoids invoking an empty delegate when no listener is attached.
-            if ( !SuppressEntityEvents && bl != null )
-                bl( this, e );
+            if ( !SuppressEntityEvents && propertyChanged != null )
+                propertyChanged( this, e );
         }
 
         #endregion

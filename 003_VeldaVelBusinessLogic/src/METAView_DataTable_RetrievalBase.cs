@@ -67,7 +67,7 @@ namespace VeldaVel.BusinessLogic
 		/// that subscribers, often UI controls, are not serialized with the row. A deserialized
 		/// copy starts with no listeners.
 		/// </summary>
-		[NonSerialized]private PropertyChangedEventHandler bt;
+		[NonSerialized]private PropertyChangedEventHandler propertyChanged;
 		
 		#endregion
 		
@@ -1048,9 +1048,9 @@ namespace VeldaVel.BusinessLogic
 			// Synchronized takes a lock on this instance, so concurrent subscribe and unsubscribe
 			// calls cannot lose each other's handlers while the delegate is being recombined.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { this.bt = (PropertyChangedEventHandler)Delegate.Combine(this.bt, value); } 
+			add { this.propertyChanged = (PropertyChangedEventHandler)Delegate.Combine(this.propertyChanged, value); } 
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { this.bt = (PropertyChangedEventHandler)Delegate.Remove(this.bt, value); } 
+			remove { this.propertyChanged = (PropertyChangedEventHandler)Delegate.Remove(this.propertyChanged, value); } 
 		}
 		protected virtual void OnPropertyChanged(string propertyName)
 		{
@@ -1064,8 +1064,8 @@ namespace VeldaVel.BusinessLogic
 		{
 			if (!SuppressEntityEvents)
 			{
-				if (bt != null)
-					bt(this, e);
+				if (propertyChanged != null)
+					propertyChanged(this, e);
 			}
 		}
 		

@@ -701,7 +701,7 @@ namespace VeldaVel.BusinessLogic
         /// subscribers until they attach again.
         /// </summary>
         [NonSerialized()]
-        private PropertyChangedEventHandler cb;
+        private PropertyChangedEventHandler propertyChanged;
 
         /// <summary>
         /// Occurs when a property value changes.
@@ -714,14 +714,14 @@ namespace VeldaVel.BusinessLogic
                 // do not lose each other's updates to the combined delegate.
                 lock (this)
                 {
-                    cb += value;
+                    propertyChanged += value;
                 }
             }
             remove
             {
                 lock (this)
                 {
-                    cb -= value;
+                    propertyChanged -= value;
                 }
             }
         }
@@ -747,7 +747,7 @@ namespace VeldaVel.BusinessLogic
             {
                 // The delegate is copied to a local first, so a handler removed on another thread
                 // between the null test and the call does not cause a null reference.
-                PropertyChangedEventHandler handler = cb;
+                PropertyChangedEventHandler handler = propertyChanged;
                 if (handler != null)
                 {
                     handler(this, e);

@@ -72,7 +72,7 @@ namespace VeldaVel.BusinessLogic
 				private bool _isNew = true;
 				//Event Handlers
 				[NonSerialized]
-				PropertyChangedEventHandler cd;
+				PropertyChangedEventHandler propertyChanged;
 
 				public METAView_Driver_ListingBase() 
 						{}
@@ -851,12 +851,12 @@ namespace VeldaVel.BusinessLogic
 						[MethodImpl(MethodImplOptions.Synchronized)]
 								add
 								{
-										this.cd += value;
+										this.propertyChanged += value;
 								}
 						[MethodImpl(MethodImplOptions.Synchronized)]
 								remove
 								{
-										this.cd -= value;
+										this.propertyChanged -= value;
 								}
 				}
 				#endregion
@@ -880,9 +880,9 @@ namespace VeldaVel.BusinessLogic
 						{
 								// Checking for null avoids invoking an empty delegate when nothing
 								// is subscribed.
-								if(cd != null)
+								if(propertyChanged != null)
 								{
-										this.cd(this, e);
+										this.propertyChanged(this, e);
 								}
 						}
 				}

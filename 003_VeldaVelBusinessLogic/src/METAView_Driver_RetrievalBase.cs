@@ -938,7 +938,7 @@ namespace VeldaVel.BusinessLogic
 		/// serialization. A deserialized entity has no handlers.
 		/// </summary>
 		[NonSerialized]
-		private PropertyChangedEventHandler ce = null;
+		private PropertyChangedEventHandler propertyChanged = null;
 
 		/// <summary>
 		/// Notify of property changes.
@@ -950,13 +950,13 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				ce = (PropertyChangedEventHandler) System.Delegate.Combine(ce, value);
+				propertyChanged = (PropertyChangedEventHandler) System.Delegate.Combine(propertyChanged, value);
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
 				// Removing a handler that was never added leaves the list unchanged.
-				ce = (PropertyChangedEventHandler) System.Delegate.Remove(ce, value);
+				propertyChanged = (PropertyChangedEventHandler) System.Delegate.Remove(propertyChanged, value);
 			}
 		}
 
@@ -975,7 +975,7 @@ namespace VeldaVel.BusinessLogic
 			{
 				// Reads the handler into a local first, so an unsubscribe on another thread cannot
 				// null it between the check and the call.
-				PropertyChangedEventHandler handler = this.ce;
+				PropertyChangedEventHandler handler = this.propertyChanged;
 				if (handler != null)
 				{
 					handler(this, e);

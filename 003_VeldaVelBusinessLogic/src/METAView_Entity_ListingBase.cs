@@ -422,7 +422,7 @@ namespace VeldaVel.BusinessLogic
         /// never carried into a serialized copy and a deserialized row has no listeners.
         /// </summary>
         [NonSerialized]
-        private PropertyChangedEventHandler ch;
+        private PropertyChangedEventHandler propertyChanged;
 
         [Browsable(false)]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -630,12 +630,12 @@ namespace VeldaVel.BusinessLogic
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                ch += value;
+                propertyChanged += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                ch -= value;
+                propertyChanged -= value;
             }
         }
 
@@ -649,7 +649,7 @@ namespace VeldaVel.BusinessLogic
             // With SuppressEntityEvents set, setters still update values and IsDirty, but
             // listeners get no notice. This is useful for bulk loads.
             if (!(this.SuppressEntityEvents))
-                if (ch != null) ch(this, e);
+                if (propertyChanged != null) propertyChanged(this, e);
         }
 
         /// <summary>

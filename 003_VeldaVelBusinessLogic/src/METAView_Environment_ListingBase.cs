@@ -31,7 +31,7 @@ namespace VeldaVel.BusinessLogic
 		/// entity; after deserializing, no handlers are attached.
 		/// </summary>
 		[NonSerialized]
-		private PropertyChangedEventHandler cl;
+		private PropertyChangedEventHandler propertyChanged;
 		
 		private string _workspaceName = string.Empty;
 		private Nullable<int> _workspaceTypeId = null;
@@ -589,8 +589,8 @@ namespace VeldaVel.BusinessLogic
 		{
 			// Synchronized locks on this instance, so adding and removing handlers from several
 			// threads cannot lose a subscription.
-			[MethodImpl(MethodImplOptions.Synchronized)] add{ cl += value; }
-			[MethodImpl(MethodImplOptions.Synchronized)] remove{ cl -= value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] add{ propertyChanged += value; }
+			[MethodImpl(MethodImplOptions.Synchronized)] remove{ propertyChanged -= value; }
 		}
 
 		protected virtual void OnPropertyChanged(string propertyName)
@@ -602,9 +602,9 @@ namespace VeldaVel.BusinessLogic
 		{
 			// With SuppressEntityEvents set, values and the dirty flag still change but no
 			// listener hears of it, so views stay stale until a later notification.
-			if (!SuppressEntityEvents && cl != null)
+			if (!SuppressEntityEvents && propertyChanged != null)
 			{
-				cl(this, e);
+				propertyChanged(this, e);
 			}			
 		}
 		#endregion

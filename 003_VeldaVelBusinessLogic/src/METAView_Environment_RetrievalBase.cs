@@ -1180,7 +1180,7 @@ namespace VeldaVel.BusinessLogic
 		/// hooked up again.
 		/// </summary>
 		[NonSerialized]
-		private PropertyChangedEventHandler cm;
+		private PropertyChangedEventHandler propertyChanged;
 
 		/// <summary>
 		/// Occurs when a property value changes.
@@ -1190,9 +1190,9 @@ namespace VeldaVel.BusinessLogic
 			// Synchronized accessors lock on this instance, so adding and removing handlers from
 			// several threads is serialised. Raising the event takes no lock.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { cm += value; }
+			add { propertyChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { cm -= value; }
+			remove { propertyChanged -= value; }
 		}
 		protected virtual void OnPropertyChanged(string propertyName)
 		{
@@ -1203,9 +1203,9 @@ namespace VeldaVel.BusinessLogic
 		{
 			// Suppression only silences notification. Setters still change the value and set the
 			// dirty flag while events are suppressed.
-			if (!SuppressEntityEvents && cm != null)
+			if (!SuppressEntityEvents && propertyChanged != null)
 			{
-				cm(this, e);
+				propertyChanged(this, e);
 			}
 		}
 		#endregion

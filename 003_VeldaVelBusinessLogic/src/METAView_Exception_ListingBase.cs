@@ -708,7 +708,7 @@ namespace VeldaVel.BusinessLogic
 		#endregion
 		#region INotifyPropertyChanged Members
 		/// <summary>
-		/// Handlers are stored in the non-serialized cp field, so subscribers are dropped when the
+		/// Handlers are stored in the non-serialized propertyChanged field, so subscribers are dropped when the
 		/// object is serialized; Synchronized locks on the instance while the handler is added or
 		/// removed.
 		/// </summary>
@@ -717,12 +717,12 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] 
 			add 
 			{
-				cp += value;
+				propertyChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] 
 			remove 
 			{
-				cp -= value;
+				propertyChanged -= value;
 			}
 		}
 
@@ -742,11 +742,11 @@ namespace VeldaVel.BusinessLogic
 		/// <param name="e"></param>
 		protected virtual void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs e)
 		{
-			// Reads cp once for the null test and again for the call, so a handler removed on
-			// another thread in between can leave cp null at the call.
-			if (SuppressEntityEvents == false && cp != null) 
+			// Reads propertyChanged once for the null test and again for the call, so a handler removed on
+			// another thread in between can leave propertyChanged null at the call.
+			if (SuppressEntityEvents == false && propertyChanged != null) 
 			{
-				cp(this,e);
+				propertyChanged(this,e);
 			}
 		}
 		
@@ -866,7 +866,7 @@ namespace VeldaVel.BusinessLogic
 		private bool _isNew = true;
 		private bool _isDirty = false;
 		[System.NonSerialized()]
-		private System.ComponentModel.PropertyChangedEventHandler cp = null;
+		private System.ComponentModel.PropertyChangedEventHandler propertyChanged = null;
 		#endregion
 	}
 }

@@ -81,7 +81,7 @@ namespace VeldaVel.BusinessLogic
         /// again.
         /// </summary>
         [NonSerialized]
-        PropertyChangedEventHandler cz;
+        PropertyChangedEventHandler propertyChanged;
 		#endregion
 
 		#region Public Properties
@@ -380,13 +380,13 @@ namespace VeldaVel.BusinessLogic
             [MethodImpl(MethodImplOptions.Synchronized)]
 			add 
 			{
-				cz += value; 
+				propertyChanged += value; 
 			}
 					
             [MethodImpl(MethodImplOptions.Synchronized)]
 			remove 
 			{ 
-				cz -= value; 
+				propertyChanged -= value; 
 			}
 		}
 		
@@ -399,8 +399,8 @@ namespace VeldaVel.BusinessLogic
        	
        	protected virtual void OnPropertyChanged(PropertyChangedEventArgs e) {
 	        // Events are dropped, not queued, while suppressed.
-	        if (!SuppressEntityEvents && cz != null) {
-	            cz(this, e);
+	        if (!SuppressEntityEvents && propertyChanged != null) {
+	            propertyChanged(this, e);
 	        }
 		}
 		#endregion

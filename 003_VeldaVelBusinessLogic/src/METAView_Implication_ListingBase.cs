@@ -62,7 +62,7 @@ namespace VeldaVel.BusinessLogic
 		/// <summary>
 		/// Subscribers are not serialized, so a deserialized instance starts with no listeners.
 		/// </summary>
-		[NonSerialized] private PropertyChangedEventHandler df;
+		[NonSerialized] private PropertyChangedEventHandler propertyChanged;
 
 		public METAView_Implication_ListingBase()
 		{
@@ -470,11 +470,11 @@ namespace VeldaVel.BusinessLogic
 		public event PropertyChangedEventHandler PropertyChanged
 		{
 			// Synchronized locks on this instance, so subscribers that add or remove handlers from
-			// different threads do not lose updates to df.
+			// different threads do not lose updates to propertyChanged.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { df += value;}
+			add { propertyChanged += value;}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { df -= value;}
+			remove { propertyChanged -= value;}
 		}
 
 		protected virtual void OnPropertyChanged(string propertyName)
@@ -490,7 +490,7 @@ namespace VeldaVel.BusinessLogic
 			{
 				// The delegate is copied to a local first, so an unsubscribe on another thread
 				// between the check and the call cannot leave it null.
-				PropertyChangedEventHandler handler = df;
+				PropertyChangedEventHandler handler = propertyChanged;
 				if (handler != null)
 				{
 					handler(this, e);

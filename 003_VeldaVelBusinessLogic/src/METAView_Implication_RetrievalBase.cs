@@ -1496,12 +1496,12 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.dg += value;
+				this.propertyChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.dg -= value;
+				this.propertyChanged -= value;
 			}
 		}
 
@@ -1510,8 +1510,8 @@ namespace VeldaVel.BusinessLogic
 		/// serialising the entity would try to serialise every subscriber. After deserialisation
 		/// the field is null, so no listeners remain.
 		/// </summary>
-		[field:NonSerializedAttribute()] // dg is a non-Serializable delegate, so we have to mark it as NonSerialized.
-		private System.ComponentModel.PropertyChangedEventHandler dg;
+		[field:NonSerializedAttribute()] // propertyChanged is a non-Serializable delegate, so we have to mark it as NonSerialized.
+		private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 		
 		/// <summary>
 		/// Method that triggers the firing of the propertychanged event.
@@ -1535,7 +1535,7 @@ namespace VeldaVel.BusinessLogic
 			if(!this.SuppressEntityEvents){
 				// Copy the delegate to a local first. A handler removed on another thread between
 				// the null check and the call then cannot leave a null delegate to invoke.
-				System.ComponentModel.PropertyChangedEventHandler handler = this.dg;
+				System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
 				if(handler != null)
 				{
 					// Handlers run synchronously on the thread that set the property. An exception

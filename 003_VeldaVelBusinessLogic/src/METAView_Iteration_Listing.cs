@@ -834,7 +834,7 @@ namespace VeldaVel.BusinessLogic
 		/// The handler list is not serialized, so a deserialized entity starts with no subscribers.
 		/// </summary>
 		[NonSerialized]
-		private PropertyChangedEventHandler dh;
+		private PropertyChangedEventHandler propertyChanged;
 		public event PropertyChangedEventHandler PropertyChanged
 		{
 			// Synchronized accessors lock the instance so concurrent subscribe and unsubscribe
@@ -842,13 +842,13 @@ namespace VeldaVel.BusinessLogic
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.dh += value;
+				this.propertyChanged += value;
 			}
 
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.dh -= value;
+				this.propertyChanged -= value;
 			}
 		} // EOE
 
@@ -862,9 +862,9 @@ namespace VeldaVel.BusinessLogic
 
 			// While events are suppressed, setters still change values and set the dirty flag;
 			// only the notification is dropped.
-			if (!this.SuppressEntityEvents && dh != null)
+			if (!this.SuppressEntityEvents && propertyChanged != null)
 			{
-				this.dh(this, e);
+				this.propertyChanged(this, e);
 			}
 
 		}// EOM

@@ -77,7 +77,7 @@ namespace VeldaVel.BusinessLogic
     private bool _isDeleted, _isDirty;
     private bool _isNew = true;
     [NonSerialized]    
-    private PropertyChangedEventHandler di = null;
+    private PropertyChangedEventHandler propertyChanged = null;
 		#endregion	
 
 		#region Constructors
@@ -1104,9 +1104,9 @@ namespace VeldaVel.BusinessLogic
 			// The add and remove accessors lock the instance, so handlers can subscribe and
 			// unsubscribe from several threads without losing a combine or remove.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { di = (PropertyChangedEventHandler)Delegate.Combine(di, value); }
+			add { propertyChanged = (PropertyChangedEventHandler)Delegate.Combine(propertyChanged, value); }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { di = (PropertyChangedEventHandler)Delegate.Remove(di, value); }
+			remove { propertyChanged = (PropertyChangedEventHandler)Delegate.Remove(propertyChanged, value); }
 		}
 
 		/// <summary>
@@ -1129,12 +1129,12 @@ namespace VeldaVel.BusinessLogic
 			// refresh-all event raised by AcceptChanges.
 			if(!SuppressEntityEvents)
 			{
-				if(di != null)
+				if(propertyChanged != null)
 				{
 					// The delegate is read and invoked outside the lock used by add and remove. A
 					// handler removed on another thread just before this call can still receive
 					// one more event.
-					di(this, e);
+					propertyChanged(this, e);
 				}
 			}
 		}

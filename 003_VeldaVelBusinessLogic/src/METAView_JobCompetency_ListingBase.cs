@@ -34,7 +34,7 @@ namespace VeldaVel.BusinessLogic
 		/// listeners.
 		/// </summary>
 		[NonSerialized]
-		PropertyChangedEventHandler dl = null;
+		PropertyChangedEventHandler propertyChanged = null;
 
 		
 		/// <summary>
@@ -934,9 +934,9 @@ namespace VeldaVel.BusinessLogic
 			// Synchronized locks on this instance, so add and remove can run on several threads
 			// without losing a subscriber.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { dl = (PropertyChangedEventHandler) Delegate.Combine(dl, value); }
+			add { propertyChanged = (PropertyChangedEventHandler) Delegate.Combine(propertyChanged, value); }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { dl = (PropertyChangedEventHandler) Delegate.Remove(dl, value); }
+			remove { propertyChanged = (PropertyChangedEventHandler) Delegate.Remove(propertyChanged, value); }
 		}
 
 		/// <summary>
@@ -954,12 +954,12 @@ namespace VeldaVel.BusinessLogic
 		{
 			// Setting SuppressEntityEvents stops notifications but not change tracking; setters
 			// still set the dirty flag.
-			if (!SuppressEntityEvents && (dl != null))
+			if (!SuppressEntityEvents && (propertyChanged != null))
 			{
 				// Handlers run on the calling thread; the add and remove accessors are
 				// synchronized but this invocation is not, so the delegate is read without that
 				// lock.
-				dl(this, e);
+				propertyChanged(this, e);
 			}
 		}
 		

@@ -1000,16 +1000,16 @@ namespace VeldaVel.BusinessLogic
 			// Synchronized locks on this instance while a handler is added. Any other code that
 			// locks on the object will contend with subscribers.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dp += value; }
+			add { propertyChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dp -= value; }
+			remove { propertyChanged -= value; }
 		}
 		/// <summary>
 		/// Handlers are not serialized. After deserialization the object has no subscribers until
 		/// they attach again.
 		/// </summary>
 		[NonSerialized()]
-		private PropertyChangedEventHandler dp;
+		private PropertyChangedEventHandler propertyChanged;
 		
 		/// <summary>
 		/// Event routine invoked when a property on this object is changed.  
@@ -1029,7 +1029,7 @@ namespace VeldaVel.BusinessLogic
 			// When SuppressEntityEvents is true, changes still update the fields and the dirty
 			// flag, but no subscriber is told. The delegate is read once in this line, so removing
 			// the last handler between the test and the call cannot be seen here.
-			if (!this.SuppressEntityEvents && dp!=null) dp(this,e);
+			if (!this.SuppressEntityEvents && propertyChanged!=null) propertyChanged(this,e);
 		}
 
 		/// <summary>

@@ -66,7 +66,7 @@ namespace VeldaVel.BusinessLogic
 		/// serialized graph. A deserialized record starts with no listeners.
 		/// </summary>
 		[NonSerialized()]
-		private PropertyChangedEventHandler dr;
+		private PropertyChangedEventHandler propertyChanged;
 		/// <summary>
 		/// A record counts as new until AcceptChanges runs, including one built by the
 		/// field-by-field constructor.
@@ -762,10 +762,10 @@ namespace VeldaVel.BusinessLogic
             // Synchronized locks on the instance, so concurrent subscribe and unsubscribe calls
             // cannot lose a handler in the delegate combine.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { dr += value; }
+            add { propertyChanged += value; }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { dr -= value; }
+            remove { propertyChanged -= value; }
         }
 
         protected virtual void OnPropertyChanged(string propertyName)
@@ -783,7 +783,7 @@ namespace VeldaVel.BusinessLogic
             {
                 // The handler is read into a local first, so a listener removed on another thread
                 // between the null test and the call cannot cause a NullReferenceException.
-                PropertyChangedEventHandler handler = this.dr;
+                PropertyChangedEventHandler handler = this.propertyChanged;
                 if (handler != null)
                 {
                     handler(this, e);

@@ -54,7 +54,7 @@ namespace VeldaVel.BusinessLogic {
 		/// Property changed delegate.
 		/// </summary>
 		[NonSerialized]
-		PropertyChangedEventHandler ds = null;
+		PropertyChangedEventHandler propertyChanged = null;
 		
 		#endregion
 		
@@ -591,9 +591,9 @@ namespace VeldaVel.BusinessLogic {
 			// Synchronized locks on the instance, so concurrent subscribe and unsubscribe calls
 			// cannot lose a handler.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { ds += value; }
+			add { propertyChanged += value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { ds -= value; }
+			remove { propertyChanged -= value; }
 		}
 		
 		/// <summary>
@@ -612,9 +612,9 @@ namespace VeldaVel.BusinessLogic {
 				return;	// Do not raise the event
 			}
 			
-			if (this.ds != null) {
+			if (this.propertyChanged != null) {
 				// Handlers run synchronously on the thread that set the property.
-				this.ds(this, e);
+				this.propertyChanged(this, e);
 			}
 		}
 		#endregion

@@ -68,7 +68,7 @@ namespace VeldaVel.BusinessLogic
 		/// the subscribers' objects are not pulled into the serialized graph.
 		/// </summary>
 		[field:NonSerializedAttribute()]
-		private event System.ComponentModel.PropertyChangedEventHandler dx;
+		private event System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
 
         #endregion Private Members
@@ -822,9 +822,9 @@ return string.Format( ci,
 			// The synchronized add and remove lock on this instance, so threads that subscribe at
 			// the same time do not lose each other's handlers.
 			[MethodImplAttribute(MethodImplOptions.Synchronized)]
-			add { dx += value; }
+			add { propertyChanged += value; }
 			[MethodImplAttribute(MethodImplOptions.Synchronized)]
-			remove { dx -= value; }
+			remove { propertyChanged -= value; }
 		}
 
 		/// <summary>
@@ -844,8 +844,8 @@ return string.Format( ci,
 		{
             // The handler field is read twice without a local copy, so the null test and the call
             // rely on no handler being removed in between.
-            if (!this.SuppressEntityEvents && dx != null) {
-			    dx(this, e);
+            if (!this.SuppressEntityEvents && propertyChanged != null) {
+			    propertyChanged(this, e);
             }
 		}
 

@@ -57,7 +57,7 @@ namespace VeldaVel.BusinessLogic
         /// bindings attach again.
         /// </summary>
         [NonSerialized]
-        private PropertyChangedEventHandler ed;
+        private PropertyChangedEventHandler propertyChanged;
 		#endregion
 		#region Private Fields
 		#endregion
@@ -1003,13 +1003,13 @@ namespace VeldaVel.BusinessLogic
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.ed += value;
+				this.propertyChanged += value;
 			}
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.ed -= value;
+				this.propertyChanged -= value;
 			}
 		}
 		/// <summary>
@@ -1031,7 +1031,7 @@ namespace VeldaVel.BusinessLogic
 			{
 				// Copying the delegate to a local keeps a concurrent unsubscribe from nulling it
 				// between the check and the call.
-				PropertyChangedEventHandler handler = this.ed;
+				PropertyChangedEventHandler handler = this.propertyChanged;
 				if (handler != null)
 				{
 					handler(this, e);

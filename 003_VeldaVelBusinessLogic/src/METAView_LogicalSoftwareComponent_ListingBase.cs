@@ -915,7 +915,7 @@ namespace VeldaVel.BusinessLogic
 		/// Subscribers are not serialized, so a deserialized instance starts with none.
 		/// </summary>
 		[NonSerialized]
-		private System.ComponentModel.PropertyChangedEventHandler ee;
+		private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
 		/// <summary>
 		/// This event fires when a property changes on the object.
@@ -928,12 +928,12 @@ namespace VeldaVel.BusinessLogic
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				ee += value;
+				propertyChanged += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				ee -= value;
+				propertyChanged -= value;
 			}
 		}
 		
@@ -960,7 +960,7 @@ namespace VeldaVel.BusinessLogic
 			{
 				// Reading the delegate into a local first means a handler removed on another
 				// thread after the null check cannot cause a null call.
-				PropertyChangedEventHandler handler = this.ee;    
+				PropertyChangedEventHandler handler = this.propertyChanged;    
 
 				if(handler != null)
 				{

@@ -63,7 +63,7 @@ namespace VeldaVel.BusinessLogic
 		/// The tracking flags below are serialized and survive the round trip.
 		/// </summary>
 		[NonSerialized]
-		private System.ComponentModel.PropertyChangedEventHandler en;
+		private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
 		#endregion // End of Class Member Declarations
 
@@ -905,12 +905,12 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.en += value;
+				this.propertyChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.en -= value;
+				this.propertyChanged -= value;
 			}
 		}
 
@@ -933,7 +933,7 @@ namespace VeldaVel.BusinessLogic
 			if (!this.SuppressEntityEvents)
 			{
 				// Copy to temporary variable to be thread-safe.
-				System.ComponentModel.PropertyChangedEventHandler handler = this.en;
+				System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
 				// The handler was read into a local first, so a removal on another thread between
 				// the check and the call cannot null it out. A handler removed in that window may
 				// still get one last call.

@@ -48,7 +48,7 @@ namespace VeldaVel.BusinessLogic
 		/// carried across a serialize round trip.
 		/// </summary>
 		[NonSerialized]
-		private System.ComponentModel.PropertyChangedEventHandler ek;
+		private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 		#endregion
 
 		#region Constructors
@@ -653,9 +653,9 @@ namespace VeldaVel.BusinessLogic
 		    // Synchronized locks on this instance, so adding and removing handlers from several
 		    // threads cannot lose a subscription.
 		    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-		    add { ek = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(ek, value); }
+		    add { propertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(propertyChanged, value); }
 		    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-		    remove { ek = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(ek, value); } 
+		    remove { propertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(propertyChanged, value); } 
 		} 
 
 		protected virtual void OnPropertyChanged(string propertyName)
@@ -671,7 +671,7 @@ namespace VeldaVel.BusinessLogic
 			{
 				// The handler is copied to a local so an unsubscribe on another thread between the
 				// null check and the call cannot cause a null call.
-				System.ComponentModel.PropertyChangedEventHandler handler = this.ek;
+				System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChanged;
 				if (handler != null)
 				{
 					handler(this,e);

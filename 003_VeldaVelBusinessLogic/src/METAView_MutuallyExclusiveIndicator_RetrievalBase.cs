@@ -54,7 +54,7 @@ namespace VeldaVel.BusinessLogic
 		/// </summary>
 		bool _isNew = true;
 		[NonSerialized]
-		private PropertyChangedEventHandler et;
+		private PropertyChangedEventHandler propertyChanged;
 		#endregion
 		#region Constructors
 		public METAView_MutuallyExclusiveIndicator_RetrievalBase() : base()
@@ -863,12 +863,12 @@ namespace VeldaVel.BusinessLogic
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.et += value;
+				this.propertyChanged += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.et -= value;
+				this.propertyChanged -= value;
 			}
 		}
 
@@ -888,9 +888,9 @@ namespace VeldaVel.BusinessLogic
 			// The handler list is read into a local variable once and then invoked. Without that
 			// copy, a remove running on another thread between the check and the call could clear
 			// the list.
-			if(et != null) 
+			if(propertyChanged != null) 
 			{
-				et(this, e);
+				propertyChanged(this, e);
 			}
 		}
 		/// <summary>

@@ -1275,7 +1275,7 @@ namespace VeldaVel.BusinessLogic
 	/// starts with no listeners.
 	/// </summary>
 	[NonSerialized]
-	private System.ComponentModel.PropertyChangedEventHandler ev;
+	private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 
 	/// <summary>
 	/// New by default. AcceptChanges, Copy and the IsNew setter are the only ways shown to clear
@@ -2060,7 +2060,7 @@ namespace VeldaVel.BusinessLogic
 			lock(this)
 			{
 				// The handler is added under the lock.
-				ev += value;  
+				propertyChanged += value;  
 			}
 		}
 		// Removal takes the same lock as add, so a concurrent add and remove cannot lose a
@@ -2068,7 +2068,7 @@ namespace VeldaVel.BusinessLogic
 		remove {	
 			lock(this) {
 				// The handler is removed under the same lock.
-				ev -= value;  
+				propertyChanged -= value;  
 			}
 		}
 	}
@@ -2099,8 +2099,8 @@ namespace VeldaVel.BusinessLogic
 
 		// The delegate is invoked without the lock taken in add and remove. A handler removed on
 		// another thread between this check and the call may still be invoked once.
-		if (ev != null)
-			ev(this, e); // Invokes the delegates.
+		if (propertyChanged != null)
+			propertyChanged(this, e); // Invokes the delegates.
 	}
 
     #endregion

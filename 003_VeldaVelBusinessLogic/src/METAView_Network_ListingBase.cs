@@ -937,7 +937,7 @@ namespace VeldaVel.BusinessLogic
 		/// subscribers.
 		/// </summary>
 		[NonSerialized]
-		private PropertyChangedEventHandler ew;
+		private PropertyChangedEventHandler propertyChanged;
 
 		/// <summary>
 		/// Occurs when a property value changes.
@@ -953,13 +953,13 @@ namespace VeldaVel.BusinessLogic
 				// Subscribing and unsubscribing lock on this instance so concurrent adds and
 				// removes cannot lose a handler.
 				lock (this) {
-					ew += value;
+					propertyChanged += value;
 				}
 			}
 
 			remove {
 				lock (this) {
-					ew -= value;
+					propertyChanged -= value;
 				}
 			}
 		}
@@ -988,7 +988,7 @@ namespace VeldaVel.BusinessLogic
 			if ((!SuppressEntityEvents)) {
 				// Copying the delegate to a local first keeps an unsubscribe on another thread
 				// from nulling it between the check and the call.
-				PropertyChangedEventHandler handler = ew;
+				PropertyChangedEventHandler handler = propertyChanged;
 				if (handler != null) {
 						handler(this, e); 
 				}

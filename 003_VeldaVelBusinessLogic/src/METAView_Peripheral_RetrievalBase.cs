@@ -1605,14 +1605,14 @@ namespace VeldaVel.BusinessLogic
 		/// Holds the subscribers behind PropertyChanged. It is NonSerialized, so handlers are never
 		/// serialized, and a deserialized entity has none until it is re-subscribed.
 		/// </summary>
-		[NonSerialized] private PropertyChangedEventHandler ff;
+		[NonSerialized] private PropertyChangedEventHandler propertyChanged;
         
 		public event PropertyChangedEventHandler PropertyChanged
 		{
 			// MethodImplOptions.Synchronized locks on this instance. Concurrent add and remove
 			// calls on one entity are serialized, but raising the event takes no lock.
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add { ff += value; }
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove { ff -= value; }
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] add { propertyChanged += value; }
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)] remove { propertyChanged -= value; }
 		}
 		
 		protected virtual void OnPropertyChanged(string propertyName)
@@ -1626,9 +1626,9 @@ namespace VeldaVel.BusinessLogic
 			// The event is raised only when events are not suppressed and at least one handler is
 			// attached. Otherwise the change is silent, while the value and IsDirty have already
 			// been updated.
-			if (SuppressEntityEvents == false && ff != null)
+			if (SuppressEntityEvents == false && propertyChanged != null)
 			{
-				ff(this, e);
+				propertyChanged(this, e);
 			}
 		}
 

@@ -1225,16 +1225,16 @@ namespace VeldaVel.BusinessLogic
 		/// UI objects, are not written out with the entity.
 		/// </summary>
 		[NonSerialized]
-		private PropertyChangedEventHandler fh;
+		private PropertyChangedEventHandler propertyChanged;
 
 		public event PropertyChangedEventHandler PropertyChanged
 		{
 			// Synchronized locks on this instance, so adding and removing handlers from different
 			// threads does not lose a handler.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { fh += value; }
+			add { propertyChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { fh -= value; }
+			remove { propertyChanged -= value; }
 		}
 
 		/// <summary>
@@ -1260,10 +1260,10 @@ namespace VeldaVel.BusinessLogic
 		{
 			// Nothing fires while events are suppressed or nobody is subscribed. Values are still
 			// stored either way.
-			if (!this.SuppressEntityEvents && fh != null)
+			if (!this.SuppressEntityEvents && propertyChanged != null)
 			{
 				// Handlers run on the thread that called the setter.
-				fh(this, e);
+				propertyChanged(this, e);
 			}
 		}
 		#endregion PropertyChanged

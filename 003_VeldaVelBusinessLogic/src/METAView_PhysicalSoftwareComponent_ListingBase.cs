@@ -81,7 +81,7 @@ namespace VeldaVel.BusinessLogic
 		/// carried across serialization and must subscribe again on the copy.
 		/// </summary>
 		[NonSerialized]
-		private System.ComponentModel.PropertyChangedEventHandler fm;
+		private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 		#endregion
 
         //	Constructors
@@ -1777,13 +1777,13 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			  add
 		  {
-				fm += value;
+				propertyChanged += value;
 		  }
 
 			[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			  remove
 		  {
-				fm -= value;
+				propertyChanged -= value;
 			}
 		}
 		protected virtual void OnPropertyChanged(string propertyName)
@@ -1799,7 +1799,7 @@ namespace VeldaVel.BusinessLogic
 			{
 				// Copying to a local means a concurrent unsubscribe cannot leave the delegate null
 				// between the check and the call.
-				System.ComponentModel.PropertyChangedEventHandler handler = fm;
+				System.ComponentModel.PropertyChangedEventHandler handler = propertyChanged;
 				if (handler != null)
 				{
 					handler(this, e);

@@ -85,7 +85,7 @@ namespace VeldaVel.BusinessLogic
     	/// </summary>
     	private bool _isNew = true;
         [NonSerialized]
-		private PropertyChangedEventHandler fn;
+		private PropertyChangedEventHandler propertyChanged;
 		
 		#endregion
    		
@@ -1656,9 +1656,9 @@ namespace VeldaVel.BusinessLogic
 			// The accessors are synchronized on this instance, so concurrent subscribe and
 			// unsubscribe calls cannot lose a handler when the delegate chain is rebuilt.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { fn = (PropertyChangedEventHandler)Delegate.Combine(fn, value); }
+			add { propertyChanged = (PropertyChangedEventHandler)Delegate.Combine(propertyChanged, value); }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove {fn = (PropertyChangedEventHandler)Delegate.Remove(fn, value); }
+			remove {propertyChanged = (PropertyChangedEventHandler)Delegate.Remove(propertyChanged, value); }
 		}
 
 		/// <summary>
@@ -1682,7 +1682,7 @@ namespace VeldaVel.BusinessLogic
       {
          // The delegate is read into a local once, so a handler removed on another thread between
          // the null check and the call cannot cause a null invocation.
-         PropertyChangedEventHandler handler = fn;
+         PropertyChangedEventHandler handler = propertyChanged;
          if(handler != null) 
          {
             handler(this, e);

@@ -919,7 +919,7 @@ namespace VeldaVel.BusinessLogic
 		/// deserialization.
 		/// </summary>
 		[NonSerialized]
-		private PropertyChangedEventHandler fp;
+		private PropertyChangedEventHandler propertyChanged;
 
 		/// <summary>
 		/// Accessors lock on the instance so handlers can be added and removed from several
@@ -930,12 +930,12 @@ namespace VeldaVel.BusinessLogic
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			add
 			{
-				this.fp += value;
+				this.propertyChanged += value;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.fp -= value;
+				this.propertyChanged -= value;
 			}
 		}
 
@@ -950,9 +950,9 @@ namespace VeldaVel.BusinessLogic
 			if(this.SuppressEntityEvents)return;
 
 			// Checked so an object with no subscribers raises nothing.
-			if( this.fp != null )
+			if( this.propertyChanged != null )
 			{
-				this.fp(this,e);
+				this.propertyChanged(this,e);
 			}
 		}
 

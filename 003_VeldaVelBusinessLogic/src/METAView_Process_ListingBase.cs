@@ -1054,7 +1054,7 @@ namespace VeldaVel.BusinessLogic
         /// subscribers add themselves again.
         /// </summary>
         [NonSerialized]
-        PropertyChangedEventHandler fw;
+        PropertyChangedEventHandler propertyChanged;
 
         // Use Events. Why implement a custom delegate?
         // Plus, we can optimize it, to be not serialized.
@@ -1065,13 +1065,13 @@ namespace VeldaVel.BusinessLogic
             [MethodImpl(MethodImplOptions.Synchronized)]
             add
             {
-                fw += value;
+                propertyChanged += value;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove
             {
-                fw -= value;
+                propertyChanged -= value;
             }            
         }
 
@@ -1094,9 +1094,9 @@ namespace VeldaVel.BusinessLogic
             }
 
             // A null delegate means no subscribers, so raising is skipped rather than throwing.
-            if (fw != null)
+            if (propertyChanged != null)
             {
-                fw(this, e);
+                propertyChanged(this, e);
             }
         }
         #endregion

@@ -54,7 +54,7 @@ namespace VeldaVel.BusinessLogic
 		private bool _isDirty = false;
 		private bool _isNew = true;
 		[NonSerialized]
-		private PropertyChangedEventHandler fx;
+		private PropertyChangedEventHandler propertyChanged;
 
 		#endregion
 
@@ -1357,12 +1357,12 @@ namespace VeldaVel.BusinessLogic
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		add 
 		{
-			fx += value;
+			propertyChanged += value;
 		}
 		[MethodImpl(MethodImplOptions.Synchronized)]
 		remove 
 		{
-			fx -= value;
+			propertyChanged -= value;
 		}
 	}
 
@@ -1379,9 +1379,9 @@ namespace VeldaVel.BusinessLogic
 		{
 			// The handler field is read twice, first in the test and then in the call. The add and
 			// remove accessors are synchronized, but this read is not.
-			if (fx != null)
+			if (propertyChanged != null)
 			{
-				fx(this,e);
+				propertyChanged(this,e);
 			}
 		}
 	}

@@ -49,7 +49,7 @@ namespace VeldaVel.BusinessLogic
 		private bool    _isDirty;
 		
 		[NonSerialized]
-		private PropertyChangedEventHandler gl;
+		private PropertyChangedEventHandler propertyChanged;
 
 		private object _tag = null;
 
@@ -675,12 +675,12 @@ namespace VeldaVel.BusinessLogic
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			add
 			{
-				this.gl += value;
+				this.propertyChanged += value;
 			}
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			remove
 			{
-				this.gl -= value;
+				this.propertyChanged -= value;
 			}
 		}
 
@@ -703,7 +703,7 @@ namespace VeldaVel.BusinessLogic
 			{
 				// Copied to a local first, so a handler removed on another thread between the null
 				// check and the call cannot cause a NullReferenceException.
-				PropertyChangedEventHandler handler = this.gl;
+				PropertyChangedEventHandler handler = this.propertyChanged;
 				if (handler != null)
 					handler(this, e);
 			}

@@ -68,7 +68,7 @@ namespace VeldaVel.BusinessLogic
 		/// with none.
 		/// </summary>
 		[NonSerialized()]
-		PropertyChangedEventHandler hc;
+		PropertyChangedEventHandler propertyChanged;
 		#endregion Class Members
 
 		#region Constructors
@@ -881,7 +881,7 @@ namespace VeldaVel.BusinessLogic
         #region INotifyPropertyChanged
 
         /// <summary>
-        /// Custom accessors keep the handler in the non-serialized field hc, so subscribers are not
+        /// Custom accessors keep the handler in the non-serialized field propertyChanged, so subscribers are not
         /// written out with the entity.
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged
@@ -891,10 +891,10 @@ namespace VeldaVel.BusinessLogic
             // Synchronized locks on this instance, so concurrent add and remove calls cannot lose
             // a handler when combining delegates.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { this.hc = (PropertyChangedEventHandler)Delegate.Combine(this.hc, value);}
+            add { this.propertyChanged = (PropertyChangedEventHandler)Delegate.Combine(this.propertyChanged, value);}
             
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { this.hc = (PropertyChangedEventHandler)Delegate.Remove(this.hc, value);}
+            remove { this.propertyChanged = (PropertyChangedEventHandler)Delegate.Remove(this.propertyChanged, value);}
 
             #endregion [modded] Implementation Of INotifyPropertyChanged.PropertyChanged
         }
@@ -912,8 +912,8 @@ namespace VeldaVel.BusinessLogic
         {
             // Handlers are skipped while SuppressEntityEvents is true, and the notification is not
             // queued for later. With no subscribers nothing is raised.
-            if (!this.SuppressEntityEvents && hc != null)
-                hc(this, e);
+            if (!this.SuppressEntityEvents && propertyChanged != null)
+                propertyChanged(this, e);
         }
 
         #endregion INotifyProperyChanged

@@ -427,14 +427,14 @@ namespace VeldaVel.BusinessLogic
 		#region "Events"
 		
 		// Occurs when the value of a property is changed.
-		[NonSerialized]private PropertyChangedEventHandler he;
+		[NonSerialized]private PropertyChangedEventHandler propertyChanged;
 		public event PropertyChangedEventHandler PropertyChanged { 
 			// Synchronized accessors lock on this instance, so concurrent subscribe and
 			// unsubscribe calls do not lose handlers.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add { he += value; }
+			add { propertyChanged += value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove { he -= value; }
+			remove { propertyChanged -= value; }
 		}
 
 
@@ -449,9 +449,9 @@ namespace VeldaVel.BusinessLogic
 		{
 		    // When SuppressEntityEvents is set, setters still change values and set the dirty
 		    // flag, but listeners are not told.
-		    if (!this.SuppressEntityEvents && he != null)
+		    if (!this.SuppressEntityEvents && propertyChanged != null)
 		    {
-		        he(this, e);
+		        propertyChanged(this, e);
 		    }
 		}
 		

@@ -34,7 +34,7 @@ namespace VeldaVel.BusinessLogic
 		/// subscribers.
 		/// </summary>
 		[NonSerialized]
-        private System.ComponentModel.PropertyChangedEventHandler hg;
+        private System.ComponentModel.PropertyChangedEventHandler propertyChanged;
 		
         // object containing business object data
 		private object _tag;
@@ -621,10 +621,10 @@ namespace VeldaVel.BusinessLogic
             // The Synchronized attribute locks on the instance, so subscribing and unsubscribing
             // from several threads cannot lose a handler.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { this.hg += value; }
+            add { this.propertyChanged += value; }
 
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { this.hg -= value; }
+            remove { this.propertyChanged -= value; }
         }
 		
         /// <summary>
@@ -644,9 +644,9 @@ namespace VeldaVel.BusinessLogic
 		{
 			// While SuppressEntityEvents is true, changes are still stored and still mark the row
 			// dirty. Only the notification is skipped.
-			if ((!SuppressEntityEvents) && (this.hg != null))
+			if ((!SuppressEntityEvents) && (this.propertyChanged != null))
 			{
-				this.hg(this, e);
+				this.propertyChanged(this, e);
 			}
 		}
 		#endregion

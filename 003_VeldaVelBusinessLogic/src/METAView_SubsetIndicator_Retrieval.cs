@@ -55,7 +55,7 @@ namespace VeldaVel.BusinessLogic
         /// </summary>
         private bool _isNew = true;
 
-        [field: NonSerialized] private PropertyChangedEventHandler hh;
+        [field: NonSerialized] private PropertyChangedEventHandler propertyChanged;
 
         #endregion Variables
 
@@ -811,9 +811,9 @@ namespace VeldaVel.BusinessLogic
             // Subscribing and unsubscribing lock on the instance, so handlers added from several
             // threads are not lost. Raising an event takes no lock.
             [MethodImpl(MethodImplOptions.Synchronized)]
-            add { hh += value; }
+            add { propertyChanged += value; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            remove { hh -= value; }
+            remove { propertyChanged -= value; }
         }
 
         protected virtual void OnPropertyChanged(string propertyName)
@@ -826,7 +826,7 @@ namespace VeldaVel.BusinessLogic
             // Handlers run on the caller's thread, and SuppressEntityEvents mutes every
             // notification, including the one from AcceptChanges. Dirty tracking carries on while
             // events are suppressed.
-            if ((!this.SuppressEntityEvents) && (hh != null)) { hh(this, e); }
+            if ((!this.SuppressEntityEvents) && (propertyChanged != null)) { propertyChanged(this, e); }
         }
 
         #endregion Events

@@ -34,7 +34,7 @@ namespace VeldaVel.BusinessLogic
 		/// <summary>
 		/// Handlers are not serialized, so listeners are never carried into a deserialized copy.
 		/// </summary>
-		[NonSerialized]		private PropertyChangedEventHandler hp;
+		[NonSerialized]		private PropertyChangedEventHandler propertyChanged;
 		private bool _isNew = true;
 
 		#endregion
@@ -385,9 +385,9 @@ namespace VeldaVel.BusinessLogic
 			// Synchronized locks the instance, so concurrent subscribe and unsubscribe do not lose
 			// handlers.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			add {hp += value; }
+			add {propertyChanged += value; }
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-			remove {hp -= value ; }
+			remove {propertyChanged -= value ; }
 		}
 
 		protected virtual void OnPropertyChanged(string propertyName)
@@ -399,9 +399,9 @@ namespace VeldaVel.BusinessLogic
 		{	
 			// Both checks are needed: events may be suppressed, and the delegate is null when
 			// nobody has subscribed.
-			if (!this.SuppressEntityEvents && hp != null)
+			if (!this.SuppressEntityEvents && propertyChanged != null)
 			{
-				hp(this, e);
+				propertyChanged(this, e);
 			}
 		}
 

@@ -51,7 +51,7 @@ namespace VeldaVel.BusinessLogic
 
         #region Event Management
         [field: NonSerialized]
-        private PropertyChangedEventHandler hs;
+        private PropertyChangedEventHandler propertyChanged;
         #endregion
 
 		#region Constructors/Destructors
@@ -789,14 +789,14 @@ namespace VeldaVel.BusinessLogic
                 // Locking on the instance serialises concurrent subscribe and unsubscribe calls.
                 lock(this) 
                 {
-                    this.hs += value; 
+                    this.propertyChanged += value; 
                 }
             }
             remove 
             {
                 lock(this) 
                 {
-                    this.hs -= value; 
+                    this.propertyChanged -= value; 
                 }
             } 
         }
@@ -814,7 +814,7 @@ namespace VeldaVel.BusinessLogic
             {
                 // The local copy keeps the null check and the call on the same delegate if a
                 // subscriber is removed in between.
-                PropertyChangedEventHandler handler = this.hs;
+                PropertyChangedEventHandler handler = this.propertyChanged;
                 if (handler != null)
                 {
                     handler(this, e);

@@ -48,7 +48,7 @@ namespace VeldaVel.BusinessLogic
 		/// <summary>
 		/// The handler list is not serialized, so subscribers are lost after serialization.
 		/// </summary>
-		[NonSerialized] private PropertyChangedEventHandler hw;
+		[NonSerialized] private PropertyChangedEventHandler propertyChanged;
 
 		#endregion
 
@@ -573,11 +573,11 @@ namespace VeldaVel.BusinessLogic
 		{
 			// Explicitly implemented to make synchronized 
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { hw += value ; }
+			add { propertyChanged += value ; }
 
 			// Explicitly implemented to make synchronized 
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { hw -= value ; }
+			remove { propertyChanged -= value ; }
 		}
 		protected virtual void OnPropertyChanged( string propertyName )
 		{
@@ -587,8 +587,8 @@ namespace VeldaVel.BusinessLogic
 		{
 			// Used to Post Property Change Notification
 			// . Checks that the Event is not null, and the suppresEventBindings flag is false
-			if (( !SuppressEntityEvents ) && ( hw != null ))
-			    hw( this , e ) ;
+			if (( !SuppressEntityEvents ) && ( propertyChanged != null ))
+			    propertyChanged( this , e ) ;
 		}
 		#endregion
 

@@ -900,7 +900,7 @@ namespace VeldaVel.BusinessLogic
 			/// Occurs when a property value changes.
 			/// </summary>
 			[NonSerialized] 
-			private PropertyChangedEventHandler el;
+			private PropertyChangedEventHandler propertyChanged;
 
 			/// <summary>
 			/// Occurs when a property value changes.
@@ -913,14 +913,14 @@ namespace VeldaVel.BusinessLogic
 					// from losing a handler, since delegate combination is not atomic.
 					lock(this)
 					{
-						el += value;
+						propertyChanged += value;
 					}
 				}
 				remove
 				{
 					lock(this)
 					{
-						el -= value;
+						propertyChanged -= value;
 					}
 				}
 			}
@@ -950,9 +950,9 @@ namespace VeldaVel.BusinessLogic
                 {
 				    // Raising does not take the lock, so a handler removed on another thread may
 				    // still be called once.
-				    if (el !=null)
+				    if (propertyChanged !=null)
 				    {
-					    el(this,e); // Raise the event
+					    propertyChanged(this,e); // Raise the event
 				    }
                 }
 			}	
