@@ -50,9 +50,9 @@ namespace VeldaVel.BusinessLogic
 			public string Machine;
 			public string OriginalMachine;
 			/// <summary>
-			/// New rows carry status 7 unless the caller sets another value.
+			/// New rows carry status None unless the caller sets another value.
 			/// </summary>
-			public int VCStatusID = 7;
+			public int VCStatusID = (int)VCStatusList.None;
 			public string VCMachineID;
 			public Int32? WorkspaceTypeId = null;
 			/// <summary>

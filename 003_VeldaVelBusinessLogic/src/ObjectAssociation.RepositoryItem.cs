@@ -33,9 +33,9 @@ namespace VeldaVel.BusinessLogic
 		public ObjectAssociation() : base()
 		{
 			this.machineName = Environment.MachineName;
-			// New associations start with VCStatusID 7; State below reads and writes the same
+			// New associations start with VCStatusID None; State below reads and writes the same
 			// VCStatusID, so it must be set after this line or the two would disagree.
-			this.VCStatusID = 7;
+			this.VCStatusID = (int)VCStatusList.None;
 			this.State = VeldaVel.BusinessLogic.VCStatusList.None;
 		}
 		
