@@ -36,7 +36,7 @@ namespace VeldaVel.BusinessLogic
 		Locked = 4,
 		MarkedForDelete = 8,
 		/// <summary>
-		/// None is 7, not 0, so a default VCStatusList of 0 matches no member.
+		/// None is 7, not 0; a default VCStatusList of 0 is NewFile.
 		/// </summary>
 		None = 7,
 		Obsolete = 3,
