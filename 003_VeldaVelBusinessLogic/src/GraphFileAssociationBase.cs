@@ -1038,7 +1038,7 @@ namespace VeldaVel.BusinessLogic
 		{
 		    // The pending edit is cancelled first so the backup is dropped and the transaction
 		    // flag is cleared. The data is then replaced from the last accepted snapshot.
-		    IEditableObject theObj = (IEditableObject) this;
+		    IEditableObject theObj = this;
 
 		    theObj.CancelEdit(); //CancelEdit - Cancel Change and revert to Backup
 

@@ -852,7 +852,7 @@ namespace VeldaVel.BusinessLogic
 		{
 			// Any open edit is closed first, so its backup is discarded and cannot later overwrite
 			// the restored values.
-			IEditableObject _editable = (IEditableObject) this;
+			IEditableObject _editable = this;
 			_editable.CancelEdit();
 			
 			this.entityData = null;

@@ -1853,7 +1853,7 @@ namespace VeldaVel.BusinessLogic
         {
             // The open edit is cancelled first, then the live data is replaced. The result is
             // therefore the AcceptChanges snapshot, not the BeginEdit backup.
-            System.ComponentModel.IEditableObject temp = (System.ComponentModel.IEditableObject) this;
+            System.ComponentModel.IEditableObject temp = this;
             temp.CancelEdit();
             
             this.entityData = null;
