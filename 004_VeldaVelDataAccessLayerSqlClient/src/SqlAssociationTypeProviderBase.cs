@@ -563,7 +563,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 
 			}
 			
-			copy.WriteToServer(table);
+			try
+			{
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// AcceptChanges runs only after WriteToServer returns, so if the copy throws, every
 			// entity keeps its Added state and can be sent again.

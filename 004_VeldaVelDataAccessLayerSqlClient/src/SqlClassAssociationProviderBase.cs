@@ -1107,7 +1107,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				dt.Rows.Add(dr);
 			}
 			
-			sbc.WriteToServer(dt);
+			try
+			{
+				sbc.WriteToServer(dt);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			foreach (ClassAssociation entity in entities)
 			{

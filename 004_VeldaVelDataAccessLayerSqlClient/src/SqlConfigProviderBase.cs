@@ -548,7 +548,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			}
 			// AcceptChanges runs only after WriteToServer returns, so on failure the entities stay
 			// Added and can be retried.
-			sbc.WriteToServer(table);
+			try
+			{
+				sbc.WriteToServer(table);
+			}
+			finally
+			{
+				sbc.Close();
+			}
 			
 			// accept the changes and mark all the entities as unchanged
 			foreach (VeldaVel.BusinessLogic.Config entity in entities)

@@ -680,7 +680,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
            		table.Rows.Add(row);
             }
 
-            bulkCopy.WriteToServer(table);
+            try
+            {
+                bulkCopy.WriteToServer(table);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
 			
 			foreach (GraphFileObject entity in entities)
 			{

@@ -818,7 +818,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				dt.Rows.Add(dr);
 			}
 			// An empty list, or one with no Added entities, writes an empty table.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			// AcceptChanges runs only after WriteToServer returns. If the copy throws, the
 			// entities keep their Added state and can be sent again.
 			foreach (ObjectFieldValue entity in entities)

@@ -559,7 +559,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			
 			// AcceptChanges runs only after WriteToServer returns. If the write throws, the
 			// entities keep their Added state and can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Save each of the entities in the TList.
 			foreach (User entity in entities)
