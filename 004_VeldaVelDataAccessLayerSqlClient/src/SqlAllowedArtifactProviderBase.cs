@@ -132,9 +132,10 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		{
 			// declare our count variable
 			count = -1;
+			if ( whereClause == null ) { whereClause = string.Empty; }
 					
 			// A clause containing ';' returns an empty list without touching the database, and
-			// count stays -1. A null clause throws here.
+			// count stays -1.
 			if ( whereClause.IndexOf(";") > -1 )
 			{
 				return new VeldaVel.BusinessLogic.TList<VeldaVel.BusinessLogic.AllowedArtifact>();	
@@ -161,7 +162,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// prefixes below.
 			whereClauseCopy = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			string lowerWhereClause = whereClauseCopy.ToLower();
-			string[] searchTerms = lowerWhereClause.Split('|');
+			string[] searchTerms = lowerWhereClause.Length == 0 ? new string[0] : lowerWhereClause.Split('|');
 			foreach(string searchTerm in searchTerms)
 			{
 				char[] searchTerm1 = {'='};
@@ -186,9 +187,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				}		
 				else
 				{
-					// Every term has to name CAid, Class or IsActive. An empty whereClause splits
-					// into a single empty term and ends up here, so it throws instead of returning
-					// all rows.
+					// Every term has to name CAid, Class or IsActive.
 					throw new System.ArgumentException("Unable to use this part of the where clause in this version of Find: " + searchTerm);
 				}		
 			}		

@@ -146,6 +146,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		public override TList<Artifact> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// A where clause containing a semicolon is rejected before any command is built. The
 			// caller gets an empty list and count stays -1.
 			if (whereClause.IndexOf(";") > -1)
@@ -181,7 +182,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			
 			// The whole clause is lowercased before splitting, so column names match
 			// case-insensitively. Values are lowercased as well, so 'PC1' is sent as "pc1".
-			string[] keys = whereClause.ToLower().Split("|".ToCharArray());
+			string[] keys = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split("|".ToCharArray());
 			foreach (string temp in keys)
 			{
 				// A column must be followed by a space or '=' to match, so a longer column name

@@ -357,6 +357,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		public override TList<ClassAssociation> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			
 			if (whereClause.IndexOf(";") > -1) // SQL Injections are introduced via ";" and comments -- and /**/
 			{
@@ -388,7 +389,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			
-			string[] conditions = whereClause.ToLower().Split(new char[]{'|'});
+			string[] conditions = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split(new char[]{'|'});
 			char[] charToTrim1 = {'='};
 			char[] charToTrim2 = {'\''};
 			

@@ -225,6 +225,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		    // count stays -1 whenever the method returns before the second result set is read,
 		    // including the early return below.
 		    count = -1;
+            if (whereClause == null) { whereClause = string.Empty; }
             // A where clause that contains a semicolon is never sent; the caller gets an empty
             // list and count -1.
             if (whereClause.IndexOf(";") > -1)
@@ -260,7 +261,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// The whole clause is lower-cased before splitting, so the values passed to the
 			// parameters are lower-cased as well.
 			string tmpWhereClause = whereClause.ToLower();
-			string[] parts = tmpWhereClause.Split('|');
+			string[] parts = tmpWhereClause.Length == 0 ? new string[0] : tmpWhereClause.Split('|');
 			char[] sep = {'='};
 			char[] quoteSep = {'\''};
 			// A column named more than once sets its parameter each time, so the last occurrence

@@ -150,6 +150,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		{
 			// Count stays at -1 unless the command returns a second result set holding the total.
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// A where clause containing a semicolon returns an empty list without querying the
 			// database, and count stays at -1.
 			if (whereClause.IndexOf(";") > -1)
@@ -176,7 +177,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			// The clause is lowercased before it is split, so the value passed to @ClassType is
 			// lowercased too.
-			string[] statements = whereClause.ToLower().Split("|".ToCharArray());
+			string[] statements = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split("|".ToCharArray());
 			char[] delimiterChars = { '=' };
 			char[] delimiterChars2 = { '\'' };
 			foreach (String s in statements)

@@ -143,6 +143,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		public override TList<DomainDefinitionPossibleValue> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// A semicolon anywhere in the clause, even inside a quoted value, gives back an empty
 			// list and leaves count at -1; no database call is made.
 			if (whereClause.IndexOf(";") > -1)
@@ -180,7 +181,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			whereClause = whereClause.Replace(" AND ","|").Replace(" OR ","|");
 			// The clause is lowercased before matching, so column names match in any case. The
 			// value is lowercased as well, so "PossibleValue = 'ABC'" sends "abc".
-			string[]	whereclauseArray = whereClause.ToLower().Split('|');
+			string[]	whereclauseArray = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 			char[]		charArray = "=".ToCharArray();
 			char[]		charArray2 = "'".ToCharArray();
 			
@@ -218,8 +219,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				else 
 				{
 					// Each fragment has to begin with one of the six column names followed by a
-					// space or '='. Anything else, including an empty fragment produced by an
-					// empty clause or by a leading " AND ", stops the method before any query
+					// space or '='. Anything else, including an empty fragment produced by a
+					// leading " AND ", stops the method before any query
 					// runs. Only equality is supported; an operator such as "<" fails here.
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + splitstring);
 				}

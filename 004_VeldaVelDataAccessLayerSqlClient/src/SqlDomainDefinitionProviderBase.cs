@@ -142,6 +142,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		public override TList<DomainDefinition> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// A semicolon anywhere in the clause ends the call with an empty list and count left
 			// at -1, before any database object is created or any filter parsed.
 			if (whereClause.IndexOf(";") > -1)
@@ -179,7 +180,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			
 			// The whole clause is lower-cased before the split, so any value handed to @Name
 			// reaches the procedure in lower case.
-			string[] expr = whereClause.ToLower().Split('|');
+			string[] expr = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 			char[] eqDelimiter = {'='};
 			char[] quoteDelimiter = {'\''};
 			foreach (string clause in expr)

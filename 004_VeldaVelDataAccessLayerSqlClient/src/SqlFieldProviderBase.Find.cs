@@ -42,6 +42,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// Count is set first because the early return below must still assign the out
 			// parameter.
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// A clause containing a semicolon is refused outright and yields an empty list rather
 			// than an error.
 			if (whereClause.IndexOf(";") > -1)
@@ -79,7 +80,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			string searchClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			// Lower-casing happens after splitting, so values such as names are also lower-cased
 			// before being sent.
-			string[] findWhere = searchClause.ToLower().Split("|".ToCharArray());
+			string[] findWhere = searchClause.Length == 0 ? new string[0] : searchClause.ToLower().Split("|".ToCharArray());
 			
 			char[] equalShar      = {'='};
 			char[] apostropheChar = {'\''};

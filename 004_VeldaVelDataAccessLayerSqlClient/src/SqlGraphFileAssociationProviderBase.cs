@@ -146,6 +146,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// count stays -1 when the clause is rejected by the semicolon check below, or when the
 			// procedure returns no second result set with the total.
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// Any clause containing a semicolon yields an empty list without touching the
 			// database, so a clause holding more than one statement is never run.
 			if(  whereClause.IndexOf( ";" ) > -1 )
@@ -182,7 +183,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// Lower-casing happens after the split, so column names match in any case but the
 			// values passed on are lower-cased too. For example, "GraphFileMachine = 'PC1'" sends
 			// "pc1".
-			string[] criteria = whereClause.ToLower().Split('|');
+			string[] criteria = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 
 			char[] trimChars = {'='};
 			char[] trimChars2 = {'\''};
@@ -228,8 +229,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 					else
 				{
 					// Any criterion that does not start with a known column name rejects the whole
-					// call. This includes an empty clause, because splitting "" gives one empty
-					// item.
+					// call.
 					throw new ArgumentException("Unable to use this part of the where clause in this version of Find: " + item );
 				}
 

@@ -146,6 +146,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		public override TList<GraphFileObject> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+			if ( whereClause == null ) { whereClause = string.Empty; }
 			//check if where clause is not null and contains semi-comma
 			//if this is the case then it could be an sql injection and we should cancel the operation
 			if ( whereClause.IndexOf(";") > -1 )
@@ -169,7 +170,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			database.AddInParameter(commandWrapper, "@GraphFileMachine", System.Data.DbType.AnsiString, System.DBNull.Value);
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 
-			string[] searchTokens = whereClause.ToLower().Split('|');
+			string[] searchTokens = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 			char[] whereEqual = "=".ToCharArray();
 			char[] whereQuotes = "'".ToCharArray();
 

@@ -735,6 +735,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// count is set before the early return so the out parameter is assigned on every path.
 			// It stays -1 if no total row comes back.
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// A where clause containing a semicolon yields an empty list without touching the
 			// database.
 			if (whereClause.IndexOf(";") > -1) return new TList<GraphFile>();
@@ -777,7 +778,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
 			// Lower-casing happens after splitting on the upper-case separators, so quoted string
 			// values are lowered too. Example: "Name = 'Plan A'" sends "plan a".
-			string[] whereParts = whereClause.ToLower().Split('|');
+			string[] whereParts = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 			char[] tokens = new char[1] {'='};
 			char[] wsTokens = new char[1] {'\''};
 			foreach (string clauseParts in whereParts)

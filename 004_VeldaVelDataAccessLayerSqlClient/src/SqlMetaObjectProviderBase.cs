@@ -447,6 +447,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		public override TList<MetaObject> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			
 			// Any where clause containing a semicolon yields an empty list with count -1 instead
 			// of running the query, so values that themselves contain a semicolon can never be
@@ -495,7 +496,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// The whole clause is lower-cased before splitting, so string values such as Class or
 			// WorkspaceName are passed to the procedure in lower case, whatever case the caller
 			// used.
-			foreach (string whereClausePart in sqlWhereClause.ToLower().Split('|'))
+			foreach (string whereClausePart in sqlWhereClause.Length == 0 ? new string[0] : sqlWhereClause.ToLower().Split('|'))
 			{
 				if (whereClausePart.Trim().StartsWith("pkid ") || whereClausePart.Trim().StartsWith("pkid="))
 				{

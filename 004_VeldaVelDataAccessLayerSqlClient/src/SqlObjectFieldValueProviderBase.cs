@@ -151,6 +151,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// the clause is rejected for containing a semicolon, and the empty list is returned
 			// without touching the database.
 			count = -1;
+			if ( whereClause == null ) { whereClause = string.Empty; }
 			// some quick sanity checking
 			if ( whereClause.IndexOf(";") > -1 )
 				return new TList<ObjectFieldValue>();				
@@ -190,7 +191,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				// The terms are lower-cased after the split, so the column-name prefixes below
 				// match in any case. The values passed on are lower-cased too, so a ValueString of
 				// 'ABC' is sent as "abc".
-				string[] _whereArray = whereClause.ToLower().Split(Convert.ToChar("|"));
+				string[] _whereArray = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split(Convert.ToChar("|"));
 				char[] _equalSplit = new Char[] {Convert.ToChar("=")};
 				char[] _singleQuote = new Char[] {Convert.ToChar("'")};
 				foreach (string _fieldAndValue in _whereArray)

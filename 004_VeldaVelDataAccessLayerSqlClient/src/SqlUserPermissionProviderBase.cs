@@ -163,6 +163,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// -1 means the total is unknown. It stays so unless the procedure returns a count
 			// result set.
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// A clause containing a semicolon is refused outright: an empty list comes back and
 			// count keeps its value of -1, with no call to the database.
 			if (whereClause.IndexOf(";") > -1) 
@@ -201,7 +202,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// reaches the procedure in lower case.
 			string tempClause = whereClause.ToLower();
 
-			string[] strSearch = tempClause.Split("|".ToCharArray());
+			string[] strSearch = tempClause.Length == 0 ? new string[0] : tempClause.Split("|".ToCharArray());
 			char[] equalsign = "=".ToCharArray();
 			char[] delimiter = "'".ToCharArray();
 			

@@ -176,6 +176,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
         public override VeldaVel.BusinessLogic.TList<User> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
         {
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// A where clause containing a semicolon returns an empty list at once, without
 			// touching the database; count stays -1 in that case.
 			if (whereClause.IndexOf(";") > -1) return new VeldaVel.BusinessLogic.TList<User>();
@@ -199,7 +200,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// then lowercased, which lowercases the values as well. For example, "Name = 'Bob' AND
 			// pkid=3" becomes "name = 'bob'" and "pkid=3", and @Name receives "bob".
 			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
-			string[] conditions = whereClause.ToLower().Split('|');
+			string[] conditions = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 			char[] separatorEqual = { '=' };
 			char[] separatorQuote = { '\'' };
 			foreach(string con in conditions)

@@ -229,6 +229,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		public override TList<Workspace> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			
 			// A clause containing a semicolon returns an empty list before any command is built or
 			// event is raised, so count stays -1 and nothing reaches the database.
@@ -269,7 +270,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			whereClause = whereClause.Replace(" OR ", "|");
 			// Lowercasing happens after the split, so values are lowercased too. For example,
 			// "Name = 'Alpha'" sends "alpha" as @Name.
-			string[] wc = whereClause.ToLower().Split('|');
+			string[] wc = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
 			char[] separator1 = {'='};
 			char[] separator2 = {'\''};
 			
