@@ -331,7 +331,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void Find_WhereClauseWithSemicolonReturnsNothing_UnknownColumnThrows()
+		public void Find_WhereClauseWithSemicolonReturnsNothing_UnknownColumnThrows_NullReturnsAll()
 		{
 			DataRepository.ClassProvider.Insert(NewClass("S", stamp));
 			try
@@ -343,6 +343,9 @@ namespace VeldaVel.Tests
 				Assert.NotNull(DataRepository.ClassProvider.GetByName(stamp + "S"));
 
 				Assert.Throws<ArgumentException>(() => DataRepository.ClassProvider.Find("Colour = 'red'"));
+
+				Assert.NotNull(DataRepository.ClassProvider.Find((string)null).Find(ClassColumn.Name, stamp + "S"));
+				Assert.Equal(DataRepository.ObjectAssociationProvider.GetAll().Count, DataRepository.ObjectAssociationProvider.Find((string)null).Count);
 			}
 			finally
 			{
