@@ -143,9 +143,9 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 		public override VeldaVel.BusinessLogic.TList<VeldaVel.BusinessLogic.Config> Find(TransactionManager transactionManager, string whereClause, int start , int pageLength, out int count)
 		{
 			count = -1;
+			if (whereClause == null) { whereClause = string.Empty; }
 			// A semicolon anywhere in the filter returns an empty list without touching the
-			// database, and count stays -1. A null whereClause throws here, before any command is
-			// built.
+			// database, and count stays -1.
 			if (whereClause.IndexOf(";") > -1) return new VeldaVel.BusinessLogic.TList<VeldaVel.BusinessLogic.Config>();
 			
 			Database database = new SqlDatabase(_connectionString);
@@ -171,7 +171,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// Lower-casing lets "ConfigName" match, but it also lower-cases the values passed on.
 			// For example, "ConfigName = 'Foo'" sends "foo".
 			string _whereClauseLower = whereClause.ToLower();
-			string[] _criteriaList = _whereClauseLower.Split('|');
+			string[] _criteriaList = _whereClauseLower.Length == 0 ? new string[0] : _whereClauseLower.Split('|');
 			char[] _charDelimiters = new char[] { '=' };
 			char[] _charDelimitersValues = new char[] {'\''};
 			foreach (string _crit in _criteriaList)
