@@ -39,7 +39,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void D1_StringKey_InsertGetRenameThroughOriginalNameDelete()
+		public void StringKey_InsertGetRenameThroughOriginalNameDelete()
 		{
 			Class row = NewClass("A", stamp);
 			Assert.True(DataRepository.ClassProvider.Insert(row));
@@ -62,7 +62,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void D1_IdentityKey_InsertReadsBackKeyGetUpdateDelete()
+		public void IdentityKey_InsertReadsBackKeyGetUpdateDelete()
 		{
 			DomainDefinition first = NewDomain("D1");
 			DomainDefinition second = NewDomain("D2");
@@ -86,7 +86,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void D2_GetAllGetPagedFindAndForeignKey()
+		public void GetAllGetPagedFindAndForeignKey()
 		{
 			foreach (string name in new[] { "P1", "P2", "P3", "P4", "P5" })
 				DataRepository.ClassProvider.Insert(NewClass(name, stamp));
@@ -140,7 +140,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void D2_WorkspaceFind_WhereClauseGoesInAsParameters_CountsAllMatches()
+		public void WorkspaceFind_WhereClauseGoesInAsParameters_CountsAllMatches()
 		{
 			foreach (int type in new[] { 1, 2 })
 			{
@@ -166,7 +166,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void D3_TransactionAcrossTwoProviders_RollbackLeavesNoRow_CommitKeepsThem()
+		public void TransactionAcrossTwoProviders_RollbackLeavesNoRow_CommitKeepsThem()
 		{
 			TransactionManager transaction = DataRepository.CreateTransaction();
 			transaction.BeginTransaction();
@@ -193,7 +193,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void D4_ViewListing_GetAllGetAndFind_ReturnObjectsMadeOfFieldValues()
+		public void ViewListing_GetAllGetAndFind_ReturnObjectsMadeOfFieldValues()
 		{
 			TList<MetaObject> objects = NewObjects("Role", 2);
 			try
@@ -231,7 +231,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void D4_ViewFindWithFilterParameters_PagesOnce()
+		public void ViewFindWithFilterParameters_PagesOnce()
 		{
 			TList<MetaObject> objects = NewObjects("Process", 3);
 			try
@@ -250,7 +250,7 @@ namespace VeldaVel.Tests
 		}
 
 		[Fact]
-		public void D4_ViewColumnFillsPropertyNamedInOtherCase()
+		public void ViewColumnFillsPropertyNamedInOtherCase()
 		{
 			TList<MetaObject> objects = NewObjects("CAD", 1);
 			try
