@@ -144,11 +144,11 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			System.Data.Common.DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PROC_AllowedArtifact_Find", _useStoredProcedure);
 			
 			// Determine if we are using OR or AND operator
-			bool useOperatorAnd = false;
+			bool useOperatorOr = false;
 			// The check is "> 0", so an " OR " at the very start of the clause does not set the
 			// flag.
-			if ( whereClause.IndexOf(" OR ") > 0 ) { useOperatorAnd = true; }
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", System.Data.DbType.Boolean, useOperatorAnd);
+			if ( whereClause.IndexOf(" OR ") > 0 ) { useOperatorOr = true; }
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", System.Data.DbType.Boolean, useOperatorOr);
 			
 			// Every filter parameter starts as DBNull. Only columns named in the clause get a
 			// value.
@@ -165,25 +165,25 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			string[] searchTerms = lowerWhereClause.Length == 0 ? new string[0] : lowerWhereClause.Split('|');
 			foreach(string searchTerm in searchTerms)
 			{
-				char[] searchTerm1 = {'='};
-				char[] searchTerm2 = {'\''};
+				char[] equalDelimiter = {'='};
+				char[] quoteDelimiter = {'\''};
 				if ( searchTerm.Trim().StartsWith("caid ") || searchTerm.Trim().StartsWith("caid=") )
 				{
 					// Example: the term "caid = '5'" becomes "= '5'" after dropping the
 					// four-letter name, then "'5'" after the '=' and spaces are trimmed, then "5"
 					// once the quotes are trimmed. The term was lowercased before this, so the
 					// value is lowercased too.
-					database.SetParameterValue(commandWrapper, "@CAid", searchTerm.Trim().Remove(0, 4).Trim().TrimStart(searchTerm1).Trim().Trim(searchTerm2));
+					database.SetParameterValue(commandWrapper, "@CAid", searchTerm.Trim().Remove(0, 4).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}		
 				else if ( searchTerm.Trim().StartsWith("class ") || searchTerm.Trim().StartsWith("class=") )
 				{
 					// The Class value comes from the lowercased clause, so "Class = 'Diagram'"
 					// sends "diagram" to @Class.
-					database.SetParameterValue(commandWrapper, "@Class", searchTerm.Trim().Remove(0, 5).Trim().TrimStart(searchTerm1).Trim().Trim(searchTerm2));
+					database.SetParameterValue(commandWrapper, "@Class", searchTerm.Trim().Remove(0, 5).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}		
 				else if ( searchTerm.Trim().StartsWith("isactive ") || searchTerm.Trim().StartsWith("isactive=") )
 				{
-					database.SetParameterValue(commandWrapper, "@IsActive", searchTerm.Trim().Remove(0, 8).Trim().TrimStart(searchTerm1).Trim().Trim(searchTerm2));
+					database.SetParameterValue(commandWrapper, "@IsActive", searchTerm.Trim().Remove(0, 8).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}		
 				else
 				{

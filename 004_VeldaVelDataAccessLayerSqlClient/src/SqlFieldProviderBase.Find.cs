@@ -82,7 +82,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// before being sent.
 			string[] findWhere = searchClause.Length == 0 ? new string[0] : searchClause.ToLower().Split("|".ToCharArray());
 			
-			char[] equalShar      = {'='};
+			char[] equalChar      = {'='};
 			char[] apostropheChar = {'\''};
 			foreach (string where in findWhere)
 			{
@@ -92,39 +92,39 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				{		
 					// Removes the column name, the equals sign and surrounding quotes; e.g. "name
 					// = 'abc'" becomes "abc". Other operators such as ">" stay in the value.
-					database.SetParameterValue(commandWrapper, "@pkid", where.Trim().Remove(0, 4).Trim().TrimStart(equalShar).Trim().Trim(apostropheChar));
+					database.SetParameterValue(commandWrapper, "@pkid", where.Trim().Remove(0, 4).Trim().TrimStart(equalChar).Trim().Trim(apostropheChar));
 				}
 				else if (where.Trim().StartsWith("class ") || where.Trim().StartsWith("class="))
 				{		
-					database.SetParameterValue(commandWrapper, "@Class", where.Trim().Remove(0, 5).Trim().TrimStart(equalShar).Trim().Trim(apostropheChar));
+					database.SetParameterValue(commandWrapper, "@Class", where.Trim().Remove(0, 5).Trim().TrimStart(equalChar).Trim().Trim(apostropheChar));
 				}
 				else if (where.Trim().StartsWith("name ") || where.Trim().StartsWith("name="))
 				{		
-					database.SetParameterValue(commandWrapper, "@Name", where.Trim().Remove(0, 4).Trim().TrimStart(equalShar).Trim().Trim(apostropheChar));
+					database.SetParameterValue(commandWrapper, "@Name", where.Trim().Remove(0, 4).Trim().TrimStart(equalChar).Trim().Trim(apostropheChar));
 				}
 				else if (where.Trim().StartsWith("datatype ") || where.Trim().StartsWith("datatype="))
 				{		
-					database.SetParameterValue(commandWrapper, "@DataType", where.Trim().Remove(0, 8).Trim().TrimStart(equalShar).Trim().Trim(apostropheChar));
+					database.SetParameterValue(commandWrapper, "@DataType", where.Trim().Remove(0, 8).Trim().TrimStart(equalChar).Trim().Trim(apostropheChar));
 				}
 				else if (where.Trim().StartsWith("category ") || where.Trim().StartsWith("category="))
 				{		
-					database.SetParameterValue(commandWrapper, "@Category", where.Trim().Remove(0, 8).Trim().TrimStart(equalShar).Trim().Trim(apostropheChar));
+					database.SetParameterValue(commandWrapper, "@Category", where.Trim().Remove(0, 8).Trim().TrimStart(equalChar).Trim().Trim(apostropheChar));
 				}
 				else if (where.Trim().StartsWith("description ") || where.Trim().StartsWith("description="))
 				{		
-					database.SetParameterValue(commandWrapper, "@Description", where.Trim().Remove(0, 11).Trim().TrimStart(equalShar).Trim().Trim(apostropheChar));
+					database.SetParameterValue(commandWrapper, "@Description", where.Trim().Remove(0, 11).Trim().TrimStart(equalChar).Trim().Trim(apostropheChar));
 				}
 				else if (where.Trim().StartsWith("isunique ") || where.Trim().StartsWith("isunique="))
 				{		
-					database.SetParameterValue(commandWrapper, "@IsUnique", where.Trim().Remove(0, 8).Trim().TrimStart(equalShar).Trim().Trim(apostropheChar));
+					database.SetParameterValue(commandWrapper, "@IsUnique", where.Trim().Remove(0, 8).Trim().TrimStart(equalChar).Trim().Trim(apostropheChar));
 				}
 				else if (where.Trim().StartsWith("sortorder ") || where.Trim().StartsWith("sortorder="))
 				{		
-					database.SetParameterValue(commandWrapper, "@SortOrder", where.Trim().Remove(0, 9).Trim().TrimStart(equalShar).Trim().Trim(apostropheChar));
+					database.SetParameterValue(commandWrapper, "@SortOrder", where.Trim().Remove(0, 9).Trim().TrimStart(equalChar).Trim().Trim(apostropheChar));
 				}
 				else if (where.Trim().StartsWith("isactive ") || where.Trim().StartsWith("isactive="))
 				{		
-					database.SetParameterValue(commandWrapper, "@IsActive", where.Trim().Remove(0, 8).Trim().TrimStart(equalShar).Trim().Trim(apostropheChar));
+					database.SetParameterValue(commandWrapper, "@IsActive", where.Trim().Remove(0, 8).Trim().TrimStart(equalChar).Trim().Trim(apostropheChar));
 				}
 				
 				else

@@ -779,8 +779,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			// Lower-casing happens after splitting on the upper-case separators, so quoted string
 			// values are lowered too. Example: "Name = 'Plan A'" sends "plan a".
 			string[] whereParts = whereClause.Length == 0 ? new string[0] : whereClause.ToLower().Split('|');
-			char[] tokens = new char[1] {'='};
-			char[] wsTokens = new char[1] {'\''};
+			char[] equalDelimiter = new char[1] {'='};
+			char[] quoteDelimiter = new char[1] {'\''};
 			foreach (string clauseParts in whereParts)
 			{
 				// Each part must start with the column name followed by a space or '='. The name
@@ -789,78 +789,78 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				// value.
 				if (clauseParts.Trim().StartsWith("pkid ") || clauseParts.Trim().StartsWith("pkid="))
 				{
-					database.SetParameterValue(commandWrapper, "@pkid", clauseParts.Trim().Remove(0, 4).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@pkid", clauseParts.Trim().Remove(0, 4).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("majorversion ") || clauseParts.Trim().StartsWith("majorversion="))
 				{
-					database.SetParameterValue(commandWrapper, "@MajorVersion", clauseParts.Trim().Remove(0, 12).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@MajorVersion", clauseParts.Trim().Remove(0, 12).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("minorversion ") || clauseParts.Trim().StartsWith("minorversion="))
 				{
-					database.SetParameterValue(commandWrapper, "@MinorVersion", clauseParts.Trim().Remove(0, 12).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@MinorVersion", clauseParts.Trim().Remove(0, 12).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("modifieddate ") || clauseParts.Trim().StartsWith("modifieddate="))
 				{
-					database.SetParameterValue(commandWrapper, "@ModifiedDate", clauseParts.Trim().Remove(0, 12).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@ModifiedDate", clauseParts.Trim().Remove(0, 12).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("notes ") || clauseParts.Trim().StartsWith("notes="))
 				{
-					database.SetParameterValue(commandWrapper, "@Notes", clauseParts.Trim().Remove(0, 5).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@Notes", clauseParts.Trim().Remove(0, 5).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("isactive ") || clauseParts.Trim().StartsWith("isactive="))
 				{
-					database.SetParameterValue(commandWrapper, "@IsActive", clauseParts.Trim().Remove(0, 8).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@IsActive", clauseParts.Trim().Remove(0, 8).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("archived ") || clauseParts.Trim().StartsWith("archived="))
 				{
-					database.SetParameterValue(commandWrapper, "@Archived", clauseParts.Trim().Remove(0, 8).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@Archived", clauseParts.Trim().Remove(0, 8).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("appversion ") || clauseParts.Trim().StartsWith("appversion="))
 				{
-					database.SetParameterValue(commandWrapper, "@AppVersion", clauseParts.Trim().Remove(0, 10).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@AppVersion", clauseParts.Trim().Remove(0, 10).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("blob ") || clauseParts.Trim().StartsWith("blob="))
 				{
-					database.SetParameterValue(commandWrapper, "@Blob", clauseParts.Trim().Remove(0, 4).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@Blob", clauseParts.Trim().Remove(0, 4).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("workspacename ") || clauseParts.Trim().StartsWith("workspacename="))
 				{
-					database.SetParameterValue(commandWrapper, "@WorkspaceName", clauseParts.Trim().Remove(0, 13).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@WorkspaceName", clauseParts.Trim().Remove(0, 13).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("filetypeid ") || clauseParts.Trim().StartsWith("filetypeid="))
 				{
-					database.SetParameterValue(commandWrapper, "@FileTypeID", clauseParts.Trim().Remove(0, 10).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@FileTypeID", clauseParts.Trim().Remove(0, 10).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("previousversionid ") || clauseParts.Trim().StartsWith("previousversionid="))
 				{
-					database.SetParameterValue(commandWrapper, "@PreviousVersionID", clauseParts.Trim().Remove(0, 17).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@PreviousVersionID", clauseParts.Trim().Remove(0, 17).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("name ") || clauseParts.Trim().StartsWith("name="))
 				{
-					database.SetParameterValue(commandWrapper, "@Name", clauseParts.Trim().Remove(0, 4).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@Name", clauseParts.Trim().Remove(0, 4).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("vcstatusid ") || clauseParts.Trim().StartsWith("vcstatusid="))
 				{
-					database.SetParameterValue(commandWrapper, "@VCStatusID", clauseParts.Trim().Remove(0, 10).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@VCStatusID", clauseParts.Trim().Remove(0, 10).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("vcmachineid ") || clauseParts.Trim().StartsWith("vcmachineid="))
 				{
-					database.SetParameterValue(commandWrapper, "@VCMachineID", clauseParts.Trim().Remove(0, 11).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@VCMachineID", clauseParts.Trim().Remove(0, 11).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("machine ") || clauseParts.Trim().StartsWith("machine="))
 				{
-					database.SetParameterValue(commandWrapper, "@Machine", clauseParts.Trim().Remove(0, 7).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@Machine", clauseParts.Trim().Remove(0, 7).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("workspacetypeid ") || clauseParts.Trim().StartsWith("workspacetypeid="))
 				{
-					database.SetParameterValue(commandWrapper, "@WorkspaceTypeId", clauseParts.Trim().Remove(0, 15).Trim().TrimStart(tokens).Trim().Trim(wsTokens));
+					database.SetParameterValue(commandWrapper, "@WorkspaceTypeId", clauseParts.Trim().Remove(0, 15).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter));
 				}
 				else if (clauseParts.Trim().StartsWith("originalfileuniqueid ") || clauseParts.Trim().StartsWith("originalfileuniqueid="))
 				{
 					// The Guid constructor throws FormatException if the trimmed value is not a
 					// valid Guid. The other columns pass their text as-is and leave conversion to
 					// the database.
-					database.SetParameterValue(commandWrapper, "@OriginalFileUniqueID", new Guid(clauseParts.Trim().Remove(0, 20).Trim().TrimStart(tokens).Trim().Trim(wsTokens)));
+					database.SetParameterValue(commandWrapper, "@OriginalFileUniqueID", new Guid(clauseParts.Trim().Remove(0, 20).Trim().TrimStart(equalDelimiter).Trim().Trim(quoteDelimiter)));
 				}
 				else
 				{

@@ -162,14 +162,14 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper(database, "dbo.PROC_ObjectFieldValue_Find", _useStoredProcedure);
 			
 			// build parameters
-			bool _firstClause = false;
+			bool _searchUsingOR = false;
 			// The search uses OR when the clause holds " OR " anywhere after its first character.
 			// A clause that mixes AND and OR is then treated as all OR, because the split below
 			// loses the difference between the two operators.
-			if ( whereClause.IndexOf(" OR ") > 0 ) _firstClause = true;
+			if ( whereClause.IndexOf(" OR ") > 0 ) _searchUsingOR = true;
 			// Every search parameter starts as DBNull, and only the columns named in the where
 			// clause get a value below.
-			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, _firstClause);
+			database.AddInParameter(commandWrapper, "@SearchUsingOR", DbType.Boolean, _searchUsingOR);
 			database.AddInParameter(commandWrapper, "@ObjectID", DbType.Int32, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@FieldID", DbType.Int32, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@ValueString", DbType.AnsiString, System.DBNull.Value);
