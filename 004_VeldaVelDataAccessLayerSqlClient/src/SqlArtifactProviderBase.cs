@@ -888,8 +888,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 			// Retrieve the genereted PK from the OUTPUT paramter
-			Object tempArtifactID = database.GetParameterValue(commandWrapper, "@ArtifactID");
-			entity.ArtifactID = (int)tempArtifactID;
+			entity.ArtifactID = (int)database.GetParameterValue(commandWrapper, "@ArtifactID");
 			// AcceptChanges runs only after the key is copied in, so the entity leaves the Added
 			// state already holding its server key.
 			entity.AcceptChanges();

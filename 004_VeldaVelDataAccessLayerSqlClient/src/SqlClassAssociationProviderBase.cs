@@ -1165,8 +1165,7 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
-			object _CAid = database.GetParameterValue(commandWrapper, "@CAid");
-			entity.CAid = (System.Int32) _CAid;
+			entity.CAid = (System.Int32) database.GetParameterValue(commandWrapper, "@CAid");
 			entity.AcceptChanges();			
 			
 			// On executed

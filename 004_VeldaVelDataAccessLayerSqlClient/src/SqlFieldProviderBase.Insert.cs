@@ -179,11 +179,9 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			}
 						
 			// Output parameters are readable only after the command has executed.
-			object pkid = database.GetParameterValue(commandWrapper, "@pkid");
-			
 			// The cast throws if the procedure left @pkid as DBNull, after the row may already be
 			// written.
-			entity.pkid = (int) pkid;			
+			entity.pkid = (int) database.GetParameterValue(commandWrapper, "@pkid");			
 			
 			// AcceptChanges marks the entity unchanged, so a later save does not insert it again.
 			entity.AcceptChanges();

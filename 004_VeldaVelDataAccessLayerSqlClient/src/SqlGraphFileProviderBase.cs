@@ -576,12 +576,9 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			}
 
-			object pk;
-
 			// The output parameter is read after execution, and the cast assumes the command set
 			// it. A DBNull here would throw InvalidCastException.
-			pk = database.GetParameterValue(commandWrapper, "@pkid");
-			entity.pkid = (System.Int32)pk;
+			entity.pkid = (System.Int32)database.GetParameterValue(commandWrapper, "@pkid");
 
 
 				// OriginalMachine is set to the saved Machine. A later Update can then find the

@@ -1174,11 +1174,10 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 				results = Utility.ExecuteNonQuery(database, commandWrapper);
 			// The output value is read only after ExecuteNonQuery returns, because ADO.NET fills
 			// output parameters only once the command has completed.
-			object _pkid = database.GetParameterValue(commandWrapper, "@pkid");
 			// The unboxing cast throws if the procedure leaves @pkid as DBNull, so
 			// PROC_MetaObject_Insert must always set the output key, even when the insert affects
 			// no row.
-			entity.pkid = (int)_pkid;
+			entity.pkid = (int)database.GetParameterValue(commandWrapper, "@pkid");
 			// OriginalMachine is synced to Machine so that a later Update sends @OriginalMachine
 			// matching the stored key; without this, an Update before any reload would address the
 			// row by a stale or empty machine value.

@@ -613,10 +613,8 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			}
 			
 			// fetch value from output parameters and set the value(s) on the entity object.
-			object _outvalue;
-			_outvalue = database.GetParameterValue(commandWrapper, "@pkid");
 			// The cast throws if the procedure leaves the output null.
-			entity.pkid = (System.Int32)(_outvalue);
+			entity.pkid = (System.Int32)database.GetParameterValue(commandWrapper, "@pkid");
 
 			// Changes are accepted before the requested event, so handlers see the entity in its
 			// saved state.

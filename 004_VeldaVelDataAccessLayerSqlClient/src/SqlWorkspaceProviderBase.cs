@@ -811,10 +811,9 @@ namespace VeldaVel.DataAccessLayer.SqlClient
 			{
 				results = Utility.ExecuteNonQuery(database, dbCommand);
 			}
-			object pkidObject = database.GetParameterValue(dbCommand, "@pkid");
 			// The cast expects an Int32. If the procedure leaves @pkid unset, the DBNull value
 			// makes this throw after the row may already be written.
-			entity.pkid = (int)pkidObject;
+			entity.pkid = (int)database.GetParameterValue(dbCommand, "@pkid");
 		
 			// These values are set from primary key values provided by entity
 			entity.OriginalName = entity.Name;
