@@ -23,7 +23,7 @@ namespace VeldaVel.Tests
 {
     /// <summary>
     /// The parts joined in the viewer, on the SQL Server stand-in: the property grid's domain
-    /// lists (V4), the links' labels (V5) and the side bar (V6). Rows are named with a unique stamp.
+    /// lists, the links' labels and the side bar. Rows are named with a unique stamp.
     /// </summary>
     public class JoinTests
     {
@@ -76,7 +76,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void V4_DropdownListsTheDomainRowsOfTheDatabaseAndStoresTheChosenValue()
+        public void DropdownListsTheDomainRowsOfTheDatabaseAndStoresTheChosenValue()
         {
             DomainDefinition domain = new DomainDefinition { Name = stamp, IsActive = true };
             Assert.True(DataRepository.DomainDefinitionProvider.Insert(domain));
@@ -94,7 +94,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void V5_ALinkIsLabelledWithItsPairsAssociationTypeAndAReversedPairWithNoEntryIsNot()
+        public void ALinkIsLabelledWithItsPairsAssociationTypeAndAReversedPairWithNoEntryIsNot()
         {
             AssociationType feeds = new AssociationType { Name = stamp + "Feeds" };
             Assert.True(DataRepository.AssociationTypeProvider.Insert(feeds));
@@ -116,7 +116,7 @@ namespace VeldaVel.Tests
         }
 
         [Fact]
-        public void V6_TheSideBarHasAGroupPerClassAndAnItemPerShapeWhoseClickSelectsIt()
+        public void TheSideBarHasAGroupPerClassAndAnItemPerShapeWhoseClickSelectsIt()
         {
             using (DockingForm form = new DockingForm("Viewer"))
             {
