@@ -41,7 +41,7 @@ namespace VeldaVel.PluginSDK
         public void AddRange(IPlugin[] value)
         {
             for (int i=0; i<value.Length; ++i)
-                this.Add( (IPlugin)value[i]);
+                this.Add( value[i]);
         }
 
         public void AddRange(PluginCollection value)
@@ -99,14 +99,12 @@ namespace VeldaVel.PluginSDK
         public class PluginCollectionEnumerator : IEnumerator
         {
             System.Collections.IEnumerator _enumerator;
-            System.Collections.IEnumerable _temp;
 
             public PluginCollectionEnumerator(PluginCollection mappings)
             {
-                this._temp = mappings;
                 // Calls through IEnumerable so the base CollectionBase enumerator is used rather
                 // than this class's GetEnumerator, which would construct another wrapper.
-                this._enumerator = _temp.GetEnumerator();
+                this._enumerator = ((System.Collections.IEnumerable)mappings).GetEnumerator();
             }
 
             public IPlugin Current
