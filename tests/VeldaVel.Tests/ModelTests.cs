@@ -11,7 +11,7 @@ namespace VeldaVel.Tests
 {
 	public class ModelTests
 	{
-		// M1: the property grid lists a model object's properties in its Sort converter's order.
+		// The property grid lists a model object's properties in its Sort converter's order.
 		[Theory]
 		[InlineData(typeof(Activity))]
 		[InlineData(typeof(Job))]
@@ -26,7 +26,7 @@ namespace VeldaVel.Tests
 			Assert.Equal(own.Length, listed.Length);
 		}
 
-		// M3: free-text setters notify with the property's name, drop-down setters don't; ToString is Name.
+		// Free-text setters notify with the property's name, drop-down setters don't; ToString is Name.
 		[Fact]
 		public void SettersNotifyWhereTheCodeSaysAndToStringGivesName()
 		{
@@ -41,7 +41,7 @@ namespace VeldaVel.Tests
 			Assert.Equal("Warehouse", storage.ToString());
 		}
 
-		// M2: the drop-down lists the rows of the property's domain, text from DisplayMember, value from ValueMember.
+		// The drop-down lists the rows of the property's domain, text from DisplayMember, value from ValueMember.
 		[Fact]
 		public void DropdownListsTheDomainRowsGiven()
 		{
