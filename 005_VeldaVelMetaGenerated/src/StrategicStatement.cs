@@ -439,7 +439,6 @@ namespace VeldaVel.Meta.Generated
 		/// </summary>
 		public override String ToString()
 		{
-			String result = "";
 			// IsNullOrEmpty treats an empty UniqueRef like a missing one, so it falls through to
 			// Name.
 			if (String.IsNullOrEmpty(this.UniqueRef))
@@ -460,16 +459,14 @@ namespace VeldaVel.Meta.Generated
 					}
 					else
 					{
-						result = this.Name.ToString();
-						return result;
+						return this.Name.ToString();
 					}
 				}
 				
 			}
 			else
 			{
-				result = this.UniqueRef;
-				return result;
+				return this.UniqueRef;
 			}
 		}
 	}

@@ -177,8 +177,7 @@ namespace VeldaVel.Meta.Generated
 		/// </summary>
 		public override String ToString()
 		{
-			String result = SubsetIndicatorType;
-			return result;
+			return SubsetIndicatorType;
 		}
 	}
 }

@@ -411,8 +411,7 @@ namespace VeldaVel.Meta.Generated
 		/// </summary>
 		public override String ToString()
 		{
-			String result = Name;
-			return result;
+			return Name;
 		}
 	}
 }
