@@ -946,7 +946,7 @@ namespace VeldaVel.Meta.Generated {
         /// </summary>
         public override string ToString()
         {
-            return String.Join(System.Convert.ToString(' '), 
+            return String.Join(" ", 
                     Name, Surname).Trim();
         }
     }

@@ -227,7 +227,7 @@ namespace VeldaVel.Meta.Generated
         	// separator. For example, "Ann" with a null surname gives "Ann" rather than "Ann ". A
         	// null Name with Surname "Smith" gives "Smith", and both null give an empty string
         	// rather than null.
-        	return string.Join(Convert.ToString(' '), new [] { Name, Surname }).Trim();
+        	return string.Join(" ", new [] { Name, Surname }).Trim();
 		}
 	}
 }
