@@ -1,7 +1,6 @@
 #pragma warning disable 1591, 1587, 1573, 0108, 1572, 1570
 
 namespace VeldaVel.Meta.Generated {
-    using Mb = global::VeldaVel.Meta.Editors;
     using System;
     using System.ComponentModel;
 
@@ -70,7 +69,7 @@ namespace VeldaVel.Meta.Generated {
         /// Data View Type
         /// </summary>
         
-        [Mb.ValueMemberAttribute("PossibleValue")]
+        [global::VeldaVel.Meta.Editors.ValueMemberAttribute("PossibleValue")]
         [global::System.ComponentModel.DescriptionAttribute("Data View Type")]
         [global::System.ComponentModel.CategoryAttribute("General")]
         [global::System.ComponentModel.BrowsableAttribute(true)]
