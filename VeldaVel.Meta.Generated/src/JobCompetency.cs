@@ -9,43 +9,39 @@ namespace VeldaVel.Meta.Generated
 	using VeldaVel.Meta.Editors;
 
 
-#if DESCRIPTOR_SORTS // Left out of the build: 006_VeldaVelMetaGenerated/src/JobSort.cs is the fuller copy, a BaseSorter, which [TypeConverter] on Job needs.
-	#region JobSort
+#if DESCRIPTOR_SORTS // Left out of the build: JobCompetencySort.cs is the fuller copy, a BaseSorter, which [TypeConverter] on JobCompetency needs.
+	#region JobCompetencySort
 
 	/// <summary>
-	/// Lists Job's 22 properties in the order given. Every entry is String except Description,
-	/// which is LongText. A property added to Job needs an entry here with the same name and type.
+	/// Lists JobCompetency's 18 properties in order. Every entry is String except Description,
+	/// which is LongText. The name strings must match the properties below exactly.
 	/// </summary>
-	public class JobSort : System.ComponentModel.PropertyDescriptorCollection
+	public class JobCompetencySort : System.ComponentModel.PropertyDescriptorCollection
 	{
 		//---------------------------------------------------------------------
 		// Class constructors
 		//---------------------------------------------------------------------
 
-		public JobSort() : base(new PropertyDescriptor[]
+		public JobCompetencySort() : base(new PropertyDescriptor[]
 		{
-			TypeDescriptor.CreateProperty(typeof(Job), "Name", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "Abbreviation", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "VersionNumber", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "Description", typeof(VeldaVel.Meta.LongText), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "IsBusinessExternal", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "JobType", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "JobUniqueCode", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "SalaryGrade", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "TotalRequired", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "TotalOccupied", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "TotalAvailable", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "ArchitectureLayer", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "ArchitectureStatus", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "ArchitectureStatusDate", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "DesignRationale", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "GeneralRemarks", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "GapType", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "DataSourceID", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "DataSourceName", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "RussianName", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "PortugueseName", typeof(System.String), new Attribute[0]),
-			TypeDescriptor.CreateProperty(typeof(Job), "SpanishName", typeof(System.String), new Attribute[0])
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "Name", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "Abbreviation", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "VersionNumber", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "Description", typeof(VeldaVel.Meta.LongText), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "IsBusinessExternal", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "JobCompetencyType", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "JobCompetencyLevel", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "ArchitectureLayer", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "ArchitectureStatus", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "ArchitectureStatusDate", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "DesignRationale", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "GeneralRemarks", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "GapType", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "DataSourceID", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "DataSourceName", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "RussianName", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "PortugueseName", typeof(System.String), new Attribute[0]),
+			TypeDescriptor.CreateProperty(typeof(JobCompetency), "SpanishName", typeof(System.String), new Attribute[0])
 		})
 		{
 		}
@@ -54,42 +50,33 @@ namespace VeldaVel.Meta.Generated
 #endif
 
 
-	#region Job
+	#region JobCompetency
 
 	/// <summary>
-	/// Job's descriptor list comes from JobSort, which must name every property below to keep the
-	/// two in step.
+	/// JobCompetency's descriptor list comes from JobCompetencySort, so property names here and
+	/// there must stay the same.
 	/// </summary>
-	[TypeConverter(typeof(global::VeldaVel.Meta.Generated.JobSort))]
+	[TypeConverter(typeof(global::VeldaVel.Meta.Generated.JobCompetencySort))]
 	[global::System.Serializable()]
-	public class Job : VeldaVel.Meta.MetaBase
+	public class JobCompetency : VeldaVel.Meta.MetaBase
 	{
 		#region Class attributes
 
 		/// <summary>
-		/// These fields are public, so direct writes bypass the setters and raise no change
-		/// notification.
+		/// These fields are public, so a direct assignment skips the setters and the
+		/// PropertyChanged calls they make.
 		/// </summary>
 		public string name;
 		public string abbreviation;
 		public string versionnumber;
 		public VeldaVel.Meta.LongText description;
 		public string isbusinessexternal;
-		public string jobtype;
-		public string jobuniquecode;
-		public string salarygrade;
-		/// <summary>
-		/// The three Total fields are strings. Nothing here links them or parses them as numbers;
-		/// for example, Required "10" with Occupied "7" does not set Available to "3".
-		/// </summary>
-		public string totalrequired;
-		public string totaloccupied;
-		public string totalavailable;
+		public string jobcompetencytype;
+		public string jobcompetencylevel;
 		public string architecturelayer;
 		public string architecturestatus;
 		/// <summary>
-		/// The status date is stored as free text in whatever format was entered, with no date
-		/// parsing.
+		/// Kept as free text, so no date format is enforced.
 		/// </summary>
 		public string architecturestatusdate;
 		public string designrationale;
@@ -108,7 +95,7 @@ namespace VeldaVel.Meta.Generated
 		//---------------------------------------------------------------------
 		// Class constructors
 		//---------------------------------------------------------------------
-		public Job()
+		public JobCompetency()
 		{
 
 		}
@@ -134,9 +121,9 @@ namespace VeldaVel.Meta.Generated
 			}
 			set
 			{
-				// Stored as given, with no check for null, empty or duplicate names.
+				// No validation is done here; null and empty names are stored as given.
 				this.name = value;
-				// Called only after the field is assigned, so listeners read the new value.
+				// Runs after the field is assigned, so handlers observe the new value.
 				PropertyChanged();
 			}
 		}
@@ -198,6 +185,8 @@ namespace VeldaVel.Meta.Generated
 			}
 			set
 			{
+				// The LongText reference is stored as given. Edits made inside that instance later
+				// do not raise PropertyChanged here.
 				this.description = value;
 				PropertyChanged();
 			}
@@ -223,143 +212,61 @@ namespace VeldaVel.Meta.Generated
 			}
 			set
 			{
-				// This dropdown setter stores the PossibleValue from the IsBusinessExternal domain
-				// and raises no PropertyChanged.
+				// This setter stores the PossibleValue from the IsBusinessExternal domain and does
+				// not notify.
 				this.isbusinessexternal = value;
 			}
 		}
 
-		// Property for JobType
+		// Property for JobCompetencyType
 		[Category("General")]
 		[Description("")]
 		[Editor(typeof(global::VeldaVel.Meta.Editors.UniversalDropdownEditor), typeof(System.Drawing.Design.UITypeEditor))]
-		[SourceCollection("JobType")]
-		[Editors.Domain("JobType")]
+		[SourceCollection("JobCompetencyType")]
+		[Editors.Domain("JobCompetencyType")]
 		[Editors.ValueMember("PossibleValue")]
 		[Editors.DisplayMember("Description")]
 		[Browsable(true)]
 		/// <summary>
-		///  (jobtype)
+		///  (jobcompetencytype)
 		/// </summary>
-		public virtual string JobType
+		public virtual string JobCompetencyType
 		{
 			get
 			{
-				return this.jobtype;
+				return this.jobcompetencytype;
 			}
 			set
 			{
-				// JobType takes its values from the JobType domain, and like the other dropdown
-				// fields its setter does not notify.
-				this.jobtype = value;
+				// JobCompetencyType is filled from its own domain, and like the other dropdown
+				// setters it raises no PropertyChanged.
+				this.jobcompetencytype = value;
 			}
 		}
 
-		// Property for JobUniqueCode
+		// Property for JobCompetencyLevel
 		[Category("General")]
-		[Description("")]
+		[Description("Level of competency to perform a job compared to a benchmark.")]
+		[Editor(typeof(global::VeldaVel.Meta.Editors.UniversalDropdownEditor), typeof(System.Drawing.Design.UITypeEditor))]
+		[SourceCollection("JobCompetencyLevel")]
+		[Editors.Domain("JobCompetencyLevel")]
+		[Editors.ValueMember("PossibleValue")]
+		[Editors.DisplayMember("Description")]
 		[Browsable(true)]
 		/// <summary>
-		///  (jobuniquecode)
+		/// Level of competency to perform a job compared to a benchmark. (jobcompetencylevel)
 		/// </summary>
-		public virtual string JobUniqueCode
+		public virtual string JobCompetencyLevel
 		{
 			get
 			{
-				return this.jobuniquecode;
+				return this.jobcompetencylevel;
 			}
 			set
 			{
-				this.jobuniquecode = value;
-				PropertyChanged();
-			}
-		}
-
-		// Property for SalaryGrade
-		[Category("General")]
-		[Description("")]
-		[Browsable(true)]
-		/// <summary>
-		///  (salarygrade)
-		/// </summary>
-		public virtual string SalaryGrade
-		{
-			get
-			{
-				return this.salarygrade;
-			}
-			set
-			{
-				// SalaryGrade is a free-text string rather than a domain pick, so any text is
-				// accepted.
-				this.salarygrade = value;
-				PropertyChanged();
-			}
-		}
-
-		// Property for TotalRequired
-		[Category("General")]
-		[Description("")]
-		[Browsable(true)]
-		/// <summary>
-		///  (totalrequired)
-		/// </summary>
-		public virtual string TotalRequired
-		{
-			get
-			{
-				return this.totalrequired;
-			}
-			set
-			{
-				// Setting this total does not recompute TotalOccupied or TotalAvailable. Each
-				// total changes only through its own setter.
-				this.totalrequired = value;
-				PropertyChanged();
-			}
-		}
-
-		// Property for TotalOccupied
-		[Category("General")]
-		[Description("")]
-		[Browsable(true)]
-		/// <summary>
-		///  (totaloccupied)
-		/// </summary>
-		public virtual string TotalOccupied
-		{
-			get
-			{
-				return this.totaloccupied;
-			}
-			set
-			{
-				// This value is not checked against TotalRequired, so an occupied count larger
-				// than the required count is stored as is.
-				this.totaloccupied = value;
-				PropertyChanged();
-			}
-		}
-
-		// Property for TotalAvailable
-		[Category("General")]
-		[Description("")]
-		[Browsable(true)]
-		/// <summary>
-		///  (totalavailable)
-		/// </summary>
-		public virtual string TotalAvailable
-		{
-			get
-			{
-				return this.totalavailable;
-			}
-			set
-			{
-				// This value is stored as entered. It is never derived from TotalRequired or
-				// TotalOccupied.
-				this.totalavailable = value;
-				PropertyChanged();
+				// The level is the PossibleValue picked from the JobCompetencyLevel domain, stored
+				// as a string and not compared numerically here.
+				this.jobcompetencylevel = value;
 			}
 		}
 
@@ -383,8 +290,8 @@ namespace VeldaVel.Meta.Generated
 			}
 			set
 			{
-				// This dropdown setter stores the value from the ArchitectureLayer domain and
-				// raises no PropertyChanged.
+				// ArchitectureLayer comes from the domain of the same name, and its setter does
+				// not notify.
 				this.architecturelayer = value;
 			}
 		}
@@ -409,8 +316,8 @@ namespace VeldaVel.Meta.Generated
 			}
 			set
 			{
-				// The status comes from the ArchitectureStatus domain. Changing it does not update
-				// ArchitectureStatusDate.
+				// Changing the status leaves ArchitectureStatusDate as it was, because the two are
+				// set independently.
 				this.architecturestatus = value;
 			}
 		}
@@ -431,7 +338,7 @@ namespace VeldaVel.Meta.Generated
 			}
 			set
 			{
-				// This setter accepts any text and is not tied to the ArchitectureStatus setter.
+				// Accepts any text, and does not depend on the ArchitectureStatus setter.
 				this.architecturestatusdate = value;
 				PropertyChanged();
 			}
@@ -498,7 +405,7 @@ namespace VeldaVel.Meta.Generated
 			}
 			set
 			{
-				// GapType comes from the GapType domain, and its setter does not call
+				// GapType comes from the GapType domain, and this setter raises no
 				// PropertyChanged.
 				this.gaptype = value;
 			}
@@ -562,7 +469,8 @@ namespace VeldaVel.Meta.Generated
 			}
 			set
 			{
-				// This translation is stored apart from Name and is not updated when Name changes.
+				// This translation is stored separately from Name and does not follow changes to
+				// it.
 				this.russianname = value;
 				PropertyChanged();
 			}
@@ -611,7 +519,7 @@ namespace VeldaVel.Meta.Generated
 		}
 
 		/// <summary>
-		/// Returns Name unchanged, which is null on a newly built Job.
+		/// Returns the raw Name, which is null until a name has been set.
 		/// </summary>
 		public override string ToString() { return this.Name; }
 		#endregion Public properties

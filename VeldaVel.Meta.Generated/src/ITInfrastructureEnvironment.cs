@@ -9,7 +9,7 @@ namespace VeldaVel.Meta.Generated
 	using VeldaVel.Meta.Editors;
 
 
-#if DESCRIPTOR_SORTS // Left out of the build: 006_VeldaVelMetaGenerated/src/ITInfrastructureEnvironmentSort.cs is the fuller copy, a BaseSorter, which [TypeConverter] on ITInfrastructureEnvironment needs.
+#if DESCRIPTOR_SORTS // Left out of the build: ITInfrastructureEnvironmentSort.cs is the fuller copy, a BaseSorter, which [TypeConverter] on ITInfrastructureEnvironment needs.
 	#region ITInfrastructureEnvironmentSort
 
 	/// <summary>

@@ -11,7 +11,7 @@ namespace VeldaVel.DataAccessLayer
 	/// </summary>
 	public static class DataRepository
 	{
-		/// <summary>The Sql provider of 004, made on the connection string it is given.</summary>
+		/// <summary>The Sql provider of VeldaVel.DataAccessLayer.SqlClient, made on the connection string it is given.</summary>
 		public const string SqlProviderTypeName = "VeldaVel.DataAccessLayer.SqlClient.SqlNetTiersProvider, VeldaVel.DataAccessLayer.SqlClient";
 
 		private static NetTiersProviderBase provider;

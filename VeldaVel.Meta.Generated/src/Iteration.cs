@@ -9,7 +9,7 @@ namespace VeldaVel.Meta.Generated
 	using VeldaVel.Meta.Editors;
 
 
-#if DESCRIPTOR_SORTS // Left out of the build: 006_VeldaVelMetaGenerated/src/IterationSort.cs is the fuller copy, a BaseSorter, which [TypeConverter] on Iteration needs.
+#if DESCRIPTOR_SORTS // Left out of the build: IterationSort.cs is the fuller copy, a BaseSorter, which [TypeConverter] on Iteration needs.
 	#region IterationSort
 
 	/// <summary>
