@@ -734,7 +734,7 @@ namespace Janus.Windows.ExplorerBar
 			this.specialGroupsFormatStyle = new ExplorerBarFormatStyle(this, Janusk.d);
 			this.scrollBar = new BarScrollBar(ScrollOrientation.a);
 			this.scrollBar.Visible = false;
-			this.scrollBar.b(new EventHandler(this.ScrollBarScroll));
+			this.scrollBar.Scroll += new EventHandler(this.ScrollBarScroll);
 			this.scrollBar.VisibleChanged += new EventHandler(this.ScrollBarVisibleChanged);
 			this.scrollBar.MouseDown += new MouseEventHandler(this.ScrollBarMouseDown);
 			this.scrollBar.MouseMove += new MouseEventHandler(this.ScrollBarMouseMove);
@@ -794,7 +794,7 @@ namespace Janus.Windows.ExplorerBar
 		{
 			get
 			{
-				return this.scrollBar.h();
+				return this.scrollBar.Style;
 			}
 		}
 
@@ -1964,7 +1964,7 @@ namespace Janus.Windows.ExplorerBar
 			{
 				initialBottom = group.Bounds.Bottom;
 				scrollBottomValue = this.scrollPosition;
-				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.scrollBar.g())
+				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.scrollBar.MaximumValue)
 				{
 					initialBottom -= 8;
 					scrollBottomValue++;
@@ -2011,7 +2011,7 @@ namespace Janus.Windows.ExplorerBar
 			{
 				initialBottom = item.Bounds.Bottom;
 				scrollBottomValue = this.scrollPosition;
-				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.scrollBar.g())
+				while (initialBottom > this.innerBounds.Bottom && scrollBottomValue < this.scrollBar.MaximumValue)
 				{
 					initialBottom -= 8;
 					scrollBottomValue++;
@@ -2036,12 +2036,12 @@ namespace Janus.Windows.ExplorerBar
 					if (e.Delta < 0)
 					{
 						if (this.scrollBar.Visible)
-							this.scrollBar.e(this.scrollBar.k() + 1);
+							this.scrollBar.Value = this.scrollBar.Value + 1;
 					}
 					else if (e.Delta > 0)
 					{
 						if (this.scrollBar.Visible)
-							this.scrollBar.e(this.scrollBar.k() - 1);
+							this.scrollBar.Value = this.scrollBar.Value - 1;
 					}
 				}
 			}
@@ -2054,8 +2054,8 @@ namespace Janus.Windows.ExplorerBar
 		/// </summary>
 		private void ScrollBarScroll(object sender, EventArgs e)
 		{
-			int dy = (this.scrollPosition - this.scrollBar.k()) * 8;
-			this.scrollPosition = this.scrollBar.k();
+			int dy = (this.scrollPosition - this.scrollBar.Value) * 8;
+			this.scrollPosition = this.scrollBar.Value;
 			Rectangle r;
 			foreach (ExplorerBarGroup tempGroup in this.groups)
 			{
@@ -3400,13 +3400,13 @@ namespace Janus.Windows.ExplorerBar
 		{
 			try
 			{
-				this.scrollBar.g(min);
-				this.scrollBar.f(max);
+				this.scrollBar.Minimum = min;
+				this.scrollBar.Maximum = max;
 				if (largeChange > 0)
-					this.scrollBar.d(largeChange);
+					this.scrollBar.LargeChange = largeChange;
 				else
-					this.scrollBar.d(1);
-				this.scrollBar.e(value);
+					this.scrollBar.LargeChange = 1;
+				this.scrollBar.Value = value;
 			}
 			catch
 			{
