@@ -104,7 +104,7 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>
 		/// Writes the bar's settings, its styles and its groups with their items.
 		/// </summary>
-		internal void a(JanusLayoutWriter writer)
+		internal void WriteSettings(JanusLayoutWriter writer)
 		{
 			writer.AddValue("BackColor", this.BackColor);
 			writer.AddValue("ForeColor", this.ForeColor);
@@ -146,10 +146,10 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Reads what a(writer) writes. A setting missing from the layout takes its default, and
+		/// Reads what WriteSettings writes. A setting missing from the layout takes its default, and
 		/// the groups are kept when the layout has none.
 		/// </summary>
-		internal void a(JanusLayoutReader reader)
+		internal void ReadSettings(JanusLayoutReader reader)
 		{
 			this.BackColor = (Color)JanusLayoutReader.GetPropertyValue(reader, "BackColor", typeof(Color), SystemColors.Window);
 			this.ForeColor = (Color)JanusLayoutReader.GetPropertyValue(reader, "ForeColor", typeof(Color), Control.DefaultForeColor);

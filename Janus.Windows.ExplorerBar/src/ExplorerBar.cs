@@ -281,7 +281,7 @@ namespace Janus.Windows.ExplorerBar
 
 		void IJanusXmlLayoutsSupport.Deserialize(JanusLayoutReader reader)
 		{
-			this.c(reader);
+			this.ReadSettings(reader);
 		}
 
 		/// <summary>
@@ -290,7 +290,7 @@ namespace Janus.Windows.ExplorerBar
 		/// </summary>
 		void IJanusXmlLayoutsSupport.Serialize(JanusLayoutWriter writer)
 		{
-			this.a(writer);
+			this.WriteSettings(writer);
 			if(this.layouts.Count > 0)
 				writer.AddValue("Layouts", this.layouts);
 		}
@@ -601,7 +601,7 @@ namespace Janus.Windows.ExplorerBar
 			// With no layout, or an empty resolved layout string, settings are read from an empty
 			// JanusLayoutReader.
 			if (tempLayout == null || tempLayout.LayoutString == "")
-				this.c(new JanusLayoutReader());
+				this.ReadSettings(new JanusLayoutReader());
 			else
 			{
 				JanusLayoutReader layout = JanusLayoutReader.FromLayout(tempLayout);
@@ -638,7 +638,7 @@ namespace Janus.Windows.ExplorerBar
 		{
 			ExplorerBarLayout layout = new ExplorerBarLayout();
 			JanusLayoutWriter writer = new JanusLayoutWriter();
-			this.c(writer);
+			this.WriteSettings(writer);
 			JanusLayoutWriter.StoreInLayout("ExplorerBar",writer,layout);
 			return layout;
 		}
@@ -651,16 +651,6 @@ namespace Janus.Windows.ExplorerBar
 		{
 			f.Reset();
 			rd.DeserializeObject(xmlTag,f);
-		}
-
-		internal void c(JanusLayoutWriter writer)
-		{
-			this.a(writer);
-		}
-		
-		internal void c(JanusLayoutReader layoutReader)
-		{
-			this.a(layoutReader);
 		}
 
 		/// <summary>
@@ -676,7 +666,7 @@ namespace Janus.Windows.ExplorerBar
 				// The current layout is detached before the collection it belongs to is cleared.
 				this.CurrentLayout = null;
 				JanusLayoutReader subLayoutReader = propertyValue.GetLayoutReader();
-				this.c(subLayoutReader);
+				this.ReadSettings(subLayoutReader);
 				this.layouts.Clear();
 				propertyValue = subLayoutReader["Layouts"];
 				if (propertyValue != null)
