@@ -189,7 +189,7 @@ namespace Janus.Windows.ExplorerBar
 			this.visualStyleAreas.ItemsStyle = (VisualStyle)JanusLayoutReader.GetPropertyValue(reader, "ItemsVisualStyle", typeof(VisualStyle), VisualStyle.Default);
 			reader.DeserializeObject("ScrollBarStyle", this.ScrollBarStyle);
 			reader.DeserializeObject("Groups", this.groups);
-			this.ap();
+			this.InvalidateLayout();
 		}
 
 		#endregion
@@ -202,86 +202,9 @@ namespace Janus.Windows.ExplorerBar
 			get { return this.scrollBar; }
 		}
 
-		internal void PrepareContainerPaint(ExplorerBarContainerControl c, ExplorerBarGroup group, ExplorerBarItem item)
-		{
-			this.a(c, group, item);
-		}
-
-		internal void DrawItemsBackground(Graphics g, ExplorerBarGroup group, Rectangle parentRect, Brush bgBrush, Rectangle clipRectangle)
-		{
-			this.a(g, group, parentRect, bgBrush, clipRectangle);
-		}
-
-		internal void DrawThemedBackground(Graphics g, BackgroundThemeStyle style, Rectangle rect, Rectangle rectToDraw, StyleArea section, bool finalExpanded, bool useBorders, bool enabled, bool showCloseButton)
-		{
-			this.a(g, style, rect, rectToDraw, section, finalExpanded, useBorders, enabled, showCloseButton);
-		}
-
-		internal bool IsOwnerDrawn(OwnerDrawnArea area)
-		{
-			return this.a(area);
-		}
-
-		internal bool IsThemed(ThemedArea area)
-		{
-			return this.a(area);
-		}
-
-		internal void RaiseDrawArea(DrawExplorerBarAreaEventArgs e)
-		{
-			this.OnDrawExplorerBarArea(e);
-		}
-
-		/// <summary>A group drawn with a border: hosted controls are inset to keep it visible.</summary>
-		internal bool IsExplorerBarGroupSpecialStyle(ExplorerBarGroup group)
-		{
-			return this.j(group);
-		}
-
 		internal bool IsLayouting(ExplorerBarGroup group)
 		{
-			return group != null && this.j(group);
-		}
-
-		/// <summary>Whether the group's container is drawn one pixel shorter than its ContainerHeight.</summary>
-		internal bool IsLastGroup(ExplorerBarGroup group)
-		{
-			return this.j(group);
-		}
-
-		internal void OnExpandCollapseGroup(ExplorerBarGroup group)
-		{
-			this.i(group);
-		}
-
-		internal void InvalidateGroupsAlignment()
-		{
-			this.ap();
-		}
-
-		internal void RefreshLayout()
-		{
-			this.ap();
-		}
-
-		internal void RefreshFormatStyles()
-		{
-			this.ap();
-		}
-
-		internal void RemoveContainerControl(ExplorerBarGroup group)
-		{
-			this.h(group);
-		}
-
-		internal void UpdateGroupContainer(ExplorerBarGroup group)
-		{
-			this.h(group);
-		}
-
-		internal void UpdateItemContainer(ExplorerBarItem item)
-		{
-			this.g(item);
+			return group != null && this.ShowsGroupBorder(group);
 		}
 
 		/// <summary>
@@ -299,27 +222,27 @@ namespace Janus.Windows.ExplorerBar
 
 		internal void PaintElementBackground(Graphics g, ElementArea area, object element)
 		{
-			this.a(g, Section(area, element), element);
+			this.PaintElementBackground(g, Section(area, element), element);
 		}
 
 		internal Brush GetBackBrush(ElementArea area, object element)
 		{
-			return this.d(Section(area, element), element);
+			return this.GetBackBrush(Section(area, element), element);
 		}
 
 		internal Brush GetForeBrush(ElementArea area, object element)
 		{
-			return this.e(Section(area, element), element);
+			return this.GetForeBrush(Section(area, element), element);
 		}
 
 		internal Color GetBackColor(ElementArea area, object element)
 		{
-			return this.b(Section(area, element), element);
+			return this.GetBackColor(Section(area, element), element);
 		}
 
 		internal Color GetForeColor(ElementArea area, object element)
 		{
-			return this.c(Section(area, element), element);
+			return this.GetForeColor(Section(area, element), element);
 		}
 
 		#endregion

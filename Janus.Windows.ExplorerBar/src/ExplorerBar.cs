@@ -709,7 +709,7 @@ namespace Janus.Windows.ExplorerBar
 			this.visualStyleAreas = new ExplorerBarVisualStyleAreas(this);
 			this.groups = new ExplorerBarGroupCollection(this);
 			this.borderStyle = BorderStyle.SunkenLight3D;
-			this.ap();
+			this.InvalidateLayout();
 			this.BackColor = SystemColors.Window;
 			this.layouts = new ExplorerBarLayoutCollection(this);
 			this.backgroundFormatStyle = new ExplorerBarFormatStyle(this, Janusk.e);
@@ -820,7 +820,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.borderStyle != value)
 				{
 					this.borderStyle = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -959,11 +959,11 @@ namespace Janus.Windows.ExplorerBar
 		/// on them. The header padding is 7 pixels for Office2003 and 12 otherwise. Other areas
 		/// only repaint.
 		/// </summary>
-		internal void b(StyleArea component)
+		internal void ApplyAreaVisualStyle(StyleArea component)
 		{
 			if (component == StyleArea.a) // Border.
 			{
-				this.ap();
+				this.InvalidateLayout();
 				return;
 			}
 			else
@@ -979,7 +979,7 @@ namespace Janus.Windows.ExplorerBar
 					case StyleArea.c:
 						this.ApplyVisualStyle(this.GroupsFormatStyle, style);
 						this.ApplyVisualStyle(this.SpecialGroupsFormatStyle, style);
-						this.ap();
+						this.InvalidateLayout();
 						break;
 
 					case StyleArea.d:
@@ -1004,7 +1004,7 @@ namespace Janus.Windows.ExplorerBar
 		/// item is cleared because its bounds may change, and the wrap threshold goes back to 30
 		/// pixels.
 		/// </summary>
-		internal void ap()
+		internal void InvalidateLayout()
 		{
 			this.minWrapWidth = 30;
 			this.layoutUpdated = false;
@@ -1138,14 +1138,14 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>
 		/// Themed drawing needs both the flag in ThemedAreas and allowThemes.
 		/// </summary>
-		internal bool a(ThemedArea area)
+		internal bool IsThemed(ThemedArea area)
 		{
 			if (this.allowThemes && (this.ThemedAreas & area) != 0)
 				return true;
 			return false;
 		}
 
-		internal bool a(OwnerDrawnArea ownerDrawnArea)
+		internal bool IsOwnerDrawn(OwnerDrawnArea ownerDrawnArea)
 		{
 			if ((this.OwnerDrawnArea & ownerDrawnArea) != 0)
 				return true;
@@ -1163,7 +1163,7 @@ namespace Janus.Windows.ExplorerBar
 			if (clipRectangle.Width <= 0 || clipRectangle.Height <= 0)
 				return;
 
-			if (this.a(ThemedArea.Background) && this.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
+			if (this.IsThemed(ThemedArea.Background) && this.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
 			{
 				if (this.themeRenderer == null)
 					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
@@ -1214,12 +1214,12 @@ namespace Janus.Windows.ExplorerBar
 		{
 			Brush bgBrush = null;
 
-			if (this.a(ThemedArea.Background) && this.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
+			if (this.IsThemed(ThemedArea.Background) && this.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
 			{
 				if (this.themeRenderer == null)
 					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
-				this.a(g, this.BackgroundThemeStyle, this.innerBounds, clipRectangle, StyleArea.b, false, false, this.Enabled, false);
+				this.DrawThemedBackground(g, this.BackgroundThemeStyle, this.innerBounds, clipRectangle, StyleArea.b, false, false, this.Enabled, false);
 			}
 			else
 			{
@@ -1259,7 +1259,7 @@ namespace Janus.Windows.ExplorerBar
 			this.innerBounds = this.ClientRectangle;
 			if (this.RealBorderStyle == BorderStyle.None)
 				return;
-			if (!this.a(ThemedArea.Border))
+			if (!this.IsThemed(ThemedArea.Border))
 			{
 				if (this.RealBorderStyle == Janus.Windows.ExplorerBar.BorderStyle.Sunken || this.RealBorderStyle == Janus.Windows.ExplorerBar.BorderStyle.Raised)
 					this.innerBounds.Inflate(-2, -2);
@@ -1284,12 +1284,12 @@ namespace Janus.Windows.ExplorerBar
 			if (drawingRectangle.Width == 0 || drawingRectangle.Height == 0)
 				return;
 
-			if (this.a(ThemedArea.Background) && this.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
+			if (this.IsThemed(ThemedArea.Background) && this.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
 			{
 				if (this.themeRenderer == null)
 					this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
-				this.a(g, this.BackgroundThemeStyle, this.innerBounds, drawingRectangle, StyleArea.b, false, false, this.Enabled, false);
+				this.DrawThemedBackground(g, this.BackgroundThemeStyle, this.innerBounds, drawingRectangle, StyleArea.b, false, false, this.Enabled, false);
 			}
 			else
 			{
@@ -1320,7 +1320,7 @@ namespace Janus.Windows.ExplorerBar
 			if (bDibujarBordes)
 			{
 				this.CreateRootFormatStyle();
-				if (!this.a(ThemedArea.Border) || this.RealBorderStyle == Janus.Windows.ExplorerBar.BorderStyle.None)
+				if (!this.IsThemed(ThemedArea.Border) || this.RealBorderStyle == Janus.Windows.ExplorerBar.BorderStyle.None)
 				{
 					Color backgroundFillColor = this.BackgroundFormatStyle.BackColor;
 					this.innerBounds = DrawingHelper.DrawBorder(g, backgroundFillColor, this.flatBorderColor, this.ClientRectangle, this.RealBorderStyle);
@@ -1350,7 +1350,7 @@ namespace Janus.Windows.ExplorerBar
 			}
 		}
 
-		internal void a(Graphics g, ExplorerBarGroup group, Rectangle parentRect, Brush bgBrush, Rectangle clipRectangle)
+		internal void DrawItemsBackground(Graphics g, ExplorerBarGroup group, Rectangle parentRect, Brush bgBrush, Rectangle clipRectangle)
 		{
 			Rectangle drawingRectangle = Rectangle.Intersect(clipRectangle, parentRect);
 			if (drawingRectangle.Width <= 0 || drawingRectangle.Height <= 0)
@@ -1448,7 +1448,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.imageSize != value)
 				{
 					this.imageSize = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -1511,7 +1511,7 @@ namespace Janus.Windows.ExplorerBar
 			if (this.backgroundFormatStyle.ShouldSerialize())
 			{
 				this.backgroundFormatStyle.Reset();
-				this.ap();
+				this.InvalidateLayout();
 			}
 		}
 
@@ -1537,7 +1537,7 @@ namespace Janus.Windows.ExplorerBar
 			if (this.groupsFormatStyle.ShouldSerialize())
 			{
 				this.groupsFormatStyle.Reset();
-				this.ap();
+				this.InvalidateLayout();
 			}
 		}
 
@@ -1563,7 +1563,7 @@ namespace Janus.Windows.ExplorerBar
 			if (this.specialGroupsFormatStyle.ShouldSerialize())
 			{
 				this.specialGroupsFormatStyle.Reset();
-				this.ap();
+				this.InvalidateLayout();
 			}
 		}
 
@@ -1591,7 +1591,7 @@ namespace Janus.Windows.ExplorerBar
 				this.itemsFormatStyle.Reset();
 				// Items style returns to a 0.55 blend instead of none.
 				this.itemsFormatStyle.Blend = 0.55f;
-				this.ap();
+				this.InvalidateLayout();
 			}
 		}
 
@@ -1757,7 +1757,7 @@ namespace Janus.Windows.ExplorerBar
 					// Separation affects only multi-column layout, so single-column controls skip
 					// the relayout.
 					if (this.columns > 1)
-						this.ap();
+						this.InvalidateLayout();
 				}
 			}
 		}
@@ -1776,7 +1776,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.groupSeparation != value)
 				{
 					this.groupSeparation = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -1795,7 +1795,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.leftMargin != value)
 				{
 					this.leftMargin = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -1814,7 +1814,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.rightMargin != value)
 				{
 					this.rightMargin = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -1833,7 +1833,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.topMargin != value)
 				{
 					this.topMargin = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -1929,8 +1929,8 @@ namespace Janus.Windows.ExplorerBar
 		{
 			// Scrolls in 8-pixel steps until the group's top reaches the inner area. Example:
 			// Bounds.Y = -20 and innerBounds.Top = 2 take steps to -12, -4 and 4, so
-			// scrollPosition drops by 3. Layout is deferred through ap(), so the new bounds appear
-			// on the next paint.
+			// scrollPosition drops by 3. Layout is deferred through InvalidateLayout(), so the new
+			// bounds appear on the next paint.
 			int initialTop, scrollValue;
 			if (group.Bounds.Y < this.innerBounds.Top && this.scrollPosition > 0)
 			{
@@ -1943,7 +1943,7 @@ namespace Janus.Windows.ExplorerBar
 				}
 
 				this.scrollPosition = scrollValue;
-				this.ap();
+				this.InvalidateLayout();
 				return;
 			}
 
@@ -1961,7 +1961,7 @@ namespace Janus.Windows.ExplorerBar
 				}
 
 				this.scrollPosition = scrollBottomValue;
-				this.ap();
+				this.InvalidateLayout();
 			}
 		}
 
@@ -1992,7 +1992,7 @@ namespace Janus.Windows.ExplorerBar
 				}
 
 				this.scrollPosition = scrollValue;
-				this.ap();
+				this.InvalidateLayout();
 				return;
 			}
 
@@ -2008,7 +2008,7 @@ namespace Janus.Windows.ExplorerBar
 				}
 
 				this.scrollPosition = scrollBottomValue;
-				this.ap();
+				this.InvalidateLayout();
 			}
 		}
 
@@ -2078,7 +2078,7 @@ namespace Janus.Windows.ExplorerBar
 
 		#region Draw on Object Model
 
-		internal void a(Graphics g, ExplorerBarGroup group)
+		internal void FillItemsArea(Graphics g, ExplorerBarGroup group)
 		{
 			g.FillRectangle(SystemBrushes.Control, group.ItemsBounds);
 		}
@@ -2087,7 +2087,7 @@ namespace Janus.Windows.ExplorerBar
 		/// Keeps an item's hosted control in step with its Container flag. It is disposed when the
 		/// flag is off, created on first use, and re-attached when it exists but c.d is null.
 		/// </summary>
-		internal void g(ExplorerBarItem item)
+		internal void UpdateItemContainer(ExplorerBarItem item)
 		{
 			if (item.Container == false)
 			{
@@ -2147,10 +2147,10 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// Group counterpart of g(item). Unlike g, it always ends with ap(), since a group
-		/// container changes the layout.
+		/// Group counterpart of UpdateItemContainer. Unlike it, it always ends with
+		/// InvalidateLayout(), since a group container changes the layout.
 		/// </summary>
-		internal void h(ExplorerBarGroup group)
+		internal void UpdateGroupContainer(ExplorerBarGroup group)
 		{
 			if (group.Container == false)
 			{
@@ -2176,7 +2176,7 @@ namespace Janus.Windows.ExplorerBar
 				group.ContainerControl.c = group;
 				group.ContainerControl.gb = this;
 			}
-			this.ap();
+			this.InvalidateLayout();
 		}
 
 		/// <summary>
@@ -2433,7 +2433,8 @@ namespace Janus.Windows.ExplorerBar
 
 		/// <summary>
 		/// Removing a hosted control from Controls turns off Container on the group or item stored
-		/// in c.c or c.d. Layout then does not create a replacement through h or g.
+		/// in c.c or c.d. Layout then does not create a replacement through UpdateGroupContainer
+		/// or UpdateItemContainer.
 		/// </summary>
 		protected override void OnControlRemoved(ControlEventArgs e)
 		{
@@ -2449,12 +2450,12 @@ namespace Janus.Windows.ExplorerBar
 				if (c.c != null && c.c.Container == true)
 				{
 					c.c.Container = false;
-					this.ap();
+					this.InvalidateLayout();
 				}
 				else if (c.d != null && c.d.af == true)
 				{
 					c.d.Container = false;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -2474,7 +2475,7 @@ namespace Janus.Windows.ExplorerBar
 		{
 			foreach (ExplorerBarGroup group in this.Groups)
 				group.Bounds = Rectangle.Empty;
-			this.ap();
+			this.InvalidateLayout();
 			base.OnRightToLeftChanged (e);
 		}
 
@@ -2699,8 +2700,8 @@ namespace Janus.Windows.ExplorerBar
 					else
 						spanLevel = group.ColumnSpan;
 
-					// Remembered for the whole pass; i() skips animation when any group spans
-					// columns.
+					// Remembered for the whole pass; OnExpandCollapseGroup() skips animation when any
+					// group spans columns.
 					if (spanLevel > 1)
 						this.hasSpannedGroups = true;
 
@@ -2742,7 +2743,7 @@ namespace Janus.Windows.ExplorerBar
 						this.hasContainers = true;
 						drewGroup = true;
 						if (group.ContainerControl == null)
-							this.h(group);
+							this.UpdateGroupContainer(group);
 						ExplorerBarContainerControl c = group.ContainerControl;
 						if (c.gb == null)
 						{
@@ -2787,7 +2788,7 @@ namespace Janus.Windows.ExplorerBar
 					}
 					else
 					{
-						if (j(group))
+						if (ShowsGroupBorder(group))
 						{
 							VisualStyle visualStyle = this.GetVisualStyle(StyleArea.d);
 							if (visualStyle == VisualStyle.Office2003)
@@ -2816,7 +2817,7 @@ namespace Janus.Windows.ExplorerBar
 								{
 									this.hasContainers = true;
 									if (item.ContainerControl == null)
-										this.g(item);
+										this.UpdateItemContainer(item);
 									ExplorerBarContainerControl c = item.ContainerControl;
 									if (c.gb == null)
 									{
@@ -2844,7 +2845,7 @@ namespace Janus.Windows.ExplorerBar
 
 									int itemHeight = item.Height;
 									if (itemHeight < 0)
-										itemHeight = this.GetItemHeight(g, item, style, columnWidth, j(group));
+										itemHeight = this.GetItemHeight(g, item, style, columnWidth, ShowsGroupBorder(group));
 									Rectangle tmpR = new Rectangle(left + leftR, top + topR, columnWidth - rightR, itemHeight);
 
 									item.ItemBounds = tmpR;
@@ -2917,7 +2918,7 @@ namespace Janus.Windows.ExplorerBar
 			if (finalTop == lastTop && top > this.innerBounds.Bottom)
 				finalTop++;
 
-			this.a(0, finalTop, lastTop, this.scrollPosition);
+			this.UpdateScrollBar(0, finalTop, lastTop, this.scrollPosition);
 			if (lastTop >= finalTop)
 			{
 				scrollBar.Enabled = false;
@@ -2930,7 +2931,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.scrollBar.Visible)
 				{
 					this.scrollBar.Visible = false;
-					ap();
+					InvalidateLayout();
 				}
 				else
 					this.scrollBar.Visible = false;
@@ -3079,7 +3080,7 @@ namespace Janus.Windows.ExplorerBar
 						groupHasItemsDrawn = true;
 
 						if (group.ContainerControl == null)
-							this.h(group);
+							this.UpdateGroupContainer(group);
 
 						ExplorerBarContainerControl c = group.ContainerControl;
 
@@ -3131,7 +3132,7 @@ namespace Janus.Windows.ExplorerBar
 						// Border insets per style. Office2003 uses 1 left, 1 top, 2 off the width
 						// and 2 extra at the bottom; the others use 1, 0, 2 and 1. An item in a
 						// 200-pixel group thus gets X + 1 and width 198.
-						if (this.j(group))
+						if (this.ShowsGroupBorder(group))
 						{
 							VisualStyle visualStyle = this.GetVisualStyle(StyleArea.d);
 
@@ -3161,7 +3162,7 @@ namespace Janus.Windows.ExplorerBar
 								{
 									this.hasContainers = true;
 									if (item.ContainerControl == null)
-										this.g(item);
+										this.UpdateItemContainer(item);
 									ExplorerBarContainerControl c = item.ContainerControl;
 									if (c.gb == null)
 									{
@@ -3193,7 +3194,7 @@ namespace Janus.Windows.ExplorerBar
 									// A negative item Height means "measure it". Any value of 0 or
 									// more is used as a fixed height.
 									if (itemHeight < 0)
-										itemHeight = this.GetItemHeight(g, item, style, width, j(group));
+										itemHeight = this.GetItemHeight(g, item, style, width, ShowsGroupBorder(group));
 									Rectangle tmpR = new Rectangle(left + leftR, top + topR, width - rightR, itemHeight);
 
 									item.ItemBounds = tmpR;
@@ -3272,7 +3273,7 @@ namespace Janus.Windows.ExplorerBar
 			if (finalTop == lastTop && top > this.innerBounds.Bottom)
 				finalTop++;
 
-			this.a(0, finalTop, lastTop, this.scrollPosition);
+			this.UpdateScrollBar(0, finalTop, lastTop, this.scrollPosition);
 			if (lastTop >= finalTop)
 			{
 				scrollBar.Enabled = false;
@@ -3288,7 +3289,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.scrollBar.Visible)
 				{
 					this.scrollBar.Visible = false;
-					ap();
+					InvalidateLayout();
 				}
 				else
 					this.scrollBar.Visible = false;
@@ -3350,7 +3351,7 @@ namespace Janus.Windows.ExplorerBar
 					if (value < 1)
 						throw new InvalidOperationException();
 					this.columns = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -3386,7 +3387,7 @@ namespace Janus.Windows.ExplorerBar
 		/// is sent as 1. Any exception from scrollBar is swallowed, so a layout pass does not stop
 		/// on these values.
 		/// </summary>
-		internal void a(int min, int max, int largeChange, int value)
+		internal void UpdateScrollBar(int min, int max, int largeChange, int value)
 		{
 			try
 			{
@@ -3418,13 +3419,13 @@ namespace Janus.Windows.ExplorerBar
 		protected override void OnResize(EventArgs e)
 		{
 			base.OnResize(e);
-			this.ap();
+			this.InvalidateLayout();
 		}
 
 		protected override void OnVisibleChanged(EventArgs e)
 		{
 			base.OnVisibleChanged(e);
-			this.ap();
+			this.InvalidateLayout();
 		}
 
 		protected override void OnSystemColorsChanged(EventArgs e)
@@ -3461,9 +3462,9 @@ namespace Janus.Windows.ExplorerBar
 		/// A hosted control's style chain is root, ItemsFormatStyle, group.ItemsFormatStyle, then
 		/// the item's own style when an item is given.
 		/// </summary>
-		internal void a(ExplorerBarContainerControl c, ExplorerBarGroup group, ExplorerBarItem item)
+		internal void PrepareContainerPaint(ExplorerBarContainerControl c, ExplorerBarGroup group, ExplorerBarItem item)
 		{
-			bool useBackgroundStyle = this.a(ThemedArea.Items);
+			bool useBackgroundStyle = this.IsThemed(ThemedArea.Items);
 
 			ExplorerBarFormatStyle parentStyle = this.CreateRootFormatStyle();
 			ExplorerBarFormatStyle itemFormatStyle = parentStyle.a(this.itemsFormatStyle);
@@ -3483,7 +3484,7 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>
 		/// Inherit takes the control's ShowGroupBorder.
 		/// </summary>
-		internal bool j(ExplorerBarGroup group)
+		internal bool ShowsGroupBorder(ExplorerBarGroup group)
 		{
 			if (group.ShowGroupBorder == TriState.Inherit)
 				return this.showGroupBorder;
@@ -3500,11 +3501,11 @@ namespace Janus.Windows.ExplorerBar
 		private void DrawGroups(Graphics g, Rectangle clipRectangle, ExplorerBarFormatStyle parentStyle)
 		{
 			ExplorerBarFormatStyle groupStyle = null;
-			bool useBackgroundStyle = this.a(ThemedArea.Items);
+			bool useBackgroundStyle = this.IsThemed(ThemedArea.Items);
 			Color backColor = Color.Empty;
 
-			bool drawGroupHeaderArea = this.a(OwnerDrawnArea.GroupHeader);
-			bool drawItemArea = this.a(OwnerDrawnArea.Item);
+			bool drawGroupHeaderArea = this.IsOwnerDrawn(OwnerDrawnArea.GroupHeader);
+			bool drawItemArea = this.IsOwnerDrawn(OwnerDrawnArea.Item);
 			bool drawHandled;
 
 			if (themeRenderer == null && this.allowThemes)
@@ -3567,11 +3568,11 @@ namespace Janus.Windows.ExplorerBar
 							{
 								if (!useBackgroundStyle || itemsGroupStyle.BackgroundThemeStyle == Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
 								{
-									this.a(g, group, group.ItemsBounds, itemsGroupStyle.a(group.ItemsBounds), clipRectangle);
+									this.DrawItemsBackground(g, group, group.ItemsBounds, itemsGroupStyle.a(group.ItemsBounds), clipRectangle);
 								}
 								else
 								{
-									a(g, itemsGroupStyle.BackgroundThemeStyle, group.ItemsBounds, group.ItemsBounds, StyleArea.d, false, false, group.Enabled, false);
+									DrawThemedBackground(g, itemsGroupStyle.BackgroundThemeStyle, group.ItemsBounds, group.ItemsBounds, StyleArea.d, false, false, group.Enabled, false);
 								}
 							}
 
@@ -3585,7 +3586,7 @@ namespace Janus.Windows.ExplorerBar
 					}
 
 					if (group.Expanded == true && group.ItemsBounds != Rectangle.Empty)
-						this.a(g, group, group.ItemsBounds, backColor);
+						this.DrawItemsBorder(g, group, group.ItemsBounds, backColor);
 				}
 			}
 
@@ -3598,11 +3599,11 @@ namespace Janus.Windows.ExplorerBar
 		/// meeting the header. Without a caption the full rectangle is drawn, raised 1 pixel for
 		/// containers.
 		/// </summary>
-		internal void a(Graphics g, ExplorerBarGroup group, Rectangle rBounds, Color c)
+		internal void DrawItemsBorder(Graphics g, ExplorerBarGroup group, Rectangle rBounds, Color c)
 		{
-			if (j(group) && group.aq)
+			if (ShowsGroupBorder(group) && group.aq)
 			{
-				bool useBackgroundStyle = this.a(ThemedArea.Items);
+				bool useBackgroundStyle = this.IsThemed(ThemedArea.Items);
 				VisualStyle visualStyle = this.GetVisualStyle(StyleArea.d);
 
 				if (useBackgroundStyle || visualStyle == VisualStyle.Office2003)
@@ -3735,7 +3736,7 @@ namespace Janus.Windows.ExplorerBar
 
 			if (group.ShowCloseButton && group.CloseButtonBounds != Rectangle.Empty)
 			{
-				bool useBackgroundStyle = this.a(ThemedArea.GroupHeader);
+				bool useBackgroundStyle = this.IsThemed(ThemedArea.GroupHeader);
 				VisualStyle style = this.GetVisualStyle(StyleArea.c);
 
 				if (!useBackgroundStyle || style == VisualStyle.Office2003)
@@ -3836,7 +3837,7 @@ namespace Janus.Windows.ExplorerBar
 					g.DrawImage(imgScroll, group.ScrollBounds, 0, 0, group.ScrollBounds.Width, group.ScrollBounds.Height, GraphicsUnit.Pixel);
 				else
 				{
-					bool useBackgroundStyle = this.a(ThemedArea.GroupHeader);
+					bool useBackgroundStyle = this.IsThemed(ThemedArea.GroupHeader);
 					VisualStyle style = this.GetVisualStyle(StyleArea.c);
 					// if the Background is none then draw by old way
 					
@@ -4042,7 +4043,7 @@ namespace Janus.Windows.ExplorerBar
 			Rectangle finalGroupRect = wholeItem;
 			bool disposeGraphics = false;
 
-			bool useBackgroundStyle = this.a(ThemedArea.GroupHeader);
+			bool useBackgroundStyle = this.IsThemed(ThemedArea.GroupHeader);
 
 			// Text area loses the expand button width and, with a close button, its width plus 4.
 			// Example: 20 + 16 + 4 = 40 pixels. With Near buttons the text also moves right by the
@@ -4228,7 +4229,7 @@ namespace Janus.Windows.ExplorerBar
 					{
 						// Disabled text moves 1 pixel right and down.
 						finalGroupRect.Offset(1, 1);
-						this.a(g, groupStyle.ForeColorAlphaMode, group.Text, groupFont, sf, finalGroupRect, true);
+						this.DrawDisabledText(g, groupStyle.ForeColorAlphaMode, group.Text, groupFont, sf, finalGroupRect, true);
 					}
 				}
 			}
@@ -4236,7 +4237,7 @@ namespace Janus.Windows.ExplorerBar
 			{
 				// Themed headers paint the themed background first. Text, buttons and image are
 				// then drawn over it.
-				this.a(g, groupStyle.BackgroundThemeStyle, wholeItem, wholeItem, StyleArea.c, localControl, false, enabled, group.Expandable);
+				this.DrawThemedBackground(g, groupStyle.BackgroundThemeStyle, wholeItem, wholeItem, StyleArea.c, localControl, false, enabled, group.Expandable);
 				if (totalGroupArea)
 				{
 					if (groupStyle.ForegroundThemeStyle != ForegroundThemeStyle.None)
@@ -4253,7 +4254,7 @@ namespace Janus.Windows.ExplorerBar
 						else
 						{
 							finalGroupRect.Offset(1, 1);
-							this.a(g, groupStyle.ForeColorAlphaMode, group.Text, groupFont, sf, finalGroupRect, true);
+							this.DrawDisabledText(g, groupStyle.ForeColorAlphaMode, group.Text, groupFont, sf, finalGroupRect, true);
 						}
 					}
 				}
@@ -4356,7 +4357,7 @@ namespace Janus.Windows.ExplorerBar
 			Graphics thisG = this.CreateGraphics();
 			Graphics itemsClipG = this.CreateGraphics();
 			itemsClipG.Clip = new Region(this.innerBounds);
-			// Refreshes allowThemes before anything checks it. A change there calls ap().
+			// Refreshes allowThemes before anything checks it. A change there calls InvalidateLayout().
 			this.UpdateThemeSupport();
 			bool loop = true;
 			int offsetDividerCounter = 0;
@@ -4376,10 +4377,11 @@ namespace Janus.Windows.ExplorerBar
 				groupStyle = itemStyle.a(hoverGroupFormatStyle);
 			}
 
-			if (this.a(ThemedArea.Background) && themeRenderer == null)
+			if (this.IsThemed(ThemedArea.Background) && themeRenderer == null)
 				this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 
-			// Collapsing. Group.Expanded has already been changed by i() before this runs.
+			// Collapsing. Group.Expanded has already been changed by OnExpandCollapseGroup() before
+			// this runs.
 			if (group.Expanded == false) // Contracting the group.
 			{
 				group.aq = true;
@@ -4432,7 +4434,7 @@ namespace Janus.Windows.ExplorerBar
 
 				while (loop)
 				{
-					if (this.a(timeStart))
+					if (this.AnimationDelayElapsed(timeStart))
 					{
 						timeStart = DateTime.Now.Ticks;
 
@@ -4537,7 +4539,7 @@ namespace Janus.Windows.ExplorerBar
 
 				while (loop)
 				{
-					if (this.a(timeStart))
+					if (this.AnimationDelayElapsed(timeStart))
 					{
 						timeStart = DateTime.Now.Ticks;
 
@@ -4560,10 +4562,10 @@ namespace Janus.Windows.ExplorerBar
 				scrollBar.Visible = localVScroll;
 				this.innerBounds.Height -= group.ItemsBounds.Height;
 
-				// ap() relays out with scrollBar's width taken into account; a plain repaint is
-				// enough when scrollBar did not change.
+				// InvalidateLayout() relays out with scrollBar's width taken into account; a plain
+				// repaint is enough when scrollBar did not change.
 				if (grabAndSlide)
-					this.ap();
+					this.InvalidateLayout();
 				else
 					this.Invalidate(true);
 				this.Update();
@@ -4602,7 +4604,7 @@ namespace Janus.Windows.ExplorerBar
 		/// at 50 ms and drops by 5 after every frame: 50, 45, 40 ... After ten frames it is 0 or
 		/// negative, and every later check returns true at once.
 		/// </summary>
-		internal bool a(long initialTimer)
+		internal bool AnimationDelayElapsed(long initialTimer)
 		{
 			long auxTimer = DateTime.Now.Ticks - initialTimer;
 			if (auxTimer >= (this.animationDelay * 10000L))
@@ -4629,7 +4631,7 @@ namespace Janus.Windows.ExplorerBar
 					this.showGroupBorder = value;
 					// Borders change item insets in layout, so containers force a relayout.
 					if (this.hasContainers)
-						this.ap();
+						this.InvalidateLayout();
 					else
 						this.Invalidate(true);
 				}
@@ -4667,7 +4669,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.defaultItemImageIndex != value)
 				{
 					this.defaultItemImageIndex = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -4687,7 +4689,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.defaultGroupImageIndex != value)
 				{
 					this.defaultGroupImageIndex = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -4828,7 +4830,7 @@ namespace Janus.Windows.ExplorerBar
 							g.DrawString(textx, itemFont, colorX, absoluteRect, sf);
 					}
 					else
-						this.a(g, Janus.Windows.ExplorerBar.AlphaMode.Opaque, textx, itemFont, sf, absoluteRect, true);
+						this.DrawDisabledText(g, Janus.Windows.ExplorerBar.AlphaMode.Opaque, textx, itemFont, sf, absoluteRect, true);
 					break;
 			}
 			if (colorX != null)
@@ -4877,7 +4879,7 @@ namespace Janus.Windows.ExplorerBar
 		/// <param name="useBorders">Indicates if the area requires a border to be drawn.</param>
 		/// <param name="enabled">Indicates whether the element is enabled or not.</param>
 		/// <param name="showCloseButton">Indicates if showing a close or expand button.</param>
-		internal void a(Graphics g, BackgroundThemeStyle style, Rectangle rect, Rectangle rectToDraw, StyleArea sectionX, bool finalExpanded, bool useBorders, bool enabled, bool showCloseButton)
+		internal void DrawThemedBackground(Graphics g, BackgroundThemeStyle style, Rectangle rect, Rectangle rectToDraw, StyleArea sectionX, bool finalExpanded, bool useBorders, bool enabled, bool showCloseButton)
 		{
 			VisualStyle visualStyle = this.GetVisualStyle(sectionX);
 
@@ -4942,7 +4944,7 @@ namespace Janus.Windows.ExplorerBar
 			Size imageSize = Size.Empty;
 			bool drawing = false;
 			bool drawSelected = false;
-			bool useBackgroundStyle = this.a(ThemedArea.Items);
+			bool useBackgroundStyle = this.IsThemed(ThemedArea.Items);
 			ExplorerBarFormatStyle style = formatStyle;
 			Image itemImage = this.GetItemImage(item);
 			TriState bold = formatStyle.FontUnderline;
@@ -5045,7 +5047,7 @@ namespace Janus.Windows.ExplorerBar
 				if (style.BackgroundThemeStyle == BackgroundThemeStyle.Items)
 					parentR = item.Group.ItemsBounds;
 
-				this.a(g, style.BackgroundThemeStyle, parentR, absoluteRect, StyleArea.d, drawing, drawSelected, enabled, false);
+				this.DrawThemedBackground(g, style.BackgroundThemeStyle, parentR, absoluteRect, StyleArea.d, drawing, drawSelected, enabled, false);
 			}
 
 			// Draw the icon ...
@@ -5158,7 +5160,7 @@ namespace Janus.Windows.ExplorerBar
 						rItemText.Offset(1, 1);
 						if (!useBackgroundStyle || style.ForegroundThemeStyle == ForegroundThemeStyle.None)
 						{
-							this.a(g, style.ForeColorAlphaMode, item.Text, itemFont, sf, rItemText, true);
+							this.DrawDisabledText(g, style.ForeColorAlphaMode, item.Text, itemFont, sf, rItemText, true);
 						}
 						else
 						{
@@ -5182,7 +5184,7 @@ namespace Janus.Windows.ExplorerBar
 			sf = null;
 		}
 
-		internal void a(DrawExplorerBarAreaEventArgs args)
+		internal void RaiseDrawArea(DrawExplorerBarAreaEventArgs args)
 		{
 			this.OnDrawExplorerBarArea(args);
 		}
@@ -5255,7 +5257,7 @@ namespace Janus.Windows.ExplorerBar
 		/// StyleArea.b needs no element. StyleArea.c and other sections need an ExplorerBarGroup,
 		/// and StyleArea.d needs an ExplorerBarItem.
 		/// </summary>
-		internal Brush d(StyleArea sectionX, object element)
+		internal Brush GetBackBrush(StyleArea sectionX, object element)
 		{
 			if (sectionX == StyleArea.b) // Background.
 				return new SolidBrush(this.BackColor);
@@ -5285,7 +5287,7 @@ namespace Janus.Windows.ExplorerBar
 			return null;
 		}
 
-		internal Color b(StyleArea sectionX, object element)
+		internal Color GetBackColor(StyleArea sectionX, object element)
 		{
 			if (sectionX == StyleArea.b) // Background.
 				return BackColor;
@@ -5319,7 +5321,7 @@ namespace Janus.Windows.ExplorerBar
 		/// Anything other than StyleArea.c must pass an ExplorerBarItem. Separators have no text
 		/// brush.
 		/// </summary>
-		internal Brush e(StyleArea sectionX, object element)
+		internal Brush GetForeBrush(StyleArea sectionX, object element)
 		{
 			this.CreateRootFormatStyle();
 			ExplorerBarFormatStyle finalGroupStyle;
@@ -5339,7 +5341,7 @@ namespace Janus.Windows.ExplorerBar
 			return finalFormatStyle.am();
 		}
 
-		internal Color c(StyleArea sectionX, object element)
+		internal Color GetForeColor(StyleArea sectionX, object element)
 		{
 			this.CreateRootFormatStyle();
 			ExplorerBarFormatStyle finalGroupStyle;
@@ -5362,7 +5364,7 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>
 		/// Default painting of one area without text. For background it also draws the border.
 		/// </summary>
-		internal void a(Graphics graphics, StyleArea sectionX, object element)
+		internal void PaintElementBackground(Graphics graphics, StyleArea sectionX, object element)
 		{
 			if (sectionX == StyleArea.b)
 			{
@@ -5404,13 +5406,13 @@ namespace Janus.Windows.ExplorerBar
 
 				if (sectionX == StyleArea.d)
 				{
-					if (this.a(ThemedArea.Items) == false)
-						this.a(graphics, group, group.ItemsBounds, itemsFormatStyle.a(group.ItemsBounds), group.ItemsBounds);
+					if (this.IsThemed(ThemedArea.Items) == false)
+						this.DrawItemsBackground(graphics, group, group.ItemsBounds, itemsFormatStyle.a(group.ItemsBounds), group.ItemsBounds);
 					else
 					{
 						if (this.themeRenderer == null)
 							this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
-						this.a(graphics, group, group.ItemsBounds, this.themeRenderer.CreateItemsBrush(), group.ItemsBounds);
+						this.DrawItemsBackground(graphics, group, group.ItemsBounds, this.themeRenderer.CreateItemsBrush(), group.ItemsBounds);
 					}
 					group.WatermarkImage.a(graphics, group.ItemsBounds);
 				}
@@ -5438,7 +5440,7 @@ namespace Janus.Windows.ExplorerBar
 
 			ExplorerBarFormatStyle itemStyle;
 			Rectangle rItemsContainer = Rectangle.Intersect(groupRectangle, group.ItemsBounds);
-			bool drawItemArea = a(OwnerDrawnArea.Item);
+			bool drawItemArea = IsOwnerDrawn(OwnerDrawnArea.Item);
 
 			Region saveClip = g.Clip;
 			Region internalRegion = new Region(group.ItemsBounds);
@@ -5485,7 +5487,7 @@ namespace Janus.Windows.ExplorerBar
 		/// The disabled-text brush is created once and reused. Alpha and styleCode from the first
 		/// call are kept, and later values are ignored.
 		/// </summary>
-		internal void a(Graphics graphics, AlphaMode styleCode, string text, Font itemFont, StringFormat sf, Rectangle absoluteRect, bool needsTransparentStyle)
+		internal void DrawDisabledText(Graphics graphics, AlphaMode styleCode, string text, Font itemFont, StringFormat sf, Rectangle absoluteRect, bool needsTransparentStyle)
 		{
 			if (this.disabledTextBrush == null)
 			{
@@ -5542,7 +5544,7 @@ namespace Janus.Windows.ExplorerBar
 				if (this.allowThemes != value)
 				{
 					this.allowThemes = value;
-					this.ap();
+					this.InvalidateLayout();
 				}
 			}
 		}
@@ -5569,7 +5571,7 @@ namespace Janus.Windows.ExplorerBar
 			bool backgroundHandled = false;
 
 			// Draw the background ClientRectangle...
-			if (this.a(OwnerDrawnArea.Background))
+			if (this.IsOwnerDrawn(OwnerDrawnArea.Background))
 			{
 				DrawExplorerBarAreaEventArgs ea = new DrawExplorerBarAreaEventArgs(graphics, this, ExplorerBarArea.Background, innerBounds, null);
 				OnDrawExplorerBarArea(ea);
@@ -5611,7 +5613,7 @@ namespace Janus.Windows.ExplorerBar
 				return;
 
 			CreateRootFormatStyle();
-			if (this.a(ThemedArea.Border) == false)
+			if (this.IsThemed(ThemedArea.Border) == false)
 			{
 				Color backgroundFillColor = BackColor;
 				this.innerBounds = DrawingHelper.DrawBorder(g, backgroundFillColor, this.flatBorderColor, this.ClientRectangle, this.RealBorderStyle);
@@ -5657,7 +5659,7 @@ namespace Janus.Windows.ExplorerBar
 		/// Expanding otherwise. A cancel leaves the group as is, and neither Expanded nor Collapsed
 		/// is raised.
 		/// </summary>
-		internal void i(ExplorerBarGroup group)
+		internal void OnExpandCollapseGroup(ExplorerBarGroup group)
 		{
 			GroupCancelEventArgs cancelArgs = new GroupCancelEventArgs(group);
 			bool finalExpanded = !group.aq;
@@ -5682,7 +5684,7 @@ namespace Janus.Windows.ExplorerBar
 						AnimateGroup(group);
 				}
 				else
-					this.ap();
+					this.InvalidateLayout();
 
 				// The completion event follows the group's state after the toggle, not the one at
 				// entry.

@@ -75,13 +75,13 @@ namespace Janus.Windows.ExplorerBar
             // to that group; item containers never do, because exbGroup is null for them.
             if (this.Dimensionable && exbGroup != null && exbGroup.Dimensionable && exbGroup.Visible)
             {
-                if (!exbControl.IsLastGroup(exbGroup))
+                if (!exbControl.ShowsGroupBorder(exbGroup))
                     exbGroup.ContainerHeight = Height;
                 else
                     exbGroup.ContainerHeight = Height + 1;
 
                 // The bar must lay out again so groups below this one move to fit the new height.
-                exbControl.RefreshLayout();
+                exbControl.InvalidateLayout();
             }
 
             Invalidate();

@@ -737,7 +737,7 @@ namespace Janus.Windows.ExplorerBar
 			// allowed.
 			if ( this.ExplorerBar != null && this.allowRefresh )
 			{
-				this.ExplorerBar.RefreshFormatStyles();
+				this.ExplorerBar.InvalidateLayout();
 			}
 		}
 

@@ -637,7 +637,7 @@ namespace Janus.Windows.ExplorerBar
                 {
                     Rectangle r = value;
                     ExplorerBar ebar = this.ExplorerBar;
-                    if (ebar != null && ebar.IsExplorerBarGroupSpecialStyle(this))
+                    if (ebar != null && ebar.ShowsGroupBorder(this))
                     {
                         r.X += 1;
                         r.Height -= 1;
@@ -1227,7 +1227,7 @@ namespace Janus.Windows.ExplorerBar
 		internal void ResetContainerControl(ExplorerBarGroup group)
 		{
 			if (this.explorerBar != null)
-				this.explorerBar.RemoveContainerControl(group);
+				this.explorerBar.UpdateGroupContainer(group);
 		}
 
         /// <summary>
@@ -1265,7 +1265,7 @@ namespace Janus.Windows.ExplorerBar
 		internal void InvalidateAlignment()
 		{
 			if (this.explorerBar != null)
-				this.explorerBar.InvalidateGroupsAlignment();
+				this.explorerBar.InvalidateLayout();
 		}
 
 		internal void InvalidateBounds()

@@ -51,28 +51,28 @@ namespace Janus.Windows.ExplorerBar
 		public VisualStyle BackgroundStyle
 		{
 			get { return this.backgroundStyle; }
-			set { this.backgroundStyle = value; this.explorerBar.b(StyleArea.b); }
+			set { this.backgroundStyle = value; this.explorerBar.ApplyAreaVisualStyle(StyleArea.b); }
 		}
 
 		[DefaultValue(VisualStyle.Default)]
 		public VisualStyle BorderStyle
 		{
 			get { return this.borderStyle; }
-			set { this.borderStyle = value; this.explorerBar.b(StyleArea.a); }
+			set { this.borderStyle = value; this.explorerBar.ApplyAreaVisualStyle(StyleArea.a); }
 		}
 
 		[DefaultValue(VisualStyle.Default)]
 		public VisualStyle GroupHeaderStyle
 		{
 			get { return this.groupHeaderStyle; }
-			set { this.groupHeaderStyle = value; this.explorerBar.b(StyleArea.c); }
+			set { this.groupHeaderStyle = value; this.explorerBar.ApplyAreaVisualStyle(StyleArea.c); }
 		}
 
 		[DefaultValue(VisualStyle.Default)]
 		public VisualStyle ItemsStyle
 		{
 			get { return this.itemsStyle; }
-			set { this.itemsStyle = value; this.explorerBar.b(StyleArea.d); }
+			set { this.itemsStyle = value; this.explorerBar.ApplyAreaVisualStyle(StyleArea.d); }
 		}
 
 		public override string ToString()

@@ -16,7 +16,7 @@ namespace Janus.Windows.ExplorerBar.Design
 		private void EnsureAllGroupsVisible()
 		{
 			ExplorerBar explorerBar = (ExplorerBar)this.Control;
-			explorerBar.RefreshLayout();
+			explorerBar.InvalidateLayout();
 			explorerBar.Refresh();
 			if (explorerBar.Groups.Count > 0)
 				explorerBar.EnsureVisible(explorerBar.Groups[0]);
