@@ -950,8 +950,8 @@ namespace Janus.Windows.ExplorerBar
 
 		private void ApplyVisualStyle(ExplorerBarFormatStyle formatStyle, VisualStyle visualStyle)
 		{
-			if (formatStyle.hf != visualStyle)
-				formatStyle.a(visualStyle);
+			if (formatStyle.AppliedVisualStyle != visualStyle)
+				formatStyle.ApplyVisualStyle(visualStyle);
 		}
 
 		/// <summary>
@@ -1032,10 +1032,10 @@ namespace Janus.Windows.ExplorerBar
 		private int GetGroupHeaderHeight(Graphics g, ExplorerBarGroup group, ExplorerBarFormatStyle style)
 		{
 			int height;
-			ExplorerBarFormatStyle groupFormatStyle = style.a(group.FormatStyle);
+			ExplorerBarFormatStyle groupFormatStyle = style.Merge(group.FormatStyle);
 			if ((group.ItemState & MouseState.c) != 0)
-				groupFormatStyle = groupFormatStyle.a(this.hoverGroupFormatStyle);
-			Font groupFont = groupFormatStyle.a(this.Font);
+				groupFormatStyle = groupFormatStyle.Merge(this.hoverGroupFormatStyle);
+			Font groupFont = groupFormatStyle.GetFont(this.Font);
 			height = (int)groupFont.GetHeight(g);
 			if (this.GetVisualStyle(StyleArea.c) == VisualStyle.Office2003)
 				return height + 7;
@@ -1095,7 +1095,7 @@ namespace Janus.Windows.ExplorerBar
 				sf.HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show;
 				sf.LineAlignment = StringAlignment.Center;
 				sf.FormatFlags |= StringFormatFlags.FitBlackBox;
-				Font itemFont = style.a(this.Font);
+				Font itemFont = style.GetFont(this.Font);
 
 				// Narrower than minWrapWidth (30 by default) or with WordWrap off, text is
 				// measured on one line. AllowWrap records this choice, and DrawItem reads it.
@@ -1223,11 +1223,11 @@ namespace Janus.Windows.ExplorerBar
 			}
 			else
 			{
-				bgBrush = this.backgroundFormatStyle.a(this.ClientRectangle);
+				bgBrush = this.backgroundFormatStyle.GetBackBrush(this.ClientRectangle);
 				if (bgBrush != null)
 				{
 					g.FillRectangle(bgBrush, clipRectangle);
-					this.backgroundFormatStyle.aj();
+					this.backgroundFormatStyle.DisposeResources();
 				}
 			}
 
@@ -1293,11 +1293,11 @@ namespace Janus.Windows.ExplorerBar
 			}
 			else
 			{
-				bgBrush = this.backgroundFormatStyle.a(this.ClientRectangle);
+				bgBrush = this.backgroundFormatStyle.GetBackBrush(this.ClientRectangle);
 				if (bgBrush != null)
 				{
 					g.FillRectangle(bgBrush, drawingRectangle);
-					this.backgroundFormatStyle.aj();
+					this.backgroundFormatStyle.DisposeResources();
 				}
 			}
 
@@ -2609,8 +2609,8 @@ namespace Janus.Windows.ExplorerBar
 			if (columnWidth < 0)
 				columnWidth = 0;
 
-			ExplorerBarFormatStyle groupFormatStyle = parentStyle.a(this.groupsFormatStyle);
-			ExplorerBarFormatStyle itemFormatStyle = groupFormatStyle.a(this.itemsFormatStyle);
+			ExplorerBarFormatStyle groupFormatStyle = parentStyle.Merge(this.groupsFormatStyle);
+			ExplorerBarFormatStyle itemFormatStyle = groupFormatStyle.Merge(this.itemsFormatStyle);
 			this.hasContainers = false;
 
 			ExplorerBarFormatStyle groupStyle;
@@ -2688,7 +2688,7 @@ namespace Janus.Windows.ExplorerBar
 						left += columnWidth + columnSeparation;
 					}
 
-					groupStyle = groupFormatStyle.a(group.FormatStyle);
+					groupStyle = groupFormatStyle.Merge(group.FormatStyle);
 
 					// ColumnSpan 0 means "to the end of the row". Larger spans are clamped to the
 					// columns left. Example: 3 columns, group starting in column 2: span 0 or span
@@ -2730,7 +2730,7 @@ namespace Janus.Windows.ExplorerBar
 					if (headerHeight < 0)
 						headerHeight = this.GetGroupHeaderHeight(g, group, groupStyle);
 					if (groupStyle != groupFormatStyle)
-						groupStyle.aj();
+						groupStyle.DisposeResources();
 
 					Rectangle groupBounds = new Rectangle(left, top, columnWidth, headerHeight);
 					group.Bounds = groupBounds;
@@ -2840,8 +2840,8 @@ namespace Janus.Windows.ExplorerBar
 								}
 								else
 								{
-									itemStyle = itemFormatStyle.a(group.FormatStyle);
-									style = itemStyle.a(item.FormatStyle);
+									itemStyle = itemFormatStyle.Merge(group.FormatStyle);
+									style = itemStyle.Merge(item.FormatStyle);
 
 									int itemHeight = item.Height;
 									if (itemHeight < 0)
@@ -2851,7 +2851,7 @@ namespace Janus.Windows.ExplorerBar
 									item.ItemBounds = tmpR;
 
 									top += itemHeight;
-									itemStyle.aj();
+									itemStyle.DisposeResources();
 								}
 							}
 							else
@@ -2893,7 +2893,7 @@ namespace Janus.Windows.ExplorerBar
 			}
 
 			this.minWrapWidth = 30;
-			groupFormatStyle.aj();
+			groupFormatStyle.DisposeResources();
 
 			this.layoutUpdated = true;
 			top = max;
@@ -3043,8 +3043,8 @@ namespace Janus.Windows.ExplorerBar
 				return;
 			}
 
-			ExplorerBarFormatStyle groupFormatStyle = parentStyle.a(this.groupsFormatStyle);
-			ExplorerBarFormatStyle itemFormatStyle = groupFormatStyle.a(this.itemsFormatStyle);
+			ExplorerBarFormatStyle groupFormatStyle = parentStyle.Merge(this.groupsFormatStyle);
+			ExplorerBarFormatStyle itemFormatStyle = groupFormatStyle.Merge(this.itemsFormatStyle);
 
 			bool groupHasItemsDrawn = false;
 
@@ -3054,14 +3054,14 @@ namespace Janus.Windows.ExplorerBar
 				{
 					groupHasItemsDrawn = false;
 
-					ExplorerBarFormatStyle groupStyle = groupFormatStyle.a(group.FormatStyle);
+					ExplorerBarFormatStyle groupStyle = groupFormatStyle.Merge(group.FormatStyle);
 					int headerHeight = group.HeaderHeight;
 					if (group.ShowGroupCaption == false)
 						headerHeight = 0;
 					if (headerHeight < 0)
 						headerHeight = this.GetGroupHeaderHeight(g, group, groupStyle);
 					if (groupStyle != groupFormatStyle)
-						groupStyle.aj();
+						groupStyle.DisposeResources();
 
 					Rectangle rBounds = new Rectangle(left, top, width, headerHeight);
 					group.Bounds = rBounds;
@@ -3187,8 +3187,8 @@ namespace Janus.Windows.ExplorerBar
 								}
 								else
 								{
-									ExplorerBarFormatStyle itemStyle = itemFormatStyle.a(group.FormatStyle);
-									ExplorerBarFormatStyle style = itemStyle.a(item.FormatStyle);
+									ExplorerBarFormatStyle itemStyle = itemFormatStyle.Merge(group.FormatStyle);
+									ExplorerBarFormatStyle style = itemStyle.Merge(item.FormatStyle);
 
 									int itemHeight = item.Height;
 									// A negative item Height means "measure it". Any value of 0 or
@@ -3200,7 +3200,7 @@ namespace Janus.Windows.ExplorerBar
 									item.ItemBounds = tmpR;
 
 									top += itemHeight;
-									itemStyle.aj();
+									itemStyle.DisposeResources();
 								}
 							}
 							else
@@ -3251,7 +3251,7 @@ namespace Janus.Windows.ExplorerBar
 			minWrapWidth = 30;
 
 			// Reset to a nice default format ...
-			groupFormatStyle.aj();
+			groupFormatStyle.DisposeResources();
 
 			// Mark updating done
 			this.layoutUpdated = true;
@@ -3410,7 +3410,7 @@ namespace Janus.Windows.ExplorerBar
 		private ExplorerBarFormatStyle CreateRootFormatStyle()
 		{
 			ExplorerBarFormatStyle element = new ExplorerBarFormatStyle();
-			element.a(this.alpha, this.RealBackColorAlphaMode, this.RealForeColorAlphaMode);
+			element.SetAlpha(this.alpha, this.RealBackColorAlphaMode, this.RealForeColorAlphaMode);
 			element.BackColor = this.BackColor;
 			element.ForeColor = this.ForeColor;
 			return element;
@@ -3436,12 +3436,12 @@ namespace Janus.Windows.ExplorerBar
 
 		private void ResetVisualStyles()
 		{
-			this.backgroundFormatStyle.a(this.VisualStyle);
-			this.groupsFormatStyle.a(this.VisualStyle);
-			this.itemsFormatStyle.a(this.VisualStyle);
-			this.specialGroupsFormatStyle.a(this.VisualStyle);
-			this.hoverItemFormatStyle.a(this.VisualStyle);
-			this.selectedItemFormatStyle.a(this.VisualStyle);
+			this.backgroundFormatStyle.ApplyVisualStyle(this.VisualStyle);
+			this.groupsFormatStyle.ApplyVisualStyle(this.VisualStyle);
+			this.itemsFormatStyle.ApplyVisualStyle(this.VisualStyle);
+			this.specialGroupsFormatStyle.ApplyVisualStyle(this.VisualStyle);
+			this.hoverItemFormatStyle.ApplyVisualStyle(this.VisualStyle);
+			this.selectedItemFormatStyle.ApplyVisualStyle(this.VisualStyle);
 		}
 
 		private void PaintGroups(Graphics g, Rectangle clipRectangle)
@@ -3455,7 +3455,7 @@ namespace Janus.Windows.ExplorerBar
 
 			this.DrawGroups(g, clipRectangle, parentStyle);
 
-			parentStyle.aj();
+			parentStyle.DisposeResources();
 		}
 
 		/// <summary>
@@ -3467,10 +3467,10 @@ namespace Janus.Windows.ExplorerBar
 			bool useBackgroundStyle = this.IsThemed(ThemedArea.Items);
 
 			ExplorerBarFormatStyle parentStyle = this.CreateRootFormatStyle();
-			ExplorerBarFormatStyle itemFormatStyle = parentStyle.a(this.itemsFormatStyle);
-			itemFormatStyle = itemFormatStyle.a(group.ItemsFormatStyle);
+			ExplorerBarFormatStyle itemFormatStyle = parentStyle.Merge(this.itemsFormatStyle);
+			itemFormatStyle = itemFormatStyle.Merge(group.ItemsFormatStyle);
 			if (item != null)
-				itemFormatStyle = itemFormatStyle.a(item.FormatStyle);
+				itemFormatStyle = itemFormatStyle.Merge(item.FormatStyle);
 			c.FormatStyle = itemFormatStyle;
 
 			if (useBackgroundStyle && itemFormatStyle.BackgroundThemeStyle != Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
@@ -3521,16 +3521,16 @@ namespace Janus.Windows.ExplorerBar
 				{
 					drawHandled = false;
 					if (group.SpecialGroup)
-						groupStyle = parentStyle.a(this.specialGroupsFormatStyle);
+						groupStyle = parentStyle.Merge(this.specialGroupsFormatStyle);
 					else
-						groupStyle = parentStyle.a(this.groupsFormatStyle);
+						groupStyle = parentStyle.Merge(this.groupsFormatStyle);
 
 					drawRect = Rectangle.Intersect(clipRectangle, group.Bounds);
-					ExplorerBarFormatStyle finalStyle = groupStyle.a(group.FormatStyle);
+					ExplorerBarFormatStyle finalStyle = groupStyle.Merge(group.FormatStyle);
 					backColor = finalStyle.BackColor;
 					// Resolved alpha, if not fully opaque, goes into the color passed on for the
 					// items border.
-					int alpha = finalStyle.a(finalStyle.Alpha, finalStyle.BackColorAlphaMode);
+					int alpha = finalStyle.GetAlpha(finalStyle.Alpha, finalStyle.BackColorAlphaMode);
 					if (alpha != 255)
 						backColor = Color.FromArgb(alpha, backColor);
 
@@ -3546,15 +3546,15 @@ namespace Janus.Windows.ExplorerBar
 						if (!drawHandled)
 							this.DrawGroupHeader(g, group, group.Bounds, finalStyle, true);
 
-						finalStyle.aj();
+						finalStyle.DisposeResources();
 					}
 					if (group.Expanded && group.Items.Count > 0 && group.hi == false)
 					{
 						drawRect = Rectangle.Intersect(clipRectangle, group.ItemsBounds);
 						if (drawRect.IsEmpty == false)
 						{
-							ExplorerBarFormatStyle itemsGroupStyle = parentStyle.a(this.itemsFormatStyle);
-							itemsGroupStyle = itemsGroupStyle.a(group.ItemsFormatStyle);
+							ExplorerBarFormatStyle itemsGroupStyle = parentStyle.Merge(this.itemsFormatStyle);
+							itemsGroupStyle = itemsGroupStyle.Merge(group.ItemsFormatStyle);
 
 							drawHandled = false;
 							if (drawItemArea)
@@ -3568,7 +3568,7 @@ namespace Janus.Windows.ExplorerBar
 							{
 								if (!useBackgroundStyle || itemsGroupStyle.BackgroundThemeStyle == Janus.Windows.ExplorerBar.BackgroundThemeStyle.None)
 								{
-									this.DrawItemsBackground(g, group, group.ItemsBounds, itemsGroupStyle.a(group.ItemsBounds), clipRectangle);
+									this.DrawItemsBackground(g, group, group.ItemsBounds, itemsGroupStyle.GetBackBrush(group.ItemsBounds), clipRectangle);
 								}
 								else
 								{
@@ -3591,7 +3591,7 @@ namespace Janus.Windows.ExplorerBar
 			}
 
 			if (groupStyle != null && groupStyle != parentStyle)
-				groupStyle.aj();
+				groupStyle.DisposeResources();
 		}
 
 		/// <summary>
@@ -3966,7 +3966,7 @@ namespace Janus.Windows.ExplorerBar
 				return;
 
 			// Draw the title ... 
-			Brush titleBrush = ef.a(rTitle);
+			Brush titleBrush = ef.GetBackBrush(rTitle);
 			VisualStyle style = this.GetVisualStyle(StyleArea.c);
 			int round = 2;
 
@@ -4086,7 +4086,7 @@ namespace Janus.Windows.ExplorerBar
 			bool enabled = this.Enabled && group.Enabled;
 			bool localControl = false;
 
-			ExplorerBarFormatStyle groupStyle = style.a(group.FormatStyle);
+			ExplorerBarFormatStyle groupStyle = style.Merge(group.FormatStyle);
 
 			if (group.ItemState == MouseState.c || group.ItemState == MouseState.d)
 			{
@@ -4096,15 +4096,15 @@ namespace Janus.Windows.ExplorerBar
 					// so a group's own format does not carry into hover.
 					localControl = true;
 					if (group.SpecialGroup)
-						groupStyle = style.a(this.hoverSpecialGroupFormatStyle);
+						groupStyle = style.Merge(this.hoverSpecialGroupFormatStyle);
 					else
-						groupStyle = style.a(this.hoverGroupFormatStyle);
+						groupStyle = style.Merge(this.hoverGroupFormatStyle);
 				
 					if (groupStyle.ForegroundThemeStyle == ForegroundThemeStyle.Default)
 						groupStyle.ForegroundThemeStyle = defaultForegroundThemeStyle;
 					
 					if (useBackgroundStyle && groupStyle.ForegroundThemeStyle == ForegroundThemeStyle.Item)
-						groupStyle.gm = TriState.True;
+						groupStyle.FontUnderlineValue = TriState.True;
 				}
 			}
 
@@ -4209,7 +4209,7 @@ namespace Janus.Windows.ExplorerBar
 			sf.LineAlignment |= StringAlignment.Center;
 			sf.Trimming = StringTrimming.EllipsisCharacter;
 
-			Font groupFont = groupStyle.a(this.Font);
+			Font groupFont = groupStyle.GetFont(this.Font);
 			int tabWidth = (int)(groupFont.Size * 4);
 			sf.SetTabStops(0, new float[] { tabWidth });
 
@@ -4313,7 +4313,7 @@ namespace Janus.Windows.ExplorerBar
 			sf.Dispose();
 			sf = null;
 
-			groupStyle.aj();
+			groupStyle.DisposeResources();
 
 			// The graphics object was created in this function ...
 			if (disposeGraphics)
@@ -4368,13 +4368,13 @@ namespace Janus.Windows.ExplorerBar
 			ExplorerBarFormatStyle itemStyle, groupStyle;
 			if (group.SpecialGroup)
 			{
-				itemStyle = parentStyle.a(specialGroupsFormatStyle);
-				groupStyle = itemStyle.a(hoverSpecialGroupFormatStyle);
+				itemStyle = parentStyle.Merge(specialGroupsFormatStyle);
+				groupStyle = itemStyle.Merge(hoverSpecialGroupFormatStyle);
 			}
 			else
 			{
-				itemStyle = parentStyle.a(groupsFormatStyle);
-				groupStyle = itemStyle.a(hoverGroupFormatStyle);
+				itemStyle = parentStyle.Merge(groupsFormatStyle);
+				groupStyle = itemStyle.Merge(hoverGroupFormatStyle);
 			}
 
 			if (this.IsThemed(ThemedArea.Background) && themeRenderer == null)
@@ -4590,13 +4590,13 @@ namespace Janus.Windows.ExplorerBar
 				thisG = null;
 			}
 
-			// Styles built at the start are passed to aj only when they are distinct objects,
-			// matching the pattern used elsewhere.
+			// Styles built at the start are passed to DisposeResources only when they are distinct
+			// objects, matching the pattern used elsewhere.
 			if (itemStyle != groupStyle)
-				groupStyle.aj();
+				groupStyle.DisposeResources();
 
 			if (parentStyle != itemStyle)
-				itemStyle.aj();
+				itemStyle.DisposeResources();
 		}
 
 		/// <summary>
@@ -4997,13 +4997,13 @@ namespace Janus.Windows.ExplorerBar
 				{
 					if (item.an == MouseState.c)
 					{
-						style = formatStyle.a(this.hoverItemFormatStyle);
+						style = formatStyle.Merge(this.hoverItemFormatStyle);
 
 						if (style.ForegroundThemeStyle == ForegroundThemeStyle.Default)
 							style.ForegroundThemeStyle = defaultForegroundThemeStyle;
 						
 						if (useBackgroundStyle && style.ForegroundThemeStyle == ForegroundThemeStyle.Item && this.GetVisualStyle(StyleArea.e) != VisualStyle.Office2003)
-							style.gm = TriState.True;
+							style.FontUnderlineValue = TriState.True;
 						drawing = true;
 					}
 					// Selected style replaces hover instead of adding to it: both are built from
@@ -5011,7 +5011,7 @@ namespace Janus.Windows.ExplorerBar
 					// the pressed item is under the mouse.
 					if ((this.keepSelection == true && item == this.selectedItem) || (item == this.mouseDownItem && item.an == MouseState.c))
 					{
-						style = formatStyle.a(this.selectedItemFormatStyle);
+						style = formatStyle.Merge(this.selectedItemFormatStyle);
 						if (style.ForegroundThemeStyle == ForegroundThemeStyle.Default)
 							style.ForegroundThemeStyle = defaultForegroundThemeStyle;
 						
@@ -5033,9 +5033,9 @@ namespace Janus.Windows.ExplorerBar
 					backColorRect = item.Group.ItemsBounds;
 				}
 
-				if (style.a(absoluteRect) != null)
+				if (style.GetBackBrush(absoluteRect) != null)
 				{
-					g.FillRectangle(style.a(backColorRect), absoluteRect);
+					g.FillRectangle(style.GetBackBrush(backColorRect), absoluteRect);
 					if ((drawing || drawSelected) && this.GetVisualStyle(StyleArea.e) == VisualStyle.Office2003)
 						DrawingHelper.DrawFrame(g, SystemPens.Highlight, absoluteRect);
 				}
@@ -5096,7 +5096,7 @@ namespace Janus.Windows.ExplorerBar
 				right = absoluteRect.Right;
 			}
 			sf.LineAlignment = StringAlignment.Center;
-			Font itemFont = style.a(this.Font);
+			Font itemFont = style.GetFont(this.Font);
 			sf.Trimming = StringTrimming.EllipsisCharacter;
 			sf.FormatFlags |= StringFormatFlags.LineLimit;
 			sf.FormatFlags |= StringFormatFlags.FitBlackBox;
@@ -5178,8 +5178,8 @@ namespace Janus.Windows.ExplorerBar
 				g.DrawLine(SystemPens.ControlLightLight, x0, y0, x0 + item.Bounds.Width - 16, y0);
 			}
 
-			style.gm = bold;
-			style.aj();
+			style.FontUnderlineValue = bold;
+			style.DisposeResources();
 			sf.Dispose();
 			sf = null;
 		}
@@ -5207,19 +5207,19 @@ namespace Janus.Windows.ExplorerBar
 				group = (ExplorerBarGroup)element;
 				groupFormatStyle = null;
 				if (group.SpecialGroup)
-					groupFormatStyle = parentStyle.a(specialGroupsFormatStyle);
+					groupFormatStyle = parentStyle.Merge(specialGroupsFormatStyle);
 				else
-					groupFormatStyle = parentStyle.a(groupsFormatStyle);
-				ExplorerBarFormatStyle finalGroupStyle = groupFormatStyle.a(group.FormatStyle);
+					groupFormatStyle = parentStyle.Merge(groupsFormatStyle);
+				ExplorerBarFormatStyle finalGroupStyle = groupFormatStyle.Merge(group.FormatStyle);
 				bool isEn = this.Enabled && group.Enabled;
 				if (group.ItemState == MouseState.c || group.ItemState == MouseState.d)
 				{
 					if (isEn)
 					{
 						if (group.SpecialGroup)
-							finalGroupStyle = finalGroupStyle.a(this.hoverSpecialGroupFormatStyle);
+							finalGroupStyle = finalGroupStyle.Merge(this.hoverSpecialGroupFormatStyle);
 						else
-							finalGroupStyle = finalGroupStyle.a(this.hoverGroupFormatStyle);
+							finalGroupStyle = finalGroupStyle.Merge(this.hoverGroupFormatStyle);
 					}
 				}
 
@@ -5237,16 +5237,16 @@ namespace Janus.Windows.ExplorerBar
 				itemContainerGroup = (ExplorerBarGroup)element;
 
 			ExplorerBarFormatStyle finalFormatStyle;
-			finalFormatStyle = parentStyle.a(itemsFormatStyle);
-			finalFormatStyle = finalFormatStyle.a(itemContainerGroup.ItemsFormatStyle);
+			finalFormatStyle = parentStyle.Merge(itemsFormatStyle);
+			finalFormatStyle = finalFormatStyle.Merge(itemContainerGroup.ItemsFormatStyle);
 			if (section == StyleArea.d)
 			{
-				finalFormatStyle = finalFormatStyle.a(item.FormatStyle);
+				finalFormatStyle = finalFormatStyle.Merge(item.FormatStyle);
 				bool isEn = this.Enabled && itemContainerGroup.Enabled && item.Enabled;
 				if ((item.an == MouseState.c || item.an == MouseState.d))
 				{
 					if (isEn)
-						finalFormatStyle = finalFormatStyle.a(hoverItemFormatStyle);
+						finalFormatStyle = finalFormatStyle.Merge(hoverItemFormatStyle);
 				}
 				return finalFormatStyle;
 			}
@@ -5266,7 +5266,7 @@ namespace Janus.Windows.ExplorerBar
 				ExplorerBarFormatStyle groupStyle = this.GetFormatStyle(sectionX, element);
 				ExplorerBarGroup group = (ExplorerBarGroup)element;
 				if (groupStyle != null)
-					return groupStyle.b(group.Bounds);
+					return groupStyle.CreateBackBrush(group.Bounds);
 			}
 			else
 			{
@@ -5277,12 +5277,12 @@ namespace Janus.Windows.ExplorerBar
 				{
 					item = (ExplorerBarItem)element;
 					ExplorerBarFormatStyle itemStyle = this.GetFormatStyle(sectionX, element);
-					return itemStyle.b(item.Bounds);
+					return itemStyle.CreateBackBrush(item.Bounds);
 				}
 
 				itemGroup = (ExplorerBarGroup)element;
 				ExplorerBarFormatStyle itemsContainerStyle = this.GetFormatStyle(sectionX, element);
-				return itemsContainerStyle.b(itemGroup.ItemsBounds);
+				return itemsContainerStyle.CreateBackBrush(itemGroup.ItemsBounds);
 			}
 			return null;
 		}
@@ -5330,7 +5330,7 @@ namespace Janus.Windows.ExplorerBar
 			{
 				ExplorerBarGroup group = (ExplorerBarGroup)element;
 				finalGroupStyle = this.GetFormatStyle(sectionX, element);
-				return finalGroupStyle.am();
+				return finalGroupStyle.CreateForeBrush();
 			}
 
 			ExplorerBarItem item = (ExplorerBarItem)element;
@@ -5338,7 +5338,7 @@ namespace Janus.Windows.ExplorerBar
 				return null;
 
 			ExplorerBarFormatStyle finalFormatStyle = this.GetFormatStyle(sectionX, element);
-			return finalFormatStyle.am();
+			return finalFormatStyle.CreateForeBrush();
 		}
 
 		internal Color GetForeColor(StyleArea sectionX, object element)
@@ -5389,25 +5389,25 @@ namespace Janus.Windows.ExplorerBar
 			{
 				groupStyle = null;
 				if (group.SpecialGroup)
-					groupStyle = parentStyle.a(specialGroupsFormatStyle);
+					groupStyle = parentStyle.Merge(specialGroupsFormatStyle);
 				else
-					groupStyle = parentStyle.a(groupsFormatStyle);
+					groupStyle = parentStyle.Merge(groupsFormatStyle);
 
-				ExplorerBarFormatStyle finalOutput = groupStyle.a(group.FormatStyle);
+				ExplorerBarFormatStyle finalOutput = groupStyle.Merge(group.FormatStyle);
 
 				this.DrawGroupHeader(graphics, group, group.Bounds, finalOutput, false);
-				finalOutput.aj();
-				groupStyle.aj();
+				finalOutput.DisposeResources();
+				groupStyle.DisposeResources();
 			}
 			else
 			{
-				ExplorerBarFormatStyle itemsFormatStyle = parentStyle.a(this.itemsFormatStyle);
-				itemsFormatStyle = itemsFormatStyle.a(group.ItemsFormatStyle);
+				ExplorerBarFormatStyle itemsFormatStyle = parentStyle.Merge(this.itemsFormatStyle);
+				itemsFormatStyle = itemsFormatStyle.Merge(group.ItemsFormatStyle);
 
 				if (sectionX == StyleArea.d)
 				{
 					if (this.IsThemed(ThemedArea.Items) == false)
-						this.DrawItemsBackground(graphics, group, group.ItemsBounds, itemsFormatStyle.a(group.ItemsBounds), group.ItemsBounds);
+						this.DrawItemsBackground(graphics, group, group.ItemsBounds, itemsFormatStyle.GetBackBrush(group.ItemsBounds), group.ItemsBounds);
 					else
 					{
 						if (this.themeRenderer == null)
@@ -5418,13 +5418,13 @@ namespace Janus.Windows.ExplorerBar
 				}
 				else
 				{
-					ExplorerBarFormatStyle itsStyle = itemsFormatStyle.a(item.FormatStyle);
+					ExplorerBarFormatStyle itsStyle = itemsFormatStyle.Merge(item.FormatStyle);
 					this.DrawItem(graphics, item, item.Bounds, itsStyle, false);
-					itsStyle.aj();
+					itsStyle.DisposeResources();
 				}
-				itemsFormatStyle.aj();
+				itemsFormatStyle.DisposeResources();
 			}
-			parentStyle.aj();
+			parentStyle.DisposeResources();
 		}
 		
 		/// <summary>
@@ -5458,7 +5458,7 @@ namespace Janus.Windows.ExplorerBar
 					if (cItemClip.IsEmpty == false)
 					{
 						itemStyle = new ExplorerBarFormatStyle(style);
-						itemStyle = itemStyle.a(item.FormatStyle);
+						itemStyle = itemStyle.Merge(item.FormatStyle);
 
 						if (drawItemArea)
 						{
@@ -5470,12 +5470,12 @@ namespace Janus.Windows.ExplorerBar
 						if (!drawHandled)
 							this.DrawItem(g, item, item.Bounds, itemStyle, true);
 
-						itemStyle.aj();
+						itemStyle.DisposeResources();
 					}
 				}
 			}
 
-			style.aj();
+			style.DisposeResources();
 
 			internalRegion.Dispose();
 			internalRegion = null;
@@ -5594,7 +5594,7 @@ namespace Janus.Windows.ExplorerBar
 			
 			this.DrawBorder(graphics);
 
-			parentStyle.aj();
+			parentStyle.DisposeResources();
 
 			// The theme renderer is dropped after every paint, so the next paint, or any drawing
 			// outside OnPaint, creates a new one from the button images.
@@ -5839,16 +5839,16 @@ namespace Janus.Windows.ExplorerBar
 		{
 			ExplorerBarFormatStyle parentFormatStyle = this.CreateRootFormatStyle();
 
-			ExplorerBarFormatStyle itemFormatStyle = parentFormatStyle.a(groupsFormatStyle);
+			ExplorerBarFormatStyle itemFormatStyle = parentFormatStyle.Merge(groupsFormatStyle);
 
 			// Group header's format style...
-			ExplorerBarFormatStyle groupFormatStyle = itemFormatStyle.a(group.FormatStyle);
+			ExplorerBarFormatStyle groupFormatStyle = itemFormatStyle.Merge(group.FormatStyle);
 
 			if ((object)itemFormatStyle != (object)groupFormatStyle)
-				itemFormatStyle.aj();
+				itemFormatStyle.DisposeResources();
 
 			if ((object)parentFormatStyle != (object)groupFormatStyle)
-				parentFormatStyle.aj();
+				parentFormatStyle.DisposeResources();
 
 			return groupFormatStyle;
 		}

@@ -140,7 +140,7 @@ namespace Janus.Windows.ExplorerBar
                         if (!exbControl.IsThemed(ThemedArea.Items) || barFormatStyle.BackgroundThemeStyle == BackgroundThemeStyle.None)
                         {
                             barFormatStyle.BackColorAlphaMode = AlphaMode.Opaque;
-                            exbControl.DrawItemsBackground(e.Graphics, exbGroup, ClientRectangle, barFormatStyle.GetBackgroundBrush(ClientRectangle), e.ClipRectangle);
+                            exbControl.DrawItemsBackground(e.Graphics, exbGroup, ClientRectangle, barFormatStyle.GetBackBrush(ClientRectangle), e.ClipRectangle);
                         }
                         else
                         {
@@ -180,7 +180,7 @@ namespace Janus.Windows.ExplorerBar
                         if (!exbControl.IsThemed(ThemedArea.Items) || barFormatStyle.BackgroundThemeStyle == BackgroundThemeStyle.None)
                         {
                             barFormatStyle.BackColorAlphaMode = AlphaMode.Opaque;
-                            exbControl.DrawItemsBackground(e.Graphics, Group, itemsBounds, barFormatStyle.GetBackgroundBrush(itemsBounds), e.ClipRectangle);
+                            exbControl.DrawItemsBackground(e.Graphics, Group, itemsBounds, barFormatStyle.GetBackBrush(itemsBounds), e.ClipRectangle);
                         }
                         else
                         {
@@ -196,7 +196,7 @@ namespace Janus.Windows.ExplorerBar
                 {
                     // Brushes and other resources the style created for this paint are released
                     // once drawing ends.
-                    barFormatStyle.ReleaseResources();
+                    barFormatStyle.DisposeResources();
                 }
 
                 // The themed renderer the bar made for this paint is released and cleared after

@@ -5,8 +5,7 @@ using Janus.Windows.Common.Layouts;
 namespace Janus.Windows.ExplorerBar
 {
 	/// <summary>
-	/// Constructors, layout support and the short internal names under which the bar calls the
-	/// style's members.
+	/// Constructors, layout support and the internal properties the bar and its parts use.
 	/// </summary>
 	public partial class ExplorerBarFormatStyle
 	{
@@ -86,73 +85,16 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>The underline value, set while an item is drawn hot without a format change.</summary>
-		internal TriState gm
+		internal TriState FontUnderlineValue
 		{
 			get { return this.fontUnderline; }
 			set { this.fontUnderline = value; }
 		}
 
 		/// <summary>The visual style whose defaults are applied.</summary>
-		internal VisualStyle hf
+		internal VisualStyle AppliedVisualStyle
 		{
 			get { return this.visualStyle; }
-		}
-
-		internal void a(int alphaValue, AlphaMode backMode, AlphaMode foreMode)
-		{
-			this.SetAlpha(alphaValue, backMode, foreMode);
-		}
-
-		internal int a(int alphaValue, AlphaMode mode)
-		{
-			return this.GetAlpha(alphaValue, mode);
-		}
-
-		internal ExplorerBarFormatStyle a(ExplorerBarFormatStyle style)
-		{
-			return this.Merge(style);
-		}
-
-		internal Font a(Font baseFont)
-		{
-			return this.GetFont(baseFont);
-		}
-
-		internal void a(VisualStyle style)
-		{
-			this.ApplyVisualStyle(style);
-		}
-
-		internal Brush a(Rectangle bounds)
-		{
-			return this.GetBackBrush(bounds);
-		}
-
-		internal Brush GetBackgroundBrush(Rectangle bounds)
-		{
-			return this.GetBackBrush(bounds);
-		}
-
-		/// <summary>A new background brush, owned by the caller.</summary>
-		internal Brush b(Rectangle bounds)
-		{
-			return this.CreateBackBrush(bounds);
-		}
-
-		/// <summary>A new foreground brush, owned by the caller.</summary>
-		internal Brush am()
-		{
-			return this.CreateForeBrush();
-		}
-
-		internal void aj()
-		{
-			this.DisposeResources();
-		}
-
-		internal void ReleaseResources()
-		{
-			this.DisposeResources();
 		}
 
 		#endregion
