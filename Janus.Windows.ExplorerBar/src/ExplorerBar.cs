@@ -2085,7 +2085,7 @@ namespace Janus.Windows.ExplorerBar
 
 		/// <summary>
 		/// Keeps an item's hosted control in step with its Container flag. It is disposed when the
-		/// flag is off, created on first use, and re-attached when it exists but c.d is null.
+		/// flag is off, created on first use, and re-attached when it exists but its Item is null.
 		/// </summary>
 		internal void UpdateItemContainer(ExplorerBarItem item)
 		{
@@ -2103,21 +2103,21 @@ namespace Janus.Windows.ExplorerBar
 			{
 				ExplorerBarContainerControl c = new ExplorerBarContainerControl(this, item);
 				item.ContainerControl = c;
-				// The empty initial bounds are set while c.e is false and then it is set back to
-				// true.
-				c.e = false;
+				// The empty initial bounds are set while c.Dimensionable is false and then it is set
+				// back to true.
+				c.Dimensionable = false;
 				c.Bounds = new Rectangle(0, 0, 0, 0);
-				c.e = true;
+				c.Dimensionable = true;
 				// this.Container is non-null only when the control is sited, as on a design
 				// surface.
 				if (this.Container != null)
 					this.Container.Add(c);
 				this.Controls.Add(c);
 			}
-			else if (item.ContainerControl.d == null)
+			else if (item.ContainerControl.Item == null)
 			{
-				item.ContainerControl.d = item;
-				item.ContainerControl.gb = this;
+				item.ContainerControl.Item = item;
+				item.ContainerControl.ExplorerBar = this;
 			}
 		}
 
@@ -2142,7 +2142,7 @@ namespace Janus.Windows.ExplorerBar
 				if (c.Item == this.ActiveItem)
 					this.ActiveItem = null;
 			}
-			else if (c.Group != null && this.activeGroup == c.c)
+			else if (c.Group != null && this.activeGroup == c.ExplorerBarGroup)
 				this.ActiveGroup = null;
 		}
 
@@ -2164,17 +2164,17 @@ namespace Janus.Windows.ExplorerBar
 			{
 				ExplorerBarContainerControl c = new ExplorerBarContainerControl(this, group);
 				group.ContainerControl = c;
-				c.e = false;
+				c.Dimensionable = false;
 				c.Bounds = new Rectangle(0, 0, 0, 0);
-				c.e = true;
+				c.Dimensionable = true;
 				if (this.Container != null)
 					this.Container.Add(c);
 				this.Controls.Add(c);
 			}
-			else if (group.ContainerControl.c == null)
+			else if (group.ContainerControl.ExplorerBarGroup == null)
 			{
-				group.ContainerControl.c = group;
-				group.ContainerControl.gb = this;
+				group.ContainerControl.ExplorerBarGroup = group;
+				group.ContainerControl.ExplorerBar = this;
 			}
 			this.InvalidateLayout();
 		}
@@ -2433,8 +2433,8 @@ namespace Janus.Windows.ExplorerBar
 
 		/// <summary>
 		/// Removing a hosted control from Controls turns off Container on the group or item stored
-		/// in c.c or c.d. Layout then does not create a replacement through UpdateGroupContainer
-		/// or UpdateItemContainer.
+		/// in c.ExplorerBarGroup or c.Item. Layout then does not create a replacement through
+		/// UpdateGroupContainer or UpdateItemContainer.
 		/// </summary>
 		protected override void OnControlRemoved(ControlEventArgs e)
 		{
@@ -2447,14 +2447,14 @@ namespace Janus.Windows.ExplorerBar
 				ExplorerBarContainerControl c = (ExplorerBarContainerControl)e.Control;
 				c.Enter -= new EventHandler(this.ContainerEnter);
 				c.Leave -= new EventHandler(this.ContainerLeave);
-				if (c.c != null && c.c.Container == true)
+				if (c.ExplorerBarGroup != null && c.ExplorerBarGroup.Container == true)
 				{
-					c.c.Container = false;
+					c.ExplorerBarGroup.Container = false;
 					this.InvalidateLayout();
 				}
-				else if (c.d != null && c.d.af == true)
+				else if (c.Item != null && c.Item.af == true)
 				{
-					c.d.Container = false;
+					c.Item.Container = false;
 					this.InvalidateLayout();
 				}
 			}
@@ -2745,10 +2745,10 @@ namespace Janus.Windows.ExplorerBar
 						if (group.ContainerControl == null)
 							this.UpdateGroupContainer(group);
 						ExplorerBarContainerControl c = group.ContainerControl;
-						if (c.gb == null)
+						if (c.ExplorerBar == null)
 						{
-							c.gb = this;
-							c.c = group;
+							c.ExplorerBar = this;
+							c.ExplorerBarGroup = group;
 						}
 						if (group.Expanded)
 						{
@@ -2819,10 +2819,10 @@ namespace Janus.Windows.ExplorerBar
 									if (item.ContainerControl == null)
 										this.UpdateItemContainer(item);
 									ExplorerBarContainerControl c = item.ContainerControl;
-									if (c.gb == null)
+									if (c.ExplorerBar == null)
 									{
-										c.gb = this;
-										c.d = item;
+										c.ExplorerBar = this;
+										c.Item = item;
 									}
 									c.Visible = true;
 									int containerHeight = item.ContainerHeight;
@@ -3084,10 +3084,10 @@ namespace Janus.Windows.ExplorerBar
 
 						ExplorerBarContainerControl c = group.ContainerControl;
 
-						if (c.gb == null)
+						if (c.ExplorerBar == null)
 						{
-							c.gb = this;
-							c.c = group;
+							c.ExplorerBar = this;
+							c.ExplorerBarGroup = group;
 						}
 						if (group.Expanded)
 						{
@@ -3164,10 +3164,10 @@ namespace Janus.Windows.ExplorerBar
 									if (item.ContainerControl == null)
 										this.UpdateItemContainer(item);
 									ExplorerBarContainerControl c = item.ContainerControl;
-									if (c.gb == null)
+									if (c.ExplorerBar == null)
 									{
-										c.gb = this;
-										c.d = item;
+										c.ExplorerBar = this;
+										c.Item = item;
 									}
 									c.Visible = true;
 									// An item container with no height set gets 24 pixels, written

@@ -239,7 +239,7 @@ namespace Janus.Windows.ExplorerBar
 					// group is in a collection.
 					if (groups != null && containerControl != null)
 					{
-						containerControl.explorerBar = groups.ExplorerBar;
+						containerControl.ExplorerBar = groups.ExplorerBar;
                         containerControl.Group = this;
 					}
 					InvalidateAlignment();
