@@ -1637,10 +1637,10 @@ namespace Janus.Windows.ExplorerBar
 				if (this.selectedItem != value)
 				{
 					if (this.selectedItem != null)
-						this.selectedItem.hy = false;
+						this.selectedItem.SelectedFlag = false;
 					this.selectedItem = value;
 					if (this.selectedItem != null)
-						this.selectedItem.hy = true;
+						this.selectedItem.SelectedFlag = true;
 					this.Invalidate();
 				}
 			}
@@ -2233,7 +2233,7 @@ namespace Janus.Windows.ExplorerBar
 
 			// A previous group gives its last focusable item when expanded, or its header
 			// otherwise.
-			for (int i = group.hr - 1; i >= 0; i--)
+			for (int i = group.Index - 1; i >= 0; i--)
 			{
 				ExplorerBarGroup tempGroup = this.Groups[i];
 				if (tempGroup.Visible == true && tempGroup.Enabled == true)
@@ -2330,7 +2330,7 @@ namespace Janus.Windows.ExplorerBar
 			}
 
 
-			for (int i = group.hr + 1; i < this.Groups.Count; i++)
+			for (int i = group.Index + 1; i < this.Groups.Count; i++)
 			{
 				ExplorerBarGroup tempGroup = this.Groups[i];
 				if (tempGroup.Visible == true && tempGroup.Enabled == true)
@@ -2452,7 +2452,7 @@ namespace Janus.Windows.ExplorerBar
 					c.ExplorerBarGroup.Container = false;
 					this.InvalidateLayout();
 				}
-				else if (c.Item != null && c.Item.af == true)
+				else if (c.Item != null && c.Item.Container == true)
 				{
 					c.Item.Container = false;
 					this.InvalidateLayout();
@@ -2715,7 +2715,7 @@ namespace Janus.Windows.ExplorerBar
 						if (tempWidth > max)
 							max = tempWidth;
 					}
-					group.@as = groupColumnNumber;
+					group.ColumnNumber = groupColumnNumber;
 					top = max;
 
 					// The width covers all spanned columns plus the gaps between them. Example:
@@ -3548,7 +3548,7 @@ namespace Janus.Windows.ExplorerBar
 
 						finalStyle.DisposeResources();
 					}
-					if (group.Expanded && group.Items.Count > 0 && group.hi == false)
+					if (group.Expanded && group.Items.Count > 0 && group.Container == false)
 					{
 						drawRect = Rectangle.Intersect(clipRectangle, group.ItemsBounds);
 						if (drawRect.IsEmpty == false)
@@ -3601,7 +3601,7 @@ namespace Janus.Windows.ExplorerBar
 		/// </summary>
 		internal void DrawItemsBorder(Graphics g, ExplorerBarGroup group, Rectangle rBounds, Color c)
 		{
-			if (ShowsGroupBorder(group) && group.aq)
+			if (ShowsGroupBorder(group) && group.ItemsShown)
 			{
 				bool useBackgroundStyle = this.IsThemed(ThemedArea.Items);
 				VisualStyle visualStyle = this.GetVisualStyle(StyleArea.d);
@@ -4147,7 +4147,7 @@ namespace Janus.Windows.ExplorerBar
 				if (imageAlignment == Alignment.Near)
 				{
 					if (group.Expandable && group.RealButtonAlignment == ButtonAlignment.Left)
-						groupImageRect = new Rectangle(wholeItem.Left + group.ab + 8, iconTop, widthIcon, heightIcon);
+						groupImageRect = new Rectangle(wholeItem.Left + group.ButtonsWidth + 8, iconTop, widthIcon, heightIcon);
 					else
 						groupImageRect = new Rectangle(wholeItem.Left + 5, iconTop, widthIcon, heightIcon);
 					finalGroupRect.X = groupImageRect.Right + 6;
@@ -4384,7 +4384,7 @@ namespace Janus.Windows.ExplorerBar
 			// this runs.
 			if (group.Expanded == false) // Contracting the group.
 			{
-				group.aq = true;
+				group.ItemsShown = true;
 				this.DrawExpandButton(thisG, group, true, groupStyle, true);
 
 				if (group.ShowCloseButton)
@@ -4394,7 +4394,7 @@ namespace Janus.Windows.ExplorerBar
 
 				if (this.innerBounds.Width <= 0 && this.innerBounds.Height <= 0)
 				{
-					group.aq = false;
+					group.ItemsShown = false;
 					return;
 				}
 
@@ -4445,7 +4445,7 @@ namespace Janus.Windows.ExplorerBar
 						// last about 245 ms.
 						if (offsetDividerCounter + 15 >= group.ItemsBounds.Height)
 						{
-							group.aq = false;
+							group.ItemsShown = false;
 							// The last frame snaps to the end position, so the travel is exact
 							// even when the height is not a multiple of 15.
 							r2.Y = group.Bounds.Bottom - group.ItemsBounds.Height + 1;
@@ -4461,7 +4461,7 @@ namespace Janus.Windows.ExplorerBar
 				}
 
 				this.innerBounds.Height -= group.ItemsBounds.Height;
-				group.aq = false;
+				group.ItemsShown = false;
 				this.animating = false;
 
 				// Relayout with the group collapsed. animating was cleared just above, so scrollBar
@@ -4720,7 +4720,7 @@ namespace Janus.Windows.ExplorerBar
 							if (item.ImageSelectedIndex >= 0 && item.ImageSelectedIndex < this.imageList.Images.Count)
 								return item.ImageSelectedIndex;
 						}
-						else if (item.an == MouseState.c || item.an == MouseState.d)
+						else if (item.ItemState == MouseState.c || item.ItemState == MouseState.d)
 						{
 							if (item.ImageFocusIndex >= 0 && item.ImageFocusIndex < this.imageList.Images.Count)
 								return item.ImageFocusIndex;
@@ -4762,7 +4762,7 @@ namespace Janus.Windows.ExplorerBar
 						if (item.ImageSelectedIndex >= 0 && item.ImageSelectedIndex < this.imageList.Images.Count)
 							return this.imageList.Images[item.ImageSelectedIndex];
 					}
-					else if (item.an == MouseState.c || item.an == MouseState.d)
+					else if (item.ItemState == MouseState.c || item.ItemState == MouseState.d)
 					{
 						if (item.ImageFocusIndex >= 0 && item.ImageFocusIndex < this.imageList.Images.Count)
 							return this.imageList.Images[item.ImageFocusIndex];
@@ -4995,7 +4995,7 @@ namespace Janus.Windows.ExplorerBar
 				}
 				if (enabled == true)
 				{
-					if (item.an == MouseState.c)
+					if (item.ItemState == MouseState.c)
 					{
 						style = formatStyle.Merge(this.hoverItemFormatStyle);
 
@@ -5009,7 +5009,7 @@ namespace Janus.Windows.ExplorerBar
 					// Selected style replaces hover instead of adding to it: both are built from
 					// formatStyle. It applies with KeepSelection on the selected item, or while
 					// the pressed item is under the mouse.
-					if ((this.keepSelection == true && item == this.selectedItem) || (item == this.mouseDownItem && item.an == MouseState.c))
+					if ((this.keepSelection == true && item == this.selectedItem) || (item == this.mouseDownItem && item.ItemState == MouseState.c))
 					{
 						style = formatStyle.Merge(this.selectedItemFormatStyle);
 						if (style.ForegroundThemeStyle == ForegroundThemeStyle.Default)
@@ -5243,7 +5243,7 @@ namespace Janus.Windows.ExplorerBar
 			{
 				finalFormatStyle = finalFormatStyle.Merge(item.FormatStyle);
 				bool isEn = this.Enabled && itemContainerGroup.Enabled && item.Enabled;
-				if ((item.an == MouseState.c || item.an == MouseState.d))
+				if ((item.ItemState == MouseState.c || item.ItemState == MouseState.d))
 				{
 					if (isEn)
 						finalFormatStyle = finalFormatStyle.Merge(hoverItemFormatStyle);
@@ -5662,7 +5662,7 @@ namespace Janus.Windows.ExplorerBar
 		internal void OnExpandCollapseGroup(ExplorerBarGroup group)
 		{
 			GroupCancelEventArgs cancelArgs = new GroupCancelEventArgs(group);
-			bool finalExpanded = !group.aq;
+			bool finalExpanded = !group.ItemsShown;
 
 			// If an item was clicked when the group is collapsed,
 			// the expanding event will be fired ...
@@ -5674,7 +5674,7 @@ namespace Janus.Windows.ExplorerBar
 			if (!cancelArgs.Cancel)
 			{
 				GroupEventArgs eventArgs = new GroupEventArgs(group);
-				group.c(finalExpanded);
+				group.ApplyExpanded(finalExpanded);
 
 				// Call the expand/collapse animations
 				// if this behavior fits into the options applied ...
@@ -5972,14 +5972,14 @@ namespace Janus.Windows.ExplorerBar
 				{
 					if (this.focusItem != null)
 					{
-						this.focusItem.an = MouseState.a;
+						this.focusItem.ItemState = MouseState.a;
 						this.Invalidate(this.focusItem.Bounds);
 					}
 					this.focusItem = value;
 					if (this.focusItem != null)
 					{
-						if (this.focusItem.an != MouseState.d)
-							this.focusItem.an = MouseState.c;
+						if (this.focusItem.ItemState != MouseState.d)
+							this.focusItem.ItemState = MouseState.c;
 						this.Invalidate(this.focusItem.Bounds);
 					}
 				}
@@ -6022,9 +6022,9 @@ namespace Janus.Windows.ExplorerBar
 				this.SetCursor(oParentGroup.Cursor);
 				if (oParentGroup.ToolTipText != string.Empty)
 				{
-					if (this.toolTipGroupIndex != oParentGroup.hr)
+					if (this.toolTipGroupIndex != oParentGroup.Index)
 					{
-						this.toolTipGroupIndex = oParentGroup.hr;
+						this.toolTipGroupIndex = oParentGroup.Index;
 						// Clearing the item index makes the item tooltip show again after passing
 						// over a header.
 						this.toolTipItemIndex = -1;
@@ -6057,9 +6057,9 @@ namespace Janus.Windows.ExplorerBar
 			{
 				this.SetCursor(oParentItem.Cursor);
 				
-				if (oParentItem.ToolTipText != string.Empty && this.toolTipItemIndex != oParentItem.il)
+				if (oParentItem.ToolTipText != string.Empty && this.toolTipItemIndex != oParentItem.Index)
 				{
-					this.toolTipItemIndex = oParentItem.il;
+					this.toolTipItemIndex = oParentItem.Index;
 					this.toolTipGroupIndex = -1;
 					this.ShowToolTip(oParentItem.ToolTipText);
 				}

@@ -5,8 +5,8 @@ using Janus.Windows.Common.Layouts;
 namespace Janus.Windows.ExplorerBar
 {
 	/// <summary>
-	/// Constructors, layout support, header button placement and the short internal names under
-	/// which the bar reads the group's state.
+	/// Constructors, layout support, header button placement and the internal state that the bar
+	/// reads and sets.
 	/// </summary>
 	public partial class ExplorerBarGroup
 	{
@@ -35,23 +35,11 @@ namespace Janus.Windows.ExplorerBar
 			set { this.groups = value; }
 		}
 
-		/// <summary>Index of the group in its collection.</summary>
-		internal int hr
-		{
-			get { return this.index; }
-		}
-
 		/// <summary>Column of a multi-column layout the group starts in (1 based).</summary>
-		internal int @as
+		internal int ColumnNumber
 		{
 			get { return this.columnNumber; }
 			set { this.columnNumber = value; }
-		}
-
-		/// <summary>A container group shows its control instead of its items.</summary>
-		internal bool hi
-		{
-			get { return this.container; }
 		}
 
 		/// <summary>
@@ -68,7 +56,7 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>Width taken by the header buttons when they stand on the left.</summary>
-		internal int ab
+		internal int ButtonsWidth
 		{
 			get { return this.buttonsWidth; }
 		}
@@ -77,28 +65,17 @@ namespace Janus.Windows.ExplorerBar
 		/// Whether the items area is drawn as open. It follows Expanded, and the collapse
 		/// animation holds it open while the items slide away.
 		/// </summary>
-		internal bool aq
+		internal bool ItemsShown
 		{
 			get { return this.itemsShown ?? this.expanded; }
 			set { this.itemsShown = value; }
 		}
 
 		/// <summary>Sets the expanded state chosen by the bar's expand or collapse handling.</summary>
-		internal void c(bool expanded)
+		internal void ApplyExpanded(bool expanded)
 		{
 			this.expanded = expanded;
 			this.itemsShown = null;
-		}
-
-		/// <summary>An item changed in a way that moves the others: the bar lays out again.</summary>
-		internal void UpdateGroupFromItem()
-		{
-			this.InvalidateAlignment();
-		}
-
-		internal void UpdateItem()
-		{
-			this.InvalidateAlignment();
 		}
 
 		/// <summary>

@@ -4,8 +4,7 @@ using Janus.Windows.Common.Layouts;
 namespace Janus.Windows.ExplorerBar
 {
 	/// <summary>
-	/// Constructors, layout support and the short internal names under which the bar reads the
-	/// item's state.
+	/// Constructors, layout support and the internal state that the bar reads and sets.
 	/// </summary>
 	public partial class ExplorerBarItem
 	{
@@ -38,29 +37,17 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>Mouse state of the item.</summary>
-		internal MouseState an
+		internal MouseState ItemState
 		{
 			get { return this.itemState; }
 			set { this.itemState = value; }
 		}
 
 		/// <summary>Selection flag, set by the bar's SelectedItem.</summary>
-		internal bool hy
+		internal bool SelectedFlag
 		{
 			get { return this.selected; }
 			set { this.selected = value; }
-		}
-
-		/// <summary>Index of the item in its collection.</summary>
-		internal int il
-		{
-			get { return this.index; }
-		}
-
-		/// <summary>Whether the item hosts a control.</summary>
-		internal bool af
-		{
-			get { return this.isContainer; }
 		}
 
 		#region IJanusXmlLayoutsSupport

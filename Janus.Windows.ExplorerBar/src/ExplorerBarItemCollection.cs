@@ -270,13 +270,13 @@ namespace Janus.Windows.ExplorerBar
         internal void UpdateGroup()
         {
             if (group!=null)
-                group.UpdateGroupFromItem();
+                group.InvalidateAlignment();
         }
 
         internal void UpdateItem()
         {
             if (group != null)
-                group.UpdateItem();
+                group.InvalidateAlignment();
         }
 
         /// <summary>
