@@ -213,7 +213,7 @@ namespace Janus.Windows.ExplorerBar
 	/// <summary>The predefined format styles, in the order of PredefinedFormatStyle, as the bar
 	/// names them for its own styles: a hover groups, b groups, c items, d special groups,
 	/// e background, f hover item, g selected item.</summary>
-	internal enum Janusk
+	internal enum PredefinedStyleKind
 	{
 		a,
 		b,

@@ -22,7 +22,7 @@ namespace Janus.Windows.ExplorerBar
 	[DefaultEvent("ItemClick")]
 	[DesignerAttribute(typeof(ExplorerBarDesigner))]
 	[LicenseProvider(typeof(ExplorerBarLicenseProvider))]
-	public partial class ExplorerBar : Control, Janusf, ISupportInitialize, IJanusXmlLayoutsSupport, IJanusControl
+	public partial class ExplorerBar : Control, IBarFormatStyleOwner, ISupportInitialize, IJanusXmlLayoutsSupport, IJanusControl
 	{
 		/// <summary>
 		/// Marks an alpha or blend value as not set. Alpha accepts it, and DefaultBlend turns it
@@ -511,7 +511,7 @@ namespace Janus.Windows.ExplorerBar
 
 		Type IJanusControl.PredefinedFormatStyles
 		{
-			get { return typeof(Janusk); }
+			get { return typeof(PredefinedStyleKind); }
 		}
 		#endregion
 
@@ -712,16 +712,16 @@ namespace Janus.Windows.ExplorerBar
 			this.InvalidateLayout();
 			this.BackColor = SystemColors.Window;
 			this.layouts = new ExplorerBarLayoutCollection(this);
-			this.backgroundFormatStyle = new ExplorerBarFormatStyle(this, Janusk.e);
-			this.groupsFormatStyle = new ExplorerBarFormatStyle(this, Janusk.b);
-			this.hoverGroupFormatStyle = new ExplorerBarFormatStyle(this, Janusk.a);
-			this.hoverItemFormatStyle = new ExplorerBarFormatStyle(this, Janusk.f);
-			this.selectedItemFormatStyle = new ExplorerBarFormatStyle(this, Janusk.g);
+			this.backgroundFormatStyle = new ExplorerBarFormatStyle(this, PredefinedStyleKind.e);
+			this.groupsFormatStyle = new ExplorerBarFormatStyle(this, PredefinedStyleKind.b);
+			this.hoverGroupFormatStyle = new ExplorerBarFormatStyle(this, PredefinedStyleKind.a);
+			this.hoverItemFormatStyle = new ExplorerBarFormatStyle(this, PredefinedStyleKind.f);
+			this.selectedItemFormatStyle = new ExplorerBarFormatStyle(this, PredefinedStyleKind.g);
 			// Hovered items are underlined by default.
 			this.hoverItemFormatStyle.FontUnderline = TriState.True;
-			this.itemsFormatStyle = new ExplorerBarFormatStyle(this, Janusk.c);
-			this.hoverSpecialGroupFormatStyle = new ExplorerBarFormatStyle(this, Janusk.a);
-			this.specialGroupsFormatStyle = new ExplorerBarFormatStyle(this, Janusk.d);
+			this.itemsFormatStyle = new ExplorerBarFormatStyle(this, PredefinedStyleKind.c);
+			this.hoverSpecialGroupFormatStyle = new ExplorerBarFormatStyle(this, PredefinedStyleKind.a);
+			this.specialGroupsFormatStyle = new ExplorerBarFormatStyle(this, PredefinedStyleKind.d);
 			this.scrollBar = new BarScrollBar(ScrollOrientation.a);
 			this.scrollBar.Visible = false;
 			this.scrollBar.Scroll += new EventHandler(this.ScrollBarScroll);
@@ -1247,7 +1247,7 @@ namespace Janus.Windows.ExplorerBar
 				}
 			}
 
-			this.WatermarkImage.a(g, clipRectangle);
+			this.WatermarkImage.Draw(g, clipRectangle);
 		}
 
 		/// <summary>
@@ -1341,7 +1341,7 @@ namespace Janus.Windows.ExplorerBar
 				}
 			}
 
-			this.WatermarkImage.a(g, this.innerBounds);
+			this.WatermarkImage.Draw(g, this.innerBounds);
 
 			if (bgBrush != null)
 			{
@@ -1480,9 +1480,9 @@ namespace Janus.Windows.ExplorerBar
 			}
 		}
 
-		#region Janusf Members
+		#region IBarFormatStyleOwner Members
 
-		ExplorerBar Janusf.a()
+		ExplorerBar IBarFormatStyleOwner.GetExplorerBar()
 		{
 			return this;
 		}
@@ -3581,7 +3581,7 @@ namespace Janus.Windows.ExplorerBar
 								backColor = Color.White;
 
 							this.DrawItems(g, group, clipRectangle, itemsGroupStyle, backColor);
-							group.WatermarkImage.a(g, group.ItemsBounds);
+							group.WatermarkImage.Draw(g, group.ItemsBounds);
 						}
 					}
 
@@ -5414,7 +5414,7 @@ namespace Janus.Windows.ExplorerBar
 							this.themeRenderer = new ThemeRenderer(this.buttonImages.Images[0], this.buttonImages.Images[1], this.buttonImages.Images[2]);
 						this.DrawItemsBackground(graphics, group, group.ItemsBounds, this.themeRenderer.CreateItemsBrush(), group.ItemsBounds);
 					}
-					group.WatermarkImage.a(graphics, group.ItemsBounds);
+					group.WatermarkImage.Draw(graphics, group.ItemsBounds);
 				}
 				else
 				{

@@ -16,9 +16,9 @@ namespace Janus.Windows.ExplorerBar
 		/// <summary>
 		/// A style owned by the bar itself; kind names the element it draws and so its defaults.
 		/// </summary>
-		internal ExplorerBarFormatStyle(ExplorerBar explorerBar, Janusk kind)
+		internal ExplorerBarFormatStyle(ExplorerBar explorerBar, PredefinedStyleKind kind)
 		{
-			this.owner = new FormatStyleOwner(((Janusf)explorerBar).a);
+			this.owner = new FormatStyleOwner(((IBarFormatStyleOwner)explorerBar).GetExplorerBar);
 			this.predefinedStyle = (PredefinedFormatStyle)(int)kind;
 			this.allowRefresh = true;
 			this.Reset();

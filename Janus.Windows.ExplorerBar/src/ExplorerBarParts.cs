@@ -6,9 +6,9 @@ using Janus.Windows.Common;
 namespace Janus.Windows.ExplorerBar
 {
 	/// <summary>The bar as the owner of its own format styles.</summary>
-	internal interface Janusf
+	internal interface IBarFormatStyleOwner
 	{
-		ExplorerBar a();
+		ExplorerBar GetExplorerBar();
 	}
 
 	/// <summary>An item as the owner of its format style.</summary>
@@ -148,11 +148,6 @@ namespace Janus.Windows.ExplorerBar
 			if (row == 1) y += (bounds.Height - this.image.Height) / 2;
 			if (row == 2) y = bounds.Bottom - this.image.Height;
 			g.DrawImage(this.image, x, y, this.image.Width, this.image.Height);
-		}
-
-		internal void a(Graphics g, Rectangle bounds)
-		{
-			this.Draw(g, bounds);
 		}
 
 		public override string ToString()
