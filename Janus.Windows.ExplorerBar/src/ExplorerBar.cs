@@ -1171,7 +1171,7 @@ namespace Janus.Windows.ExplorerBar
 				switch (this.backgroundThemeStyle)
 				{
 					case Janus.Windows.ExplorerBar.BackgroundThemeStyle.GroupHeader:
-						this.themeRenderer.a(g, this.innerBounds, clipRectangle, false, alpha);
+						this.themeRenderer.FillHeader(g, this.innerBounds, clipRectangle, false, alpha);
 						break;
 
 					case Janus.Windows.ExplorerBar.BackgroundThemeStyle.ControlBackground:
@@ -1185,10 +1185,10 @@ namespace Janus.Windows.ExplorerBar
 						break;
 
 					case Janus.Windows.ExplorerBar.BackgroundThemeStyle.GroupHeaderInverted:
-						this.themeRenderer.b(g, this.innerBounds, clipRectangle, true, alpha);
+						this.themeRenderer.FillInvertedHeader(g, this.innerBounds, clipRectangle, true, alpha);
 						break;
 					case Janus.Windows.ExplorerBar.BackgroundThemeStyle.SpecialGroupHeader:
-						this.themeRenderer.a(g, this.innerBounds, clipRectangle, true, alpha);
+						this.themeRenderer.FillHeader(g, this.innerBounds, clipRectangle, true, alpha);
 						break;
 				}
 			}
@@ -3745,7 +3745,7 @@ namespace Janus.Windows.ExplorerBar
 					{
 						// Draw Hilite Style.
 						if (useBackgroundStyle)
-							this.themeRenderer.a(g, group.CloseButtonBounds, iHover, enabled);
+							this.themeRenderer.DrawButtonHighlight(g, group.CloseButtonBounds, iHover, enabled);
 						else if (iHover)
 						{
 							Brush b = new SolidBrush(this.GetHotButtonColor());
@@ -3773,7 +3773,7 @@ namespace Janus.Windows.ExplorerBar
 						this.DrawRemappedImage(g, img, group.CloseButtonBounds, SystemColors.GrayText);
 				}
 				else
-					this.themeRenderer.a(g, group.CloseButtonBounds, group.SpecialGroup, iHover, enabled);
+					this.themeRenderer.DrawCloseButton(g, group.CloseButtonBounds, group.SpecialGroup, iHover, enabled);
 			}
 		}
 
@@ -3847,7 +3847,7 @@ namespace Janus.Windows.ExplorerBar
 						{
 							// Draw Hilite Style.
 							if (useBackgroundStyle)
-								this.themeRenderer.a(g, group.ScrollBounds, iHover, enabled);
+								this.themeRenderer.DrawButtonHighlight(g, group.ScrollBounds, iHover, enabled);
 							else if (iHover)
 							{
 								Brush b = new SolidBrush(this.GetHotButtonColor());
@@ -3906,7 +3906,7 @@ namespace Janus.Windows.ExplorerBar
 					}
 					else
 					{
-						this.themeRenderer.a(g, group.ScrollBounds, group.SpecialGroup, iSelect, iHover, enabled);
+						this.themeRenderer.DrawExpandButton(g, group.ScrollBounds, group.SpecialGroup, iSelect, iHover, enabled);
 					}
 				}
 			}
@@ -4814,10 +4814,10 @@ namespace Janus.Windows.ExplorerBar
 			switch (finalStyle)
 			{
 				case ForegroundThemeStyle.GroupHeader:
-					this.themeRenderer.a(g, itemFont, textx, style, false, absoluteRect, sf, itemHilite, drawText);
+					this.themeRenderer.DrawHeaderText(g, itemFont, textx, style, false, absoluteRect, sf, itemHilite, drawText);
 					break;
 				case ForegroundThemeStyle.SpecialGroupHeader:
-					this.themeRenderer.a(g, itemFont, textx, style, true, absoluteRect, sf, itemHilite, drawText);
+					this.themeRenderer.DrawHeaderText(g, itemFont, textx, style, true, absoluteRect, sf, itemHilite, drawText);
 					break;
 				case ForegroundThemeStyle.Item:
 					if (drawText)
@@ -4891,10 +4891,10 @@ namespace Janus.Windows.ExplorerBar
 			switch (finalStyle)
 			{
 				case BackgroundThemeStyle.ControlBackground:
-					this.themeRenderer.a(g, rect, rectToDraw, visualStyle);
+					this.themeRenderer.DrawBackground(g, rect, rectToDraw, visualStyle);
 					break;
 				case BackgroundThemeStyle.Items:
-					this.themeRenderer.a(g, rect, rectToDraw, visualStyle, finalExpanded, useBorders);
+					this.themeRenderer.DrawItemsArea(g, rect, rectToDraw, visualStyle, finalExpanded, useBorders);
 					break;
 				case BackgroundThemeStyle.GroupHeader:
 				case BackgroundThemeStyle.SpecialGroupHeader:
@@ -4909,12 +4909,12 @@ namespace Janus.Windows.ExplorerBar
 							roundCorners = HeaderRoundCorners.Both;
 					}
 					if (style == BackgroundThemeStyle.SpecialGroupHeader)
-						this.themeRenderer.a(g, rect, true, visualStyle, roundCorners);
+						this.themeRenderer.DrawHeader(g, rect, true, visualStyle, roundCorners);
 					else
-						this.themeRenderer.a(g, rect, false, visualStyle, roundCorners);
+						this.themeRenderer.DrawHeader(g, rect, false, visualStyle, roundCorners);
 					break;
 				case BackgroundThemeStyle.GroupHeaderInverted:
-					this.themeRenderer.b(g, rect, false, showCloseButton, finalExpanded, enabled);
+					this.themeRenderer.DrawInvertedHeader(g, rect, false, showCloseButton, finalExpanded, enabled);
 					break;
 			}
 		}

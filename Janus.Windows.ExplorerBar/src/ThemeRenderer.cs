@@ -99,25 +99,25 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>Fills part of bounds with the header gradient at an alpha (the fade of the animation).</summary>
-		internal void a(Graphics g, Rectangle bounds, Rectangle clip, bool special, int alpha)
+		internal void FillHeader(Graphics g, Rectangle bounds, Rectangle clip, bool special, int alpha)
 		{
 			this.Fill(g, bounds, clip, Color.FromArgb(alpha, this.HeaderLeft(special)), Color.FromArgb(alpha, this.HeaderRight(special)), 0f);
 		}
 
 		/// <summary>Like the header fill, with the colors inverted.</summary>
-		internal void b(Graphics g, Rectangle bounds, Rectangle clip, bool special, int alpha)
+		internal void FillInvertedHeader(Graphics g, Rectangle bounds, Rectangle clip, bool special, int alpha)
 		{
 			this.Fill(g, bounds, clip, Color.FromArgb(alpha, this.HeaderRight(special)), Color.FromArgb(alpha, this.HeaderLeft(special)), 0f);
 		}
 
 		/// <summary>The control background.</summary>
-		internal void a(Graphics g, Rectangle bounds, Rectangle clip, VisualStyle style)
+		internal void DrawBackground(Graphics g, Rectangle bounds, Rectangle clip, VisualStyle style)
 		{
 			this.Fill(g, bounds, clip, this.BackgroundTopColor, this.BackgroundBottomColor, 90f);
 		}
 
 		/// <summary>The items area, with its frame when borders are asked for.</summary>
-		internal void a(Graphics g, Rectangle bounds, Rectangle clip, VisualStyle style, bool expanded, bool useBorders)
+		internal void DrawItemsArea(Graphics g, Rectangle bounds, Rectangle clip, VisualStyle style, bool expanded, bool useBorders)
 		{
 			this.Fill(g, bounds, clip, this.ItemsBackColor(), this.ItemsBackColor(), 90f);
 			if (useBorders && expanded)
@@ -125,7 +125,7 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>A group header with the given rounded corners.</summary>
-		internal void a(Graphics g, Rectangle bounds, bool special, VisualStyle style, HeaderRoundCorners corners)
+		internal void DrawHeader(Graphics g, Rectangle bounds, bool special, VisualStyle style, HeaderRoundCorners corners)
 		{
 			if (bounds.Width <= 0 || bounds.Height <= 0)
 				return;
@@ -135,13 +135,13 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>An inverted header, as drawn behind a closable or expandable area.</summary>
-		internal void b(Graphics g, Rectangle bounds, bool special, bool showCloseButton, bool expanded, bool enabled)
+		internal void DrawInvertedHeader(Graphics g, Rectangle bounds, bool special, bool showCloseButton, bool expanded, bool enabled)
 		{
-			this.b(g, bounds, bounds, special, enabled ? 255 : 128);
+			this.FillInvertedHeader(g, bounds, bounds, special, enabled ? 255 : 128);
 		}
 
 		/// <summary>The highlight behind a hot header button in the Office2003 style.</summary>
-		internal void a(Graphics g, Rectangle bounds, bool hover, bool enabled)
+		internal void DrawButtonHighlight(Graphics g, Rectangle bounds, bool hover, bool enabled)
 		{
 			if (hover && enabled)
 			{
@@ -152,19 +152,19 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>The close button.</summary>
-		internal void a(Graphics g, Rectangle bounds, bool special, bool hover, bool enabled)
+		internal void DrawCloseButton(Graphics g, Rectangle bounds, bool special, bool hover, bool enabled)
 		{
 			this.DrawButton(g, bounds, this.closeImage, special, hover, enabled);
 		}
 
 		/// <summary>The expand button: the collapse glyph while expanded.</summary>
-		internal void a(Graphics g, Rectangle bounds, bool special, bool expanded, bool hover, bool enabled)
+		internal void DrawExpandButton(Graphics g, Rectangle bounds, bool special, bool expanded, bool hover, bool enabled)
 		{
 			this.DrawButton(g, bounds, expanded ? this.collapseImage : this.expandImage, special, hover, enabled);
 		}
 
 		/// <summary>Header text in the colors of a normal or special header.</summary>
-		internal void a(Graphics g, Font font, string text, VisualStyle style, bool special, Rectangle bounds, StringFormat sf, bool hilite, bool drawText)
+		internal void DrawHeaderText(Graphics g, Font font, string text, VisualStyle style, bool special, Rectangle bounds, StringFormat sf, bool hilite, bool drawText)
 		{
 			if (!drawText)
 				return;
