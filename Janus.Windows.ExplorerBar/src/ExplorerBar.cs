@@ -5640,12 +5640,12 @@ namespace Janus.Windows.ExplorerBar
 		}
 
 		/// <summary>
-		/// allowThemes needs ThemedAreas to be non-empty and ThemeRenderer.IsThemed() to return
+		/// allowThemes needs ThemedAreas to be non-empty and ThemeHelper.IsThemed() to return
 		/// true. A change relays out through AllowThemes.
 		/// </summary>
 		private void UpdateThemeSupport()
 		{
-			if (this.themedAreas != ThemedArea.None && ThemeRenderer.IsThemed())
+			if (this.themedAreas != ThemedArea.None && ThemeHelper.IsThemed())
 			{
 				this.AllowThemes = true;
 				return;

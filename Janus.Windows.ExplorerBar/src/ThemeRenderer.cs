@@ -23,12 +23,6 @@ namespace Janus.Windows.ExplorerBar
 			this.closeImage = closeImage;
 		}
 
-		/// <summary>Whether themed drawing is available on this system.</summary>
-		internal static bool IsThemed()
-		{
-			return ThemeHelper.IsThemed();
-		}
-
 		/// <summary>Top color of the control background.</summary>
 		internal Color BackgroundTopColor
 		{
