@@ -2638,7 +2638,7 @@ namespace Janus.Windows.ExplorerBar
 			bool drewGroup = false;
 
 			int leftR = 0, rightR = 0, topR = 0, bottomR = 0;
-			int spanLevel;
+			int spanLevel = 1;
 
 			foreach (ExplorerBarGroup group in this.groups)
 			{
@@ -2685,7 +2685,9 @@ namespace Janus.Windows.ExplorerBar
 					}
 					else
 					{
-						left += columnWidth + columnSeparation;
+						// spanLevel still holds the previous group's span, and left moves past
+						// every column that group covered.
+						left += columnWidth + columnSeparation + (spanLevel - 1) * (normalColumnWidth + columnSeparation);
 					}
 
 					groupStyle = groupFormatStyle.Merge(group.FormatStyle);

@@ -120,6 +120,14 @@ namespace VeldaVel.Tests
                 bar.Click(Centre(places.Items[1].Bounds));
                 Assert.Same(places.Items[1], clicked);
                 Assert.Same(places.Items[1], bar.SelectedItem);
+
+                // In three columns, a group spanning two is followed by one in the third column.
+                bar.Groups.Add(new ExplorerBarGroup("Help"));
+                bar.Columns = 3;
+                tasks.ColumnSpan = 2;
+                Paint(bar);
+                Assert.Equal(tasks.HeaderBounds.Top, places.HeaderBounds.Top);
+                Assert.True(places.HeaderBounds.Left > tasks.HeaderBounds.Right);
             }
         }
 
