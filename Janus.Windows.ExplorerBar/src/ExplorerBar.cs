@@ -4358,7 +4358,8 @@ namespace Janus.Windows.ExplorerBar
 			Brush bgBrush = null;
 			Graphics thisG = this.CreateGraphics();
 			Graphics itemsClipG = this.CreateGraphics();
-			itemsClipG.Clip = new Region(this.innerBounds);
+			Region itemsClip = new Region(this.innerBounds);
+			itemsClipG.Clip = itemsClip;
 			// Refreshes allowThemes before anything checks it. A change there calls InvalidateLayout().
 			this.UpdateThemeSupport();
 			bool loop = true;
@@ -4591,6 +4592,18 @@ namespace Janus.Windows.ExplorerBar
 				thisG.Dispose();
 				thisG = null;
 			}
+			if (bitmapG != null)
+			{
+				bitmapG.Dispose();
+				bitmapG = null;
+			}
+			if (bitmap != null)
+			{
+				bitmap.Dispose();
+				bitmap = null;
+			}
+			itemsClipG.Dispose();
+			itemsClip.Dispose();
 
 			// Styles built at the start are passed to DisposeResources only when they are distinct
 			// objects, matching the pattern used elsewhere.
