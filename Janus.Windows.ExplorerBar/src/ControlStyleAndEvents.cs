@@ -1368,22 +1368,22 @@ namespace Janus.Windows.ExplorerBar {
         {
             get
             {
-                // The Background area has no group. The Items area takes the group from its item,
-                // and every other area treats the stored object as the group itself.
+                // The Background area has no group. An item's area takes the group from its item,
+                // and every other area, the items area of a whole group too, holds the group itself.
                 if (area == ExplorerBarArea.Background)
                     return null;
-                // For non-item areas the cast assumes the stored object is an ExplorerBarGroup,
+                // Without an item the cast assumes the stored object is an ExplorerBarGroup,
                 // and anything else throws InvalidCastException.
-                return area == ExplorerBarArea.Items ? Item.Group : ((ExplorerBarGroup)_item);
+                return Item != null ? Item.Group : ((ExplorerBarGroup)_item);
             }
         }
 
         /// <summary>
-        /// ExplorerBarItem instance reference used if ExplorerBarArea == ExplorerBarArea.Items, null otherwise.
+        /// ExplorerBarItem instance reference used if ExplorerBarArea == ExplorerBarArea.Items and one item is drawn, null otherwise.
         /// </summary>
         public ExplorerBarItem Item
         {
-            get { return (area == ExplorerBarArea.Items) ? ((ExplorerBarItem)_item) : null; }
+            get { return (area == ExplorerBarArea.Items) ? (_item as ExplorerBarItem) : null; }
         }
 
         /// <summary>

@@ -5419,7 +5419,7 @@ namespace Janus.Windows.ExplorerBar
 				ExplorerBarFormatStyle itemsFormatStyle = parentStyle.Merge(this.itemsFormatStyle);
 				itemsFormatStyle = itemsFormatStyle.Merge(group.ItemsFormatStyle);
 
-				if (sectionX == StyleArea.d)
+				if (sectionX != StyleArea.d)
 				{
 					if (this.IsThemed(ThemedArea.Items) == false)
 						this.DrawItemsBackground(graphics, group, group.ItemsBounds, itemsFormatStyle.GetBackBrush(group.ItemsBounds), group.ItemsBounds);

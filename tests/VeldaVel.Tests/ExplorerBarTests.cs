@@ -308,6 +308,25 @@ namespace VeldaVel.Tests
                     Assert.Equal(Color.FromArgb(255, 64, 64).ToArgb(), bmp.GetPixel(item.Right - 3, item.Bottom - 2).ToArgb());
                 }
 
+                // An owner-drawn item area painted by the bar's own default: the group's items
+                // area and each item get their back color.
+                string painted = "";
+                bar.OwnerDrawnArea = OwnerDrawnArea.Item;
+                bar.DrawExplorerBarArea += delegate(object s, DrawExplorerBarAreaEventArgs e)
+                {
+                    e.PaintBackground();
+                    painted += e.Item == null ? e.Group.Text + " items;" : "item;";
+                    e.Handled = true;
+                };
+                Paint(bar);
+                Assert.Contains("Tasks items;item;", painted);
+                using (Bitmap bmp = Draw(bar))
+                {
+                    Rectangle item = tasks.Items[2].Bounds;
+                    Assert.Equal(Color.FromArgb(255, 64, 64).ToArgb(), bmp.GetPixel(item.Right - 3, item.Bottom - 2).ToArgb());
+                }
+                bar.OwnerDrawnArea = OwnerDrawnArea.None;
+
                 // The Office2003 header style gives headers 5 pixels less padding.
                 int height = tasks.HeaderBounds.Height;
                 bar.VisualStyleAreas.GroupHeaderStyle = VisualStyle.Office2003;
