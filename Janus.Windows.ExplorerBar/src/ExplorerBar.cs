@@ -4395,7 +4395,7 @@ namespace Janus.Windows.ExplorerBar
 
 				Region contractRegion = new Region(itemsRectangle);
 
-				if (this.innerBounds.Width <= 0 && this.innerBounds.Height <= 0)
+				if (this.innerBounds.Width <= 0 || this.innerBounds.Height <= 0)
 				{
 					group.ItemsShown = false;
 					return;
@@ -4506,7 +4506,7 @@ namespace Janus.Windows.ExplorerBar
 					itemsRectangle = new Rectangle(group.Bounds.Left, group.Bounds.Bottom, group.Bounds.Width, this.innerBounds.Height + group.ItemsBounds.Bottom);
 				Region contractRegion = new Region(itemsRectangle);
 
-				if (this.innerBounds.Width <= 0 && this.innerBounds.Height <= 0)
+				if (this.innerBounds.Width <= 0 || this.innerBounds.Height <= 0)
 					return;
 
 				// The sliding layer starts a full items-height above its final place and moves

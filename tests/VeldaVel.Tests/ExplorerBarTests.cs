@@ -110,6 +110,14 @@ namespace VeldaVel.Tests
                 Assert.Equal("expanding Tasks;expanded Tasks;", events);
                 Assert.Equal(placesTop, places.HeaderBounds.Top);
 
+                // Squeezed to no width, the bar still collapses and expands a group.
+                bar.Dock = DockStyle.None;
+                bar.Size = new Size(0, 300);
+                tasks.Expanded = false;
+                tasks.Expanded = true;
+                bar.Dock = DockStyle.Fill;
+                Paint(bar);
+
                 // A cancelled collapse leaves the group open and raises no Collapsed.
                 events = "";
                 bar.GroupCollapsing += delegate(object s, GroupCancelEventArgs e) { e.Cancel = true; };
